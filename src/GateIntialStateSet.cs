@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class GateIntialStateSet : MonoBehaviour
+{
+    void Start()
+    {
+    }
+
+    void Update() { }   
+}

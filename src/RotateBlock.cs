@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class RotateBlock : MonoBehaviour
+{   public Animator BlockMeshAnimator;
+    public void FireRotateAnimation()
+    {   BlockMeshAnimator.ResetTrigger("NewRotateTrigger");
+        BlockMeshAnimator.SetTrigger("NewRotateTrigger");
+    }
+}

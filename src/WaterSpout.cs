@@ -1,0 +1,37 @@
+using UnityEngine;
+
+/// <summary>
+/// Uses the same catch rule as Spring (arcing, past 0.25 progress, span under 75) but does not
+/// check the collider's name.
+/// </summary>
+public class WaterSpout : MonoBehaviour
+{   public GameObject ChainArc;
+    public GameObject BlockMod;
+
+    public void OnTriggerEnter (Collider InputPig)
+    {   GameObject TriggeredPig = InputPig.gameObject;
+        
+        if (TriggeredPig.transform.GetComponent<ArcDriver>().PigArching)
+            {   if (TriggeredPig.transform.GetComponent<ArcDriver>().ArcProgress > 0.25)
+                {   if (Mathf.Abs(Vector3.Distance(TriggeredPig.transform.GetComponent<ArcDriver>().CurrentArc.transform.GetChild(0).position, TriggeredPig.transform.GetComponent<ArcDriver>().CurrentArc.transform.GetChild(2).position)) < 75)
+                    {   TriggeredPig.transform.GetComponent<ArcDriver>().StopArc(false);
+                        // The start point moves before StartArc, so the relaunch begins at the
+                        // catch point.
+                        ChainArc.transform.GetChild(0).position = TriggeredPig.transform.position;
+                        TriggeredPig.transform.GetComponent<ArcDriver>().StartArc(ChainArc);
+                        TriggeredPig.transform.GetComponent<GetPigLocation>().GetCurrentPoint().transform.GetComponent<PigPoint>().AddGridLocation(TriggeredPig.transform.GetComponent<GetPigLocation>().GetPigGridLocation());
+                        TriggeredPig.transform.GetComponent<GetPigLocation>().RecordChainBlock(BlockMod);
+                        TriggeredPig.transform.GetComponent<BanContainerPersonal>().RecordNewBan(BlockMod);
+                        gameObject.transform.parent.GetComponent<AudioSource>().Play();
+                        BlockMod.transform.GetComponent<Animator>().SetTrigger("BlockAnim");
+
+                        // Values run 1 to 99, so 50 of 99 play the excited sound, about 51%.
+                        int ExcitedProgress = UnityEngine.Random.Range(1,100);
+                         if (ExcitedProgress <= 50)
+                        {   uScriptCustomEvent.SendCustomEventUp("PigSound_Excited", null, TriggeredPig.transform.GetChild(0).gameObject);
+                        }
+                    }
+                }
+            }
+    }
+}
