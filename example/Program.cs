@@ -1,1 +1,27 @@
-public static class Program { public static void Main() { } }
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// The start: does Unity's part. Registers the scene builders (build index = order), loads the first
+/// scene, runs frames and prints what the scripts show. "--demo" starts the demo build.
+/// </summary>
+public static class Program
+{
+    public static void RegisterScenes(bool demo = false)
+    {
+        SceneManager.RegisterScene("StartScene", demo ? (Action)StartScene.BuildDemo : StartScene.Build);
+        SceneManager.RegisterScene("MenuScene", MenuScene.Build);
+    }
+
+    public static void Main(string[] args)
+    {
+        bool demo = Array.IndexOf(args, "--demo") >= 0;
+        RegisterScenes(demo);
+        SceneManager.LoadScene(0);
+        Engine.Run(120);
+        Console.WriteLine(demo ? "== Start scene (demo build) ==" : "== Start scene ==");
+        StartScene.Print();
+        MenuScene.Play();
+    }
+}

@@ -5,7 +5,6 @@ using System;
 
 
 
-using uScript;
 
 using UnityEngine;
 

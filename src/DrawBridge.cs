@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.AI;
 
 /// <summary>
 /// Lowering shows Spawnblock. With Build set, it also turns off BuildBlock's collider and hides the

@@ -1,11 +1,9 @@
 using System;
 using UnityEngine;
-using UnityEngine.Scripting;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
-using UnityEngine.Networking;
 
 public partial class GP_03_PigChoice : uScriptLogic
 {
@@ -272,7 +270,7 @@ public partial class GP_03_PigChoice : uScriptLogic
 		GetPigLocation ClassInstance = Parent_Pig.GetComponent<GetPigLocation>();
 		if (null != ClassInstance)
 		{
-			method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_486 = (GameObject) ClassInstance.GetPigGridLocation();
+			method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_486 = ClassInstance.GetPigGridLocation();
 		}
 		// PigStartPoint takes the return field even when GetPigLocation is missing, so in that
 		// case it keeps the result of an earlier call.

@@ -131,14 +131,14 @@ public partial class GP_03_PigChoice : uScriptLogic
             {
                Parent_Pig_previous = Parent_Pig;
             }
-            if (logic_hyenApp_SetRotationQuaternion_Target_63.Length <= index)
+            if (logic_veldaNo_SetRotationQuaternion_Target_63.Length <= index)
             {
-               System.Array.Resize<UnityEngine.GameObject>(ref logic_hyenApp_SetRotationQuaternion_Target_63, index + 1);
+               System.Array.Resize<UnityEngine.GameObject>(ref logic_veldaNo_SetRotationQuaternion_Target_63, index + 1);
             }
-            logic_hyenApp_SetRotationQuaternion_Target_63[index++] = Parent_Pig;
-            logic_hyenApp_SetRotationQuaternion_rotation_63 = local_65_UnityEngine_Quaternion;
-            logic_hyenApp_SetRotationQuaternion_hyenApp_SetRotationQuaternion_63.In(logic_hyenApp_SetRotationQuaternion_Target_63, logic_hyenApp_SetRotationQuaternion_rotation_63);
-            bool test_0 = logic_hyenApp_SetRotationQuaternion_hyenApp_SetRotationQuaternion_63.Out;
+            logic_veldaNo_SetRotationQuaternion_Target_63[index++] = Parent_Pig;
+            logic_veldaNo_SetRotationQuaternion_rotation_63 = local_65_UnityEngine_Quaternion;
+            logic_veldaNo_SetRotationQuaternion_veldaNo_SetRotationQuaternion_63.In(logic_veldaNo_SetRotationQuaternion_Target_63, logic_veldaNo_SetRotationQuaternion_rotation_63);
+            bool test_0 = logic_veldaNo_SetRotationQuaternion_veldaNo_SetRotationQuaternion_63.Out;
             if (test_0 == true)
             {
                Relay_False_238();

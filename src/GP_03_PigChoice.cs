@@ -353,9 +353,9 @@ public partial class GP_03_PigChoice : uScriptLogic
     private UnityEngine.GameObject logic_uScriptAct_SendCustomEventGameObject_EventValue_247 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptAct_SendCustomEventGameObject_EventSender_247 = default(UnityEngine.GameObject);
     /// <summary>
-    /// The only SendCustomEvent node here that carries an explicit send group, set to Send_to_All.
+    /// The only SendCustomEvent node here that carries an explicit send group, set to All.
     /// </summary>
-    private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_249 = uScriptCustomEvent.SendGroup.Send_to_All;
+    private uScriptCustomEvent.SendGroup logic_uScriptAct_SendCustomEvent_sendGroup_249 = uScriptCustomEvent.SendGroup.All;
     private UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_249 = default(UnityEngine.GameObject);
     private System.Int32 logic_uScriptCon_CompareInt_A_250 = (int) 0;
     private System.Int32 logic_uScriptAct_SetRandomInt_TargetInt_251 = (int) 0;
@@ -379,10 +379,10 @@ public partial class GP_03_PigChoice : uScriptLogic
     private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsOffset_260 = (bool) false;
     private System.Boolean logic_uScriptAct_SetGameObjectPosition_AsLocal_260 = (bool) false;
     /// <summary>
-    /// Upper-casing and trimming are on and lower-casing off; with these flags, as named, " ab1 "
-    /// and "AB1" end up as the same string.
+    /// Only trimming is on, so the name "StopMovement" reaches SendEvent as the graph's listener
+    /// compares it.
     /// </summary>
-    private System.Boolean logic_uScriptAct_SetString_ToUpperCase_266 = (bool) true;
+    private System.Boolean logic_uScriptAct_SetString_ToUpperCase_266 = (bool) false;
     private System.Boolean logic_uScriptAct_SetString_ToLowerCase_266 = (bool) false;
     private System.Boolean logic_uScriptAct_SetString_TrimWhitespace_266 = (bool) true;
     private System.String logic_uScriptAct_SetString_Target_266 = (string) "";

@@ -73,7 +73,7 @@ public partial class GP_20_PointUpdate : uScriptLogic
    /// to a cell gives the cell beside it, so (30,45) + (-15,0) = (15,45). Any change to the 15 step
    /// has to be matched here.
    /// </summary>
-   private UnityEngine.Vector2[] local_155_UnityEngine_Vector2Array = new UnityEngine.Vector2[]{new UnityEngine.Vector2( (float)-15, (float)0), new UnityEngine.Vector2( (float)15, (float)0), new UnityEngine.Vector2( (float)0, (float)15), new UnityEngine.Vector2( (float)0, (float)15)};
+   private UnityEngine.Vector2[] local_155_UnityEngine_Vector2Array = new UnityEngine.Vector2[]{new UnityEngine.Vector2( (float)-15, (float)0), new UnityEngine.Vector2( (float)15, (float)0), new UnityEngine.Vector2( (float)0, (float)15), new UnityEngine.Vector2( (float)0, (float)-15)};
    private UnityEngine.Vector2 local_157_UnityEngine_Vector2 = new UnityEngine.Vector2( (float)0, (float)0);
    private UnityEngine.Vector3 local_16_UnityEngine_Vector3 = new UnityEngine.Vector3( (float)0, (float)0, (float)0);
    private UnityEngine.Vector2 local_162_UnityEngine_Vector2 = new UnityEngine.Vector2( (float)0, (float)0);

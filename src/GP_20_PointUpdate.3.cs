@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
-using UnityEngine.AI;
 using System;
 using System.Collections.Generic;
 using Object = UnityEngine.Object;

@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 
 
-[FriendlyName("Untitled","")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class GP_23_BlockDrawerSet : uScriptLogic
 {
     /// <summary>

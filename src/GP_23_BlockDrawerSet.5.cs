@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection.Emit;
 using System.Diagnostics.Contracts;
 using UnityEngine;
 
@@ -537,16 +536,16 @@ public partial class GP_23_BlockDrawerSet : uScriptLogic
    {
       int index = 0;
       
-      if ((local_CameraBlocker_UnityEngine_GameObject_previous != local_CameraBlocker_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
+      if ((local_148_UnityEngine_GameObject_previous != local_148_UnityEngine_GameObject) || (m_RegisteredForEvents == false))
       {
-         local_CameraBlocker_UnityEngine_GameObject_previous = local_CameraBlocker_UnityEngine_GameObject;
+         local_148_UnityEngine_GameObject_previous = local_148_UnityEngine_GameObject;
       }
       
       // This follows the same single-slot pattern as Relay_In_126 and applies the fixed Scale_150
-      // to local_CameraBlocker.
+      // to local_148, the layer found by Relay_In_151.
       if (logic_uScriptAct_SetGameObjectScale_Target_150.Length <= index) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_SetGameObjectScale_Target_150, index + 1); }
       
-      logic_uScriptAct_SetGameObjectScale_Target_150[ index++ ] = local_CameraBlocker_UnityEngine_GameObject;
+      logic_uScriptAct_SetGameObjectScale_Target_150[ index++ ] = local_148_UnityEngine_GameObject;
       // No output is read and nothing follows, so this ends the chain that began in Relay_In_125.
       logic_uScriptAct_SetGameObjectScale_uScriptAct_SetGameObjectScale_150.In(logic_uScriptAct_SetGameObjectScale_Target_150, logic_uScriptAct_SetGameObjectScale_Scale_150);
    }

@@ -6,9 +6,6 @@ using System.Xml.Serialization;
 
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
 public partial class GP_27_LevelValues : uScriptLogic {
 
    #region Logic

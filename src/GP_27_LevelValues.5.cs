@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 using System.Linq;
-using MidiModManager;
-using MidiJack;
-using MidiMod;
 
 
 public partial class GP_27_LevelValues

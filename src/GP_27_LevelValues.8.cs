@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using Detox.Flags;
-using Detox.ScriptEditor;
 
 #pragma warning disable 0219
 

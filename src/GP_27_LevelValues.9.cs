@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using UnityEngine;
-using uScript;
 
 public partial class GP_27_LevelValues : uScriptLogic
 {
@@ -377,8 +376,8 @@ Relay_In_18();
         }    }
     
     /// <summary>
-    /// When End2's Y is above B_178, the chain goes straight to Relay_In_233 and never calls
-    /// Relay_AddToList_61.
+    /// When End2's Y is above B_178, the chain goes straight to Relay_In_233; otherwise
+    /// Relay_In_179 first sets that Y to B_178. Either way Relay_AddToList_61 runs once, from 234.
     /// </summary>
     private void Relay_In_178()
     {
@@ -404,10 +403,6 @@ Relay_In_18();
         bool test_0 = logic_uScriptAct_SetComponentsVector3_uScriptAct_SetComponentsVector3_179.Out;
         if ( test_0 == true )
         {
-            // Only the rewrite path for End2 calls Relay_AddToList_61, and it does so before
-            // Relay_In_233. The list step therefore depends on whether End2's height was at or
-            // below B_178.
-            Relay_AddToList_61();
             Relay_In_233();
         }    }
     

@@ -1,7 +1,5 @@
 using UnityEngine;
 using System;
-using Detox.ScriptEditor;
-using Detox.Flowchart;
 public partial class GP_29_PigPenCam : uScriptLogic
 {
     /// <summary>
@@ -775,7 +773,7 @@ public partial class GP_29_PigPenCam : uScriptLogic
     //pointers to script instances;
     private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_262 = new uScriptAct_GetPreferenceKeyFloat( );
     //owner nodes
-    System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_262 = "SFX-Volume";
+    System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_262 = "SFX_Volume";
     /// <summary>
     /// If nothing is stored under the key, 0.5 is returned, so a fresh install plays these sounds
     /// at half the level a stored 1.0 gives. Multiplied by a factor of 1 it stays 0.5; multiplied
@@ -799,7 +797,7 @@ public partial class GP_29_PigPenCam : uScriptLogic
     //pointers to script instances;
     private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_276 = new uScriptAct_GetPreferenceKeyFloat( );
     //owner nodes
-    System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_276 = "SFX-Volume";
+    System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_276 = "SFX_Volume";
     /// <summary>
     /// The same 0.5 fallback as above applies when the key is absent.
     /// </summary>

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 
-using UnityEngine.Serialization;
 using UnityEngine.SceneManagement;
 using UnityEngine.EventSystems;
 

@@ -1,10 +1,7 @@
 using System;
 using UnityEngine;
-using UnityEngine.Audio;
-using UnityEngine.AI;
 using TMPro;
 using UnityEngine.UI;
-using UnityEngine.Profiling;
 
 public partial class GP_29_PigPenCam : uScriptLogic
 {

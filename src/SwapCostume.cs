@@ -203,9 +203,9 @@ public class SwapCostume : MonoBehaviour
 
 
         // The puff and sound play when the costume index changed while the mesh is shown, or when
-        // visibility differs from NewCostumeState. Both New fields are set only in the
+        // visibility changed from the state on entry. Both New fields are set only in the
         // saved-choice branches.
-        if ((NewCostumeIndex != CurrentCostumeIndex && NewCostumeState && MeshRenderer.enabled) || MeshRenderer.enabled != NewCostumeState)
+        if ((NewCostumeIndex != CurrentCostumeIndex && NewCostumeState && MeshRenderer.enabled) || CurrentCostumeState != NewCostumeState)
         {
 
 

@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using TMPro;
+using UnityEngine;
+
+/// <summary>
+/// The first scene: the objects holding the start-up scripts (settings, first unlocks, FPS text).
+/// The demo build is the same scene with GPBDDemo's Demoactive ticked.
+/// </summary>
+public static class StartScene
+{
+    public static void Build() { Build(false); }
+
+    public static void BuildDemo() { Build(true); }
+
+    private static void Build(bool demo)
+    {
+        // Each object is filled while inactive, so the values are in place before Awake, as in a saved scene.
+        GameObject settings = Inactive("GameSettings");
+        settings.AddComponent<GPBDDemo>().Demoactive = demo;
+        settings.AddComponent<EditorCheck>();
+        settings.AddComponent<FramerateSet>();
+        settings.AddComponent<DemoReset>();
+        settings.AddComponent<GateIntialStateSet>();
+        settings.AddComponent<ResetCampaignScreenACtivation>();
+        settings.SetActive(true);
+
+        GameObject text = Inactive("Localization");
+        text.AddComponent<LocalizationCharacters>();
+        text.AddComponent<TextFormat>();
+        AccessSpriteList sprites = text.AddComponent<AccessSpriteList>();
+        sprites.Sprites = new[] { new Sprite { name = "Card0" }, new Sprite { name = "Card1" } };
+        text.SetActive(true);
+
+        GameObject fps = Inactive("FPSCounter");
+        fps.AddComponent<RectTransform>();
+        fps.AddComponent<TextMeshProUGUI>();
+        fps.AddComponent<FPSCounter>().TargetFPS = 60;
+        fps.SetActive(true);
+    }
+
+    private static GameObject Inactive(string name)
+    {
+        var go = new GameObject(name);
+        go.SetActive(false);
+        return go;
+    }
+
+    /// <summary>The "UnlockN" keys that are set, as "UnlockN=value".</summary>
+    public static List<string> UnlockKeys()
+    {
+        var keys = new List<string>();
+        for (int i = 1; i <= 42; i++)
+            if (PlayerPrefs.HasKey("Unlock" + i)) keys.Add("Unlock" + i + "=" + PlayerPrefs.GetInt("Unlock" + i));
+        return keys;
+    }
+
+    public static string FpsText()
+    {
+        return GameObject.Find("FPSCounter").GetComponent<TextMeshProUGUI>().text;
+    }
+
+    public static void Print()
+    {
+        Console.WriteLine("Unlock keys set: " + string.Join(", ", UnlockKeys()));
+        Console.WriteLine("Demo_Progress: " + PlayerPrefs.GetInt("Demo_Progress") + ", Editor: " + PlayerPrefs.GetInt("Editor")
+            + ", quality level: " + QualitySettings.GetQualityLevel() + ", target frame rate: " + Application.targetFrameRate);
+        Console.WriteLine("FPS text: " + FpsText());
+    }
+}

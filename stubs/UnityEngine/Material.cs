@@ -1,0 +1,24 @@
+// Stands in for Unity's Material (texture slots, main texture offset and scale as data).
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Material : Object
+    {
+        private readonly Dictionary<string, Texture> textures = new Dictionary<string, Texture>();
+
+        public Vector2 mainTextureOffset = Vector2.zero;
+        public Vector2 mainTextureScale = Vector2.one;
+
+        public void SetTexture(string name, Texture value)
+        {
+            textures[name] = value;
+        }
+
+        public Texture GetTexture(string name)
+        {
+            Texture value;
+            return textures.TryGetValue(name, out value) ? value : null;
+        }
+    }
+}

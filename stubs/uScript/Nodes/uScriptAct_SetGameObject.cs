@@ -1,0 +1,13 @@
+// Stands in for uScript's uScriptAct_SetGameObject node.
+using UnityEngine;
+
+/// <summary>Copies a GameObject reference into the target variable.</summary>
+public class uScriptAct_SetGameObject : uScriptLogic
+{
+   public bool Out { get { return true; } }
+
+   public void In(GameObject Value, out GameObject TargetGameObject)
+   {
+      TargetGameObject = Value;
+   }
+}

@@ -1,0 +1,35 @@
+// Stands in for uScript's uScriptCon_ManualSwitch node.
+
+/// <summary>
+/// Fires the one output of eight that CurrentOutput selects (clamped to 1..8).
+/// </summary>
+public class uScriptCon_ManualSwitch : uScriptLogic
+{
+   public delegate void uScriptEventHandler(object sender, System.EventArgs args);
+
+   public event uScriptEventHandler Output1;
+   public event uScriptEventHandler Output2;
+   public event uScriptEventHandler Output3;
+   public event uScriptEventHandler Output4;
+   public event uScriptEventHandler Output5;
+   public event uScriptEventHandler Output6;
+   public event uScriptEventHandler Output7;
+   public event uScriptEventHandler Output8;
+
+   public void In(int CurrentOutput)
+   {
+      uScriptEventHandler output;
+      switch (CurrentOutput < 1 ? 1 : CurrentOutput > 8 ? 8 : CurrentOutput)
+      {
+         case 1: output = Output1; break;
+         case 2: output = Output2; break;
+         case 3: output = Output3; break;
+         case 4: output = Output4; break;
+         case 5: output = Output5; break;
+         case 6: output = Output6; break;
+         case 7: output = Output7; break;
+         default: output = Output8; break;
+      }
+      if (output != null) output(this, System.EventArgs.Empty);
+   }
+}

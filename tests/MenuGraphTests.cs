@@ -1,0 +1,172 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>The menu animation graphs, each through its NAME_Component.</summary>
+public class MenuGraphTests
+{
+    [Fact]
+    public void MenuPigWalksLegOneThenCornerThenLegTwo()
+    {
+        TestScene.Reset();
+        SceneManager.LoadScene("MenuScene");
+        Transform pig = GameObject.Find("MenuPig").transform;
+
+        // Delay 0.5 s, leg 1 (2 s), corner 1 (1 s), leg 2 (2 s): WayPoint_1, then WayPoint_2.
+        float atFirst = -1f, atSecond = -1f;
+        for (int frame = 1; frame <= 400; frame++)
+        {
+            Engine.Step();
+            if (atFirst < 0f && Vector3.Distance(pig.localPosition, MenuScene.WayPoints[0]) < 0.01f) atFirst = Time.time;
+            if (atSecond < 0f && Vector3.Distance(pig.localPosition, MenuScene.WayPoints[1]) < 0.01f) atSecond = Time.time;
+            if (atSecond > 0f) break;
+        }
+        Assert.InRange(atFirst, 2.5f, 2.6f);
+        Assert.InRange(atSecond, 5.5f, 5.6f);
+        Assert.Equal(270f, pig.localEulerAngles.z, 0);
+        Assert.True(pig.GetComponent<Animator>().GetBool("Running"));
+    }
+
+    [Fact]
+    public void OptionsPanelOpensOnlyWhileHudIsShownAndFillsSlidersFromPrefs()
+    {
+        TestScene.Reset();
+        PlayerPrefs.SetFloat("Music_Volume", 0.3f);
+        PlayerPrefs.SetFloat("SFX_Volume", 0.8f);
+        SceneManager.LoadScene("MenuScene");
+        Engine.Step();
+        Animator hud = GameObject.Find("HUD").GetComponent<Animator>();
+        Transform panel = GameObject.Find("Options").transform;
+
+        hud.SetBool("HUD", false);
+        MenuScene.Click("Settings_Button");
+        Engine.Run(5);
+        Assert.Equal(Vector3.zero, panel.localScale);
+
+        hud.SetBool("HUD", true);
+        MenuScene.Click("Settings_Button");
+        Engine.Run(5);
+        Assert.Equal(Vector3.one, panel.localScale);
+        Assert.False(hud.GetBool("HUD"));
+        Assert.True(GameObject.Find("Print_Image").GetComponent<Animator>().GetBool("Rollout"));
+        Assert.Equal(0.3f, GameObject.Find("Music_Slider").GetComponent<Slider>().value);
+        Assert.Equal(0.8f, GameObject.Find("SFX_Slider").GetComponent<Slider>().value);
+
+        // Closing waits 0.25 s, shows the HUD, waits 1 s, then hides the panel and stops the pigs waiting.
+        MenuScene.Click("Close_Settings");
+        Engine.Run(30);
+        Assert.True(hud.GetBool("HUD"));
+        Assert.Equal(Vector3.one, panel.localScale);
+        Engine.Run(70);
+        Assert.Equal(Vector3.zero, panel.localScale);
+        Assert.False(GameObject.Find("MenuPig").GetComponent<Animator>().GetBool("Waiting"));
+    }
+
+    [Fact]
+    public void PigapultSwingsOnlyForItsOwnGameObjectEvent()
+    {
+        TestScene.Reset();
+        PlayerPrefs.SetFloat("SFX_Volume", 0.8f);
+        AudioSource sound = new GameObject("CATAPULT").AddComponent<AudioSource>();
+        GameObject owner = new GameObject("Pigapult");
+        owner.SetActive(false);
+        GameObject pivot = new GameObject("LauncherPivot");
+        pivot.transform.SetParent(owner.transform, false);
+        Anim_06_Pigapult graph = owner.AddComponent<Anim_06_Pigapult_Component>().ExposedVariables;
+        graph.LauncherPivot = pivot;
+        graph.LaunchTime = 0.5f;
+        graph.ResetTime = 0.5f;
+        owner.SetActive(true);
+        Engine.Step();
+
+        uScriptCustomEvent.BroadcastCustomEvent("Launch", sound.gameObject, owner);
+        Engine.Run(60);
+        Assert.Equal(0f, pivot.transform.localEulerAngles.x, 3);
+
+        // 0.2 s delay, then 0 -> 56 degrees over LaunchTime, then back over ResetTime.
+        uScriptCustomEvent.BroadcastCustomEvent("Launch", owner, owner);
+        Engine.Run(42);
+        Assert.Equal(56f, pivot.transform.localEulerAngles.x, 0);
+        Assert.Equal(0.4f, sound.volume, 3);
+        Engine.Run(35);
+        Assert.Equal(0f, pivot.transform.localEulerAngles.x, 0);
+    }
+
+    [Fact]
+    public void GpigLostGrowsFadesThenDestroysItsGrandparent()
+    {
+        TestScene.Reset();
+        GameObject popup = new GameObject("Popup");
+        GameObject holder = new GameObject("Holder");
+        holder.transform.SetParent(popup.transform, false);
+        GameObject owner = new GameObject("GpigLost");
+        owner.SetActive(false);
+        owner.transform.SetParent(holder.transform, false);
+        GameObject sound = new GameObject("Sound");
+        sound.transform.SetParent(owner.transform, false);
+        sound.AddComponent<AudioSource>();
+        Image image = owner.AddComponent<Image>();
+        Anim_11_GpigLost graph = owner.AddComponent<Anim_11_GpigLost_Component>().ExposedVariables;
+        graph.Max_Value = 2f;
+        graph.Size_Time = 0.5f;
+        graph.Fade_Delay = 0.5f;
+        graph.Fade_Time = 0.5f;
+        graph.Destroy_Delay = 0.5f;
+        owner.SetActive(true);
+
+        Engine.Run(40);
+        Assert.Equal(new Vector3(2f, 2f, 2f), owner.transform.localScale);
+        Engine.Run(40);
+        Assert.Equal(0f, image.color.a);
+        Assert.True(popup != null);
+        Engine.Run(40);
+        Assert.True(popup == null);
+    }
+
+    [Fact]
+    public void IconWheelScrollsByTheOffsetThenSendsWheelFinished()
+    {
+        TestScene.Reset();
+        GameObject drawer = new GameObject("Drawer");
+        var finished = new List<string>();
+        drawer.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => finished.Add(e.EventName);
+        var icons = new RectTransform[7];
+        for (int i = 0; i < icons.Length; i++)
+        {
+            GameObject icon = new GameObject("Icon" + i);
+            icon.SetActive(false);
+            icon.transform.SetParent(drawer.transform, false);
+            icons[i] = icon.AddComponent<RectTransform>();
+            icons[i].anchorMin = new Vector2(0.2f * i, 0f);
+            icons[i].anchorMax = new Vector2(0.2f * i + 0.2f, 1f);
+            Anim_12_IconWheel graph = icon.AddComponent<Anim_12_IconWheel_Component>().ExposedVariables;
+            graph.Bounce = new Vector2(0.05f, 0f);
+            graph.Scroll_Speed = 1f;
+            graph.Bounce_Speed = 1f;
+            icon.SetActive(true);
+        }
+        Engine.Step();
+
+        // Only "ScrollBlockButtons" moves the icons; (7 - 5) / 5 gives legs of 0.4 s each.
+        uScriptCustomEvent.SendCustomEventDown("SomethingElse", new Vector2(-0.4f, 0f), drawer);
+        uScriptCustomEvent.SendCustomEventDown("ScrollBlockButtons", new Vector2(-0.4f, 0f), drawer);
+        float lowest = 0f;
+        for (int frame = 0; frame < 60; frame++)
+        {
+            Engine.Step();
+            lowest = Mathf.Min(lowest, icons[0].anchorMin.x);
+            if (frame < 40) Assert.Empty(finished);
+        }
+        // The slide overshoots by the Bounce (negated for a leftward scroll) before it settles.
+        Assert.Equal(-0.45f, lowest, 2);
+        Assert.Equal(7, finished.Count);
+        Assert.All(finished, name => Assert.Equal("WheelFinished", name));
+        for (int i = 0; i < icons.Length; i++)
+        {
+            Assert.Equal(0.2f * i - 0.4f, icons[i].anchorMin.x, 3);
+            Assert.Equal(0.2f * i - 0.2f, icons[i].anchorMax.x, 3);
+        }
+    }
+}
