@@ -230,16 +230,16 @@ public class LevelSerializer : MonoBehaviour
 
 				foreach (Transform Child in WaterBlock.transform)
 				{
-					WaterList.Add(WaterBlock.GetChild(0).name);
-					WaterList.Add(WaterBlock.GetChild(0).position.x.ToString());
-					WaterList.Add(WaterBlock.GetChild(0).position.y.ToString());
-					WaterList.Add(WaterBlock.GetChild(0).position.z.ToString());
-					WaterList.Add(WaterBlock.GetChild(0).localEulerAngles.y.ToString());
+					WaterList.Add(Child.name);
+					WaterList.Add(Child.position.x.ToString());
+					WaterList.Add(Child.position.y.ToString());
+					WaterList.Add(Child.position.z.ToString());
+					WaterList.Add(Child.localEulerAngles.y.ToString());
 
-					if (WaterBlock.GetChild(0).name == "BlockModifier18")
+					if (Child.name == "BlockModifier18")
 					{
 						// This child path to the Boat must match the one used in DeSerializeWater.
-						Transform Boat = WaterBlock.GetChild(0).GetChild(7).GetChild(0).GetChild(2);
+						Transform Boat = Child.GetChild(7).GetChild(0).GetChild(2);
 						foreach (var waypoint in Boat.GetComponent<Boat>().WayPoints)
 						{
 							WaterList.Add(waypoint.transform.position.x.ToString());
@@ -730,7 +730,7 @@ public class LevelSerializer : MonoBehaviour
 
 				int i = 7;
 				int StringIndex = 0;
-				while (LevelProperties.Count < i)
+				while (LevelProperties.Count > i)
 				{
 					SpawnedBuildBlock.transform.GetComponent<HUD_09_Tutorial2Level1_Component>().Block_Check_Strings[StringIndex] = LevelProperties[i];
 					i++;

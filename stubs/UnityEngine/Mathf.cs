@@ -24,6 +24,21 @@ namespace UnityEngine
         public static int Min(int a, int b) { return a < b ? a : b; }
         public static float Max(float a, float b) { return a > b ? a : b; }
         public static int Max(int a, int b) { return a > b ? a : b; }
+        // An empty array gives 0, as in Unity.
+        public static float Min(params float[] values)
+        {
+            if (values.Length == 0) return 0f;
+            float m = values[0];
+            foreach (float v in values) if (v < m) m = v;
+            return m;
+        }
+        public static float Max(params float[] values)
+        {
+            if (values.Length == 0) return 0f;
+            float m = values[0];
+            foreach (float v in values) if (v > m) m = v;
+            return m;
+        }
 
         // Halves round to the even number, as in Unity.
         public static float Round(float f) { return (float)Math.Round(f); }

@@ -1,10 +1,11 @@
-// Stands in for Unity's UnityEngine.Events: UnityAction, UnityEvent and UnityEvent<T0>.
+// Stands in for Unity's UnityEngine.Events: UnityAction, UnityEvent, UnityEvent<T0> and UnityEvent<T0, T1>.
 using System.Collections.Generic;
 
 namespace UnityEngine.Events
 {
     public delegate void UnityAction();
     public delegate void UnityAction<T0>(T0 arg0);
+    public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
 
     public class UnityEvent
     {
@@ -32,6 +33,20 @@ namespace UnityEngine.Events
         public void Invoke(T0 arg0)
         {
             foreach (UnityAction<T0> call in listeners.ToArray()) call(arg0);
+        }
+    }
+
+    public class UnityEvent<T0, T1>
+    {
+        private readonly List<UnityAction<T0, T1>> listeners = new List<UnityAction<T0, T1>>();
+
+        public void AddListener(UnityAction<T0, T1> call) { listeners.Add(call); }
+
+        public void RemoveListener(UnityAction<T0, T1> call) { listeners.Remove(call); }
+
+        public void Invoke(T0 arg0, T1 arg1)
+        {
+            foreach (UnityAction<T0, T1> call in listeners.ToArray()) call(arg0, arg1);
         }
     }
 }
