@@ -672,9 +672,9 @@ public class CampaignScreenAnimation : MonoBehaviour
         PlayerPrefs.SetInt(lvlSelection + "LevelIndex", levelIndex + 1);
         Debug.Log(lvlSelection + "LevelIndex set to: " + (levelIndex + 1));
 
-        // Tested with the page number before the increment. With 10 levels, going from page 0 to
-        // page 1 checks 8 ≥ 10, so the arrow stays shown.
-        if ((levelIndex + 2) * 4 >= CampaignLengths[CampaignNumber])
+        // Tested with the page now shown, as in ResetLevelIndex. With 10 levels, going from page 0
+        // to page 1 checks 12 ≥ 10, so the arrow hides.
+        if ((levelIndex + 1 + 2) * 4 >= CampaignLengths[CampaignNumber])
         {
             LevelSelectRight.SetActive(false);
         }

@@ -11,7 +11,7 @@ public partial class GP_05_BlockModifierSpawn : uScriptLogic
    /// <summary>
    /// Starts a walk over Obstacle_1_Index_Addition. Each value goes into local_121_System_Int32
    /// before any output fires, so Relay_AddToList_117 reads the value of the current step. Lists 1
-   /// to 4 share local_121 and Relay_AddToList_117, and all of them end in Relay_In_75.
+   /// to 8 share local_121 and Relay_AddToList_117, and all of them end in Relay_In_75.
    /// </summary>
    private void Relay_In_123()
    {
@@ -257,8 +257,7 @@ public partial class GP_05_BlockModifierSpawn : uScriptLogic
    }
    
    /// <summary>
-   /// Walk over Obstacle_5_Index_Addition. Only the Done output is wired here, and it leads to
-   /// Relay_In_75.
+   /// Walk over Obstacle_5_Index_Addition, wired as the Obstacle_1 to Obstacle_4 walks.
    /// </summary>
    private void Relay_In_131()
    {
@@ -273,14 +272,19 @@ public partial class GP_05_BlockModifierSpawn : uScriptLogic
       logic_uScriptAct_ForEachListIntAuto_Driven_131 = true;
       local_121_System_Int32 = logic_uScriptAct_ForEachListIntAuto_Value_131;
       bool test_0 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_131.Done;
+      bool test_1 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_131.Iteration;
       if ( test_0 == true )
       {
          Relay_In_75();
       }
+      if ( test_1 == true )
+      {
+         Relay_AddToList_117();
+      }
    }
    
    /// <summary>
-   /// Per-step continuation for the Obstacle_5 walk. It still writes local_121 on each driven step.
+   /// Per-step continuation for the Obstacle_5 walk.
    /// </summary>
    private void Relay_Driven_131()
    {
@@ -297,16 +301,20 @@ public partial class GP_05_BlockModifierSpawn : uScriptLogic
       {
          local_121_System_Int32 = logic_uScriptAct_ForEachListIntAuto_Value_131;
          bool test_1 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_131.Done;
+         bool test_2 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_131.Iteration;
          if ( test_1 == true )
          {
             Relay_In_75();
+         }
+         if ( test_2 == true )
+         {
+            Relay_AddToList_117();
          }
       }
    }
    
    /// <summary>
-   /// Walk over Obstacle_8_Index_Addition. It uses node 132 and follows the Obstacle_5 pattern,
-   /// with only Done wired.
+   /// Walk over Obstacle_8_Index_Addition. It uses node 132 and is wired as the Obstacle_5 walk.
    /// </summary>
    private void Relay_In_132()
    {
@@ -321,9 +329,14 @@ public partial class GP_05_BlockModifierSpawn : uScriptLogic
       logic_uScriptAct_ForEachListIntAuto_Driven_132 = true;
       local_121_System_Int32 = logic_uScriptAct_ForEachListIntAuto_Value_132;
       bool test_0 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_132.Done;
+      bool test_1 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_132.Iteration;
       if ( test_0 == true )
       {
          Relay_In_75();
+      }
+      if ( test_1 == true )
+      {
+         Relay_AddToList_117();
       }
    }
    
@@ -345,15 +358,20 @@ public partial class GP_05_BlockModifierSpawn : uScriptLogic
       {
          local_121_System_Int32 = logic_uScriptAct_ForEachListIntAuto_Value_132;
          bool test_1 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_132.Done;
+         bool test_2 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_132.Iteration;
          if ( test_1 == true )
          {
             Relay_In_75();
+         }
+         if ( test_2 == true )
+         {
+            Relay_AddToList_117();
          }
       }
    }
    
    /// <summary>
-   /// Walk over Obstacle_6_Index_Addition through node 134. Only Done is wired.
+   /// Walk over Obstacle_6_Index_Addition through node 134.
    /// </summary>
    private void Relay_In_134()
    {
@@ -368,9 +386,14 @@ public partial class GP_05_BlockModifierSpawn : uScriptLogic
       logic_uScriptAct_ForEachListIntAuto_Driven_134 = true;
       local_121_System_Int32 = logic_uScriptAct_ForEachListIntAuto_Value_134;
       bool test_0 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_134.Done;
+      bool test_1 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_134.Iteration;
       if ( test_0 == true )
       {
          Relay_In_75();
+      }
+      if ( test_1 == true )
+      {
+         Relay_AddToList_117();
       }
    }
    
@@ -392,15 +415,20 @@ public partial class GP_05_BlockModifierSpawn : uScriptLogic
       {
          local_121_System_Int32 = logic_uScriptAct_ForEachListIntAuto_Value_134;
          bool test_1 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_134.Done;
+         bool test_2 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_134.Iteration;
          if ( test_1 == true )
          {
             Relay_In_75();
+         }
+         if ( test_2 == true )
+         {
+            Relay_AddToList_117();
          }
       }
    }
    
    /// <summary>
-   /// Walk over Obstacle_7_Index_Addition through node 138. Only Done is wired.
+   /// Walk over Obstacle_7_Index_Addition through node 138.
    /// </summary>
    private void Relay_In_138()
    {
@@ -415,9 +443,14 @@ public partial class GP_05_BlockModifierSpawn : uScriptLogic
       logic_uScriptAct_ForEachListIntAuto_Driven_138 = true;
       local_121_System_Int32 = logic_uScriptAct_ForEachListIntAuto_Value_138;
       bool test_0 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_138.Done;
+      bool test_1 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_138.Iteration;
       if ( test_0 == true )
       {
          Relay_In_75();
+      }
+      if ( test_1 == true )
+      {
+         Relay_AddToList_117();
       }
    }
    
@@ -439,9 +472,14 @@ public partial class GP_05_BlockModifierSpawn : uScriptLogic
       {
          local_121_System_Int32 = logic_uScriptAct_ForEachListIntAuto_Value_138;
          bool test_1 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_138.Done;
+         bool test_2 = logic_uScriptAct_ForEachListIntAuto_uScriptAct_ForEachListIntAuto_138.Iteration;
          if ( test_1 == true )
          {
             Relay_In_75();
+         }
+         if ( test_2 == true )
+         {
+            Relay_AddToList_117();
          }
       }
    }

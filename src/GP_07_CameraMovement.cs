@@ -1769,7 +1769,7 @@ owner_Connection_43 = parentGameObject;
 		/// <summary>
 		/// Handles button index 0. Button down clears MouseUp, resets the drag origin and runs the
 		/// selection raycast. Button up only sets MouseUp, which the next editor Update turns into
-		/// a stop.
+		/// the glide.
 		/// </summary>
 		void Relay_In_111()
 		{
@@ -1780,6 +1780,10 @@ owner_Connection_43 = parentGameObject;
 		void Relay_KeyEvent_112()
 		{
 			Relay_In_205();
+			Relay_In_7();
+			Relay_In_11();
+			Relay_In_23();
+			Relay_In_25();
 		}
 		/// <summary>
 		/// Tests layer 14 only, up to 100 units from Game_Cam. A clear ray arms camera dragging. A
@@ -1986,6 +1990,7 @@ if( null != gameObjectScript) {
 		}
 		void Relay_SetPositionBounded_157()
 		{
+			method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_InputPosition_157 = local_56_UnityEngine_Vector3;
 			BoundPosition gameObjectScript = null;
 if(null != owner_Connection_158){
 	gameObjectScript = owner_Connection_158.GetComponent< BoundPosition >(); }
@@ -2157,7 +2162,7 @@ if( null != gameObjectScript) {
 			
 		}
 		/// <summary>
-		/// Runs after both a hit and a miss of the touch raycast. Any hit whose name is not
+		/// Runs only after a hit of the touch raycast (SetFalse). Any hit whose name is not
 		/// DrawerSelectionLayer goes on to BlockRotate.
 		/// </summary>
 		void Relay_In_185()
@@ -2191,7 +2196,7 @@ if( null != gameObjectScript) {
 			if ( true == logic_uScriptCon_CompareString_uScriptCon_CompareString_190.Different ) { Relay_In_182(); }
 		}
 		/// <summary>
-		/// Runs after both a hit and a miss of the mouse raycast, like Relay_In_185 for touch.
+		/// Runs only after a hit of the mouse raycast, like Relay_In_185 for touch.
 		/// </summary>
 		void Relay_In_191()
 		{
@@ -2344,7 +2349,7 @@ if( null != gameObjectScript) {
 			
 		}
 		/// <summary>
-		/// Button up. Only the flag is set here, and the stop happens on the next editor Update
+		/// Button up. Only the flag is set here, and the glide starts on the next editor Update
 		/// tick.
 		/// </summary>
 		void Relay_True_216()
@@ -2360,14 +2365,15 @@ if( null != gameObjectScript) {
 			
 		}
 		/// <summary>
-		/// After the mouse button is released, the arm flag is cleared and panning stops on this
-		/// tick. While the button is held, the mouse pan runs through gate 115.
+		/// After the mouse button is released, the last delta glides on through Relay_In_231 until
+		/// it falls below Drag_Threshold, which clears the arm flag. While the button is held, the
+		/// mouse pan runs through gate 115.
 		/// </summary>
 		void Relay_In_218()
 		{
 			logic_uScriptCon_CompareBool_Bool_218 = MouseUp;
 			logic_uScriptCon_CompareBool_uScriptCon_CompareBool_218.In(logic_uScriptCon_CompareBool_Bool_218);
-			if ( true == logic_uScriptCon_CompareBool_uScriptCon_CompareBool_218.True ) { Relay_False_146(); }
+			if ( true == logic_uScriptCon_CompareBool_uScriptCon_CompareBool_218.True ) { Relay_In_231(); }
 			if ( true == logic_uScriptCon_CompareBool_uScriptCon_CompareBool_218.False ) { Relay_In_115(); }
 		}
 		void Relay_True_220()

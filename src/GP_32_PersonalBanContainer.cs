@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.AI;
 using UnityEngine.SceneManagement;
 
 
@@ -779,6 +778,8 @@ public class GP_32_PersonalBanContainer: uScriptLogic
       if ( test == true )
       {
          Relay_RemoveFromList_24();
+         // The later entries have slid down one place, so the walk starts again on the shortened arrays.
+         Relay_In_19();
       }
    }
 

@@ -226,12 +226,12 @@ public class PinchZoomWork : MonoBehaviour
 
                 if (Input.GetAxis("Mouse ScrollWheel") > 0)
                 {
-                    CameraObject.transform.position = CameraObject.transform.position + (ZoomCenter - CameraObject.transform.position) * ZoomScaling;
+                    CameraObject.transform.position = CameraObject.transform.position + (ZoomCenter - CameraObject.transform.position) * ZoomScalingMouse;
 
                 }
                 else
                 {
-                    CameraObject.transform.position = CameraObject.transform.position + (new Vector3(MapCenterX, MaxHeight, MapCenterZ) - CameraObject.transform.position) * ZoomScaling;
+                    CameraObject.transform.position = CameraObject.transform.position + (new Vector3(MapCenterX, MaxHeight, MapCenterZ) - CameraObject.transform.position) * ZoomScalingMouse;
                 }
 
             }

@@ -4,7 +4,8 @@ using TMPro;
 using UnityEngine;
 
 /// <summary>
-/// The first scene: the objects holding the start-up scripts (settings, first unlocks, FPS text).
+/// The first scene: the objects holding the start-up scripts (settings, first unlocks, FPS text)
+/// and the localisation objects (Localisation.Build).
 /// The demo build is the same scene with GPBDDemo's Demoactive ticked.
 /// </summary>
 public static class StartScene
@@ -37,6 +38,8 @@ public static class StartScene
         fps.AddComponent<TextMeshProUGUI>();
         fps.AddComponent<FPSCounter>().TargetFPS = 60;
         fps.SetActive(true);
+
+        Localisation.Build();
     }
 
     private static GameObject Inactive(string name)
@@ -66,5 +69,7 @@ public static class StartScene
         Console.WriteLine("Demo_Progress: " + PlayerPrefs.GetInt("Demo_Progress") + ", Editor: " + PlayerPrefs.GetInt("Editor")
             + ", quality level: " + QualitySettings.GetQualityLevel() + ", target frame rate: " + Application.targetFrameRate);
         Console.WriteLine("FPS text: " + FpsText());
+
+        Localisation.Print();
     }
 }

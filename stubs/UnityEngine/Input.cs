@@ -28,7 +28,9 @@ namespace UnityEngine
         public static float GetAxis(string axisName)
         {
             float v;
-            return axes.TryGetValue(axisName, out v) ? v : 0f;
+            if (axes.TryGetValue(axisName, out v)) return v;
+            // The wheel axis follows the scroll wheel unless the host set it.
+            return axisName == "Mouse ScrollWheel" ? mouseScrollDelta.y : 0f;
         }
 
         public static int touchCount { get { return touchList.Count; } }
