@@ -12,6 +12,8 @@ public static class Program
     {
         SceneManager.RegisterScene("StartScene", demo ? (Action)StartScene.BuildDemo : StartScene.Build);
         SceneManager.RegisterScene("MenuScene", MenuScene.Build);
+        SceneManager.RegisterScene(CampaignScene.SceneName, CampaignScene.Build);
+        SceneManager.RegisterScene("PigPenScene", PigPenScene.Build);
     }
 
     public static void Main(string[] args)
@@ -23,5 +25,7 @@ public static class Program
         Console.WriteLine(demo ? "== Start scene (demo build) ==" : "== Start scene ==");
         StartScene.Print();
         MenuScene.Play();
+        CampaignScene.Play();
+        PigPenScene.Play();
     }
 }

@@ -1,13 +1,10 @@
 using System;
 using UnityEngine;
-using UnityEngine.AI;
 using UnityEngine.UI;
-using UnityEngine.Serialization;
 using UnityEngine.EventSystems;
 using TMPro;
 using UnityEngine.SceneManagement;
 using UnityEngine.Events;
-using UnityEngine.Profiling;
 [System.Serializable]
 [NodePath("Graphs")]
 [FriendlyNameAttribute("Untitled", "")]

@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using TMPro;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+/// <summary>
+/// The level scene's build drawer HUD: "BUILDDRAWER" (HUD_02_BuildDrawer, ToggleCollider), the drawer
+/// buttons GP_23_BlockDrawerSet fills on "LevelStart" (each with Anim_12_IconWheel, the row with
+/// GP_22_BuildDrawerSwipe and its arrows), the sprites per block type, the scalers GP_23 sizes, the
+/// block highlight and where it waits, and "UNDO". LevelScene.Build() calls Build() before the camera,
+/// which looks "BUILDDRAWER" up.
+/// </summary>
+public static class LevelHud
+{
+    // Block types 0-19: Prefab_Strings, Spawn_Prefabs and the DrawerSprites children are indexed by type.
+    public const int BlockTypes = 20;
+    public const int Buttons = 12;
+
+    public static void Build()
+    {
+        GameObject canvas = UI("HUDCanvas", null);
+        Sprites(canvas.transform);
+        DrawerButtons(canvas.transform);
+        UI("DrawerBackgroundScaler", canvas.transform);
+        UI("DrawerSelectionLayer", canvas.transform);
+        new GameObject("UNDO").AddComponent<UndoManager>();
+        BuildDrawer(canvas.transform);
+    }
+
+    /// <summary>"DrawerSprites": per block type an Image with its icon, and a child Image with its empty icon.</summary>
+    private static void Sprites(Transform canvas)
+    {
+        GameObject sprites = UI("DrawerSprites", canvas);
+        for (int type = 0; type < BlockTypes; type++)
+        {
+            GameObject full = UI("Type" + type, sprites.transform);
+            full.AddComponent<Image>().sprite = new Sprite { name = "Block" + type };
+            UI("Empty", full.transform).AddComponent<Image>().sprite = new Sprite { name = "Block" + type + "Empty" };
+        }
+    }
+
+    /// <summary>
+    /// "DrawerButtons": 12 buttons, one per AvailableBlocks entry; child 0 holds the icon, child 1 the
+    /// count. The arrows scroll the row (GP_22), every button follows (Anim_12).
+    /// </summary>
+    private static void DrawerButtons(Transform canvas)
+    {
+        GameObject row = Inactive("DrawerButtons", canvas);
+        row.AddComponent<RectTransform>();
+        for (int i = 0; i < Buttons; i++)
+        {
+            GameObject button = Inactive("DrawerButton" + i, row.transform);
+            button.AddComponent<RectTransform>();
+            button.AddComponent<Image>();
+            UI("Icon", UI("IconHolder", button.transform).transform).AddComponent<Image>();
+            UI("Number", UI("NumberHolder", button.transform).transform).AddComponent<TextMeshProUGUI>();
+            Anim_12_IconWheel wheel = button.AddComponent<Anim_12_IconWheel_Component>().ExposedVariables;
+            wheel.Scroll_Speed = 0.3f;
+            wheel.Bounce_Speed = 0.1f;
+            wheel.Bounce = new Vector2(0.02f, 0f);
+            button.SetActive(true);
+        }
+
+        GameObject left = UI("LeftArrow", UI("LeftArrowHolder", canvas).transform);
+        left.AddComponent<Image>();
+        left.AddComponent<Button>();
+        GameObject right = UI("RightArrow", UI("RightArrowHolder", UI("RightArrowScaler", canvas).transform).transform);
+        right.AddComponent<Image>();
+        right.AddComponent<Button>();
+        GP_22_BuildDrawerSwipe swipe = row.AddComponent<GP_22_BuildDrawerSwipe_Component>().ExposedVariables;
+        swipe.Left_Button = left;
+        swipe.Right_Button = right;
+        swipe.Speed = 0.2f;
+        swipe.Bounce_Speed = 0.1f;
+        row.SetActive(true);
+    }
+
+    /// <summary>
+    /// "BUILDDRAWER": the drag icon that follows the pointer, the highlight (icon and X mark) shown on the
+    /// cell under it, "HilightStorage" where the highlight waits, and a prefab and name per block type.
+    /// </summary>
+    private static void BuildDrawer(Transform canvas)
+    {
+        GameObject drag = UI("DragParent", canvas);
+        drag.AddComponent<Image>();
+
+        GameObject storage = new GameObject("HilightStorage");
+        GameObject hilight = new GameObject("BlockHilight");
+        hilight.transform.SetParent(storage.transform, false);
+        GameObject icon = new GameObject("HilightIcon");
+        icon.transform.SetParent(hilight.transform, false);
+        icon.AddComponent<Image>();
+        GameObject mark = new GameObject("XMark");
+        mark.transform.SetParent(icon.transform, false);
+        mark.AddComponent<Image>();
+
+        GameObject drawer = Inactive("BUILDDRAWER", null);
+        drawer.AddComponent<ToggleCollider>();
+        HUD_02_BuildDrawer graph = drawer.AddComponent<HUD_02_BuildDrawer_Component>().ExposedVariables;
+        graph.Drag_Parent = drag;
+        graph.BlockHilight = hilight;
+        graph.Icon = icon;
+        graph.Nothing_Sprite = new Sprite { name = "Nothing" };
+        graph.X_Sprite = new Sprite { name = "X" };
+        graph.Prefab_Strings = new string[BlockTypes];
+        graph.Spawn_Prefabs = new GameObject[BlockTypes];
+        for (int type = 0; type < BlockTypes; type++)
+        {
+            graph.Prefab_Strings[type] = "BlockModifier" + type;
+            graph.Spawn_Prefabs[type] = Resources.Load(graph.Prefab_Strings[type]) as GameObject;
+        }
+        drawer.SetActive(true);
+    }
+
+    private static GameObject Inactive(string name, Transform parent)
+    {
+        var go = new GameObject(name);
+        go.SetActive(false);
+        go.transform.SetParent(parent, false);
+        return go;
+    }
+
+    private static GameObject UI(string name, Transform parent)
+    {
+        var go = new GameObject(name);
+        go.AddComponent<RectTransform>();
+        go.transform.SetParent(parent, false);
+        return go;
+    }
+
+    // Playing the drawer -------------------------------------------------------------------------
+
+    public static HUD_02_BuildDrawer_Component Drawer()
+    {
+        return GameObject.Find("BUILDDRAWER").GetComponent<HUD_02_BuildDrawer_Component>();
+    }
+
+    /// <summary>
+    /// Presses the drawer button of AvailableBlocks entry `entry` as its pointer-down trigger does (scene
+    /// data, not in the scripts): the button's block type, the button and the drag go to the drawer.
+    /// </summary>
+    public static void Press(int entry)
+    {
+        string[] available = GameObject.Find("DrawerSet").GetComponent<GP_23_BlockDrawerSet_Component>().AvailableBlocks;
+        HUD_02_BuildDrawer_Component drawer = Drawer();
+        drawer.block_index = int.Parse(available[entry].Split(':')[0]);
+        drawer.Current_Block = GameObject.Find("DrawerButton" + entry);
+        drawer.Drag_Bool = true;
+    }
+
+    /// <summary>
+    /// Drags the block of drawer entry `entry` from the drawer (bottom of the screen) to the screen
+    /// point of `target` and lets go there; then waits for the drop to play out.
+    /// </summary>
+    public static void Drag(int entry, Vector3 target)
+    {
+        Input.SetMousePosition(new Vector3(Screen.width * 0.5f, Screen.height * 0.05f, 0f));
+        Input.SetMouseButton(0, true);
+        Press(entry);
+        Engine.Step();
+        Camera camera = GameObject.Find("Main Camera").GetComponent<Camera>();
+        Vector3 point = camera.WorldToScreenPoint(target);
+        Input.SetMousePosition(new Vector3(point.x, point.y, 0f));
+        Engine.Run(5);
+        Input.SetMouseButton(0, false);
+        Engine.Run(60);
+    }
+
+    /// <summary>The count text of drawer entry `entry`'s button.</summary>
+    public static string Count(int entry)
+    {
+        Transform button = GameObject.Find("DrawerButton" + entry).transform;
+        return button.GetChild(1).GetChild(0).GetComponent<TextMeshProUGUI>().text;
+    }
+
+    /// <summary>Drags the first drawer block onto the first build tile and prints what was placed.</summary>
+    public static void PlayDrop()
+    {
+        Transform tile = GameObject.Find("BUILD BLOCKS").transform.GetChild(0);
+        Console.WriteLine("Drag drawer block 0 (" + Count(0) + " left) onto " + tile.name + " at " + tile.position);
+        Drag(0, tile.position);
+        HUD_02_BuildDrawer_Component drawer = Drawer();
+        int last = drawer.PlacedBlocks.Length - 1;
+        Console.WriteLine("Placed " + drawer.PlacedBlocks[last] + " at " + drawer.PlacedBlocksLocations[last]
+            + ", grid " + drawer.PlacedGridLocations[last] + ", under " + drawer.PlacedObjects[last].transform.parent.name
+            + "; " + Count(0) + " left");
+    }
+}
