@@ -14,6 +14,7 @@ public static class Program
         SceneManager.RegisterScene("MenuScene", MenuScene.Build);
         SceneManager.RegisterScene(CampaignScene.SceneName, CampaignScene.Build);
         SceneManager.RegisterScene("PigPenScene", PigPenScene.Build);
+        SceneManager.RegisterScene(LevelScene.SceneName, LevelScene.Build);
     }
 
     public static void Main(string[] args)
@@ -27,5 +28,6 @@ public static class Program
         MenuScene.Play();
         CampaignScene.Play();
         PigPenScene.Play();
+        LevelScene.Play("Base_Level1");
     }
 }

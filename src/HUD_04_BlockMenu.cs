@@ -1131,6 +1131,7 @@ local_64_UnityEngine_GameObject = this.logic_uScriptAct_GetGameObjectByName_game
 this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_65.SendCustomEvent(this.logic_uScriptAct_SendCustomEvent_EventName_65, this.logic_uScriptAct_SendCustomEvent_sendGroup_65, this.logic_uScriptAct_SendCustomEvent_EventSender_65 );
          if (this.logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_65.Out == true)
          {
+            Relay_In_63();
             Relay_False_50();
          }
       }

@@ -10,7 +10,7 @@ using UnityEngine.UI;
 /// buttons GP_23_BlockDrawerSet fills on "LevelStart" (each with Anim_12_IconWheel, the row with
 /// GP_22_BuildDrawerSwipe and its arrows), the sprites per block type, the scalers GP_23 sizes, the
 /// block highlight and where it waits, and "UNDO". LevelScene.Build() calls Build() before the camera,
-/// which looks "BUILDDRAWER" up.
+/// which looks "BUILDDRAWER" up, and SelectionLayer() after it.
 /// </summary>
 public static class LevelHud
 {
@@ -24,7 +24,6 @@ public static class LevelHud
         Sprites(canvas.transform);
         DrawerButtons(canvas.transform);
         UI("DrawerBackgroundScaler", canvas.transform);
-        UI("DrawerSelectionLayer", canvas.transform);
         new GameObject("UNDO").AddComponent<UndoManager>();
         BuildDrawer(canvas.transform);
     }
@@ -114,6 +113,21 @@ public static class LevelHud
         drawer.SetActive(true);
     }
 
+    /// <summary>
+    /// "DrawerSelectionLayer": a flat collider on layer 14 just in front of "Main Camera" over the drawer
+    /// (the bottom fifth of the screen), 0.1 wide per unit of x scale and 0.1 high per 0.01 of z scale;
+    /// GP_23 scales it to the drawer's width. A press on it arms no camera pan (GP_07).
+    /// </summary>
+    public static void SelectionLayer()
+    {
+        GameObject layer = new GameObject("DrawerSelectionLayer");
+        layer.layer = 14;
+        layer.transform.SetParent(GameObject.Find("Main Camera").transform, false);
+        layer.transform.localPosition = new Vector3(0f, -0.38f, 0.82f);
+        layer.transform.localRotation = Quaternion.Euler(-90f, 0f, 0f);
+        layer.AddComponent<BoxCollider>().size = new Vector3(1f, 0.01f, 10f);
+    }
+
     private static GameObject Inactive(string name, Transform parent)
     {
         var go = new GameObject(name);
@@ -139,14 +153,17 @@ public static class LevelHud
 
     /// <summary>
     /// Presses the drawer button of AvailableBlocks entry `entry` as its pointer-down trigger does (scene
-    /// data, not in the scripts): the button's block type, the button and the drag go to the drawer.
+    /// data, not in the scripts): the button's block type, the button and the drag go to the drawer. A
+    /// button GP_23 removed, or one whose Image takes no pointer hits (its count ran out), gets no press.
     /// </summary>
     public static void Press(int entry)
     {
+        GameObject button = GameObject.Find("DrawerButton" + entry);
+        if (button == null || !button.GetComponent<Image>().raycastTarget) return;
         string[] available = GameObject.Find("DrawerSet").GetComponent<GP_23_BlockDrawerSet_Component>().AvailableBlocks;
         HUD_02_BuildDrawer_Component drawer = Drawer();
         drawer.block_index = int.Parse(available[entry].Split(':')[0]);
-        drawer.Current_Block = GameObject.Find("DrawerButton" + entry);
+        drawer.Current_Block = button;
         drawer.Drag_Bool = true;
     }
 

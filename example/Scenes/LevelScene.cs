@@ -21,7 +21,10 @@ public static class LevelScene
         DrawerSet();
         Hints();
         Hud();
+        LevelHud.Build();
         CameraRail();
+        LevelHud.SelectionLayer();
+        LevelBlocks.Scenery();
     }
 
     /// <summary>The shipped level string (example/Levels/NAME.txt, copied to the output).</summary>

@@ -18,6 +18,8 @@ public static class Prefabs
             GrassBuild(),
             GrassNoBuild(),
             BlockModifier0(),
+            BlockModifier1(),
+            BlockModifier2(),
             BlockModifier14(),
             BlockModifier16(),
         };
@@ -32,11 +34,17 @@ public static class Prefabs
         return tile;
     }
 
-    /// <summary>Build tile: the grass mesh is its child 0, a placed block comes after it.</summary>
+    /// <summary>
+    /// Build tile: the grass is its child 0, "Land_Block" (tag "Block", layer 11, the land the drawer's
+    /// ray looks for); a block dropped from the drawer goes under it.
+    /// </summary>
     public static GameObject GrassBuild()
     {
         GameObject tile = Prefab("GrassBuild");
-        Child("Grass", tile);
+        GameObject land = Child("Land_Block", tile);
+        land.tag = "Block";
+        land.layer = 11;
+        land.AddComponent<BoxCollider>().size = new Vector3(15f, 1f, 15f);
         tile.AddComponent<BoxCollider>().size = new Vector3(15f, 1f, 15f);
         return tile;
     }
@@ -57,6 +65,24 @@ public static class Prefabs
         Child("Mesh", block);
         GameObject planes = Child("Planes", Child("Armature", Child("Sides", block)));
         for (int i = 0; i < 4; i++) Child("Plane" + i, planes);
+        LevelBlocks.PigPoints(block);
+        return block;
+    }
+
+    /// <summary>Blocks the drawer places in the shipped level (types 1 and 2).</summary>
+    public static GameObject BlockModifier1()
+    {
+        GameObject block = Modifier("BlockModifier1");
+        Child("Mesh", block);
+        LevelBlocks.PigPoints(block);
+        return block;
+    }
+
+    public static GameObject BlockModifier2()
+    {
+        GameObject block = Modifier("BlockModifier2");
+        Child("Mesh", block);
+        LevelBlocks.PigPoints(block);
         return block;
     }
 
@@ -75,6 +101,7 @@ public static class Prefabs
         spawn.AddComponent<BoxCollider>().size = new Vector3(15f, 1f, 15f);
         spawn.SetActive(false);
         block.AddComponent<DrawBridge>().Spawnblock = spawn;
+        LevelBlocks.PigPoints(block);
         return block;
     }
 
@@ -94,6 +121,7 @@ public static class Prefabs
         body.AddComponent<SkinnedMeshRenderer>();
         Child("CostumeMesh", body).AddComponent<SkinnedMeshRenderer>();
         switcher.AddComponent<GP_19_Switch_Component>().LinkedBlocks = new GameObject[2];
+        LevelBlocks.PigPoints(block);
         return block;
     }
 
