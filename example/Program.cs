@@ -13,7 +13,7 @@ public static class Program
         SceneManager.RegisterScene("StartScene", demo ? (Action)StartScene.BuildDemo : StartScene.Build);
         SceneManager.RegisterScene("MenuScene", MenuScene.Build);
         SceneManager.RegisterScene(CampaignScene.SceneName, CampaignScene.Build);
-        SceneManager.RegisterScene("PigPenScene", PigPenScene.Build);
+        SceneManager.RegisterScene("PigPen", PigPenScene.Build);
         SceneManager.RegisterScene(LevelScene.SceneName, LevelScene.Build);
     }
 
@@ -29,5 +29,7 @@ public static class Program
         CampaignScene.Play();
         PigPenScene.Play();
         LevelScene.Play("Base_Level1");
+        BlockRotation.Play();
+        LevelHud.PlayDrop();
     }
 }

@@ -1,11 +1,87 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
 /// Sits on the scene object "UNDO" (the parent of the pigs' undo copies). The build drawer counts
 /// each placed block up in UndoIndex and clears NoUNDO when a block goes down.
+/// The drawer sends "RecordUndo" before each block it places: every undo holder then stores its
+/// state, and the ban clock is noted. The undo button's Undo takes the newest step back: every
+/// holder restores, boats hear "Undo" (GP_36) and the personal bans made since that step are lifted
+/// ("PersonalBanUndo", GP_32). With nothing placed, NoUNDO stays set and Undo does nothing.
 /// </summary>
 public class UndoManager : MonoBehaviour
 {
     public int UndoIndex;
-    public bool NoUNDO;
+    public bool NoUNDO = true;
+    public List<float> UndoTimes = new List<float>();
+
+    void Start()
+    {
+        gameObject.AddComponent<uScript_CustomEvent>().OnCustomEvent += (sender, args) =>
+        {
+            if (args.EventName == "RecordUndo")
+            {
+                RecordUndo();
+            }
+        };
+    }
+
+    public void RecordUndo()
+    {
+        UndoTimes.Add(GameObject.Find("BAN").GetComponent<BanContainer>().GetCurrentGameTime());
+        foreach (Transform Pig in transform)
+        {
+            Pig.GetComponent<UndoPig>().RecordUndo();
+        }
+        foreach (Cannon Block in FindObjectsOfType<Cannon>())
+        {
+            Block.RecordUndo();
+        }
+        foreach (ButtonBlock Block in FindObjectsOfType<ButtonBlock>())
+        {
+            Block.RecordUndo();
+        }
+        foreach (PigPoint Point in FindObjectsOfType<PigPoint>())
+        {
+            Point.RecordPointLockState();
+        }
+        foreach (BlockRotationStorage Block in FindObjectsOfType<BlockRotationStorage>())
+        {
+            Block.RecordRotation();
+        }
+    }
+
+    public void Undo()
+    {
+        if (NoUNDO)
+        {
+            return;
+        }
+        foreach (Transform Pig in transform)
+        {
+            Pig.GetComponent<UndoPig>().RestoreUndo();
+        }
+        foreach (Cannon Block in FindObjectsOfType<Cannon>())
+        {
+            Block.RestoreUndo();
+        }
+        foreach (ButtonBlock Block in FindObjectsOfType<ButtonBlock>())
+        {
+            Block.RestoreUndo();
+        }
+        foreach (PigPoint Point in FindObjectsOfType<PigPoint>())
+        {
+            Point.RestorePoint();
+        }
+        foreach (BlockRotationStorage Block in FindObjectsOfType<BlockRotationStorage>())
+        {
+            Block.RestoreRotation();
+        }
+        uScriptCustomEvent.BroadcastCustomEvent("Undo", null, gameObject);
+        uScriptCustomEvent.BroadcastCustomEvent("PersonalBanUndo", UndoTimes[UndoTimes.Count - 1], gameObject);
+        UndoTimes.RemoveAt(UndoTimes.Count - 1);
+
+        UndoIndex--;
+        NoUNDO = UndoIndex == 0;
+    }
 }

@@ -390,9 +390,9 @@ public class UndoPig : MonoBehaviour{
             StoredPigPos.transform.GetComponent<RotateTowards>().target = StoredPigPos.transform;
             StoredPigPos.transform.GetComponent<RotateTowards>().PigTurnCheck = IntialData.PigTurnCheck;
             StoredPigPos.transform.GetComponent<BanContainerPersonal>().TrackPigRestart = IntialData.TrackPigRestart;
-            // Only this empty-stack path sends Seek_Points down the new pig's hierarchy;
+            // Only this empty-stack path sends SeekPoints down the new pig's hierarchy;
             // RestoreIntialData does not.
-            uScriptCustomEvent.SendCustomEventDown("Seek_Points", null, StoredPigPos);
+            uScriptCustomEvent.SendCustomEventDown("SeekPoints", null, StoredPigPos);
         }
     }
 

@@ -5,7 +5,7 @@ using UnityEngine;
 /// <summary>
 /// The level's block parts for two graphs.
 /// Scenery: once LevelSerializer has built the board ("LevelStart"), every free cell behind a board
-/// tile (+z) gets a block whose modifier (GP_05_BlockModifierSpawn) dresses it: turns its walls, sets
+/// tile (+z, away from the pads' row) gets a block whose modifier (GP_05_BlockModifierSpawn) dresses it: turns its walls, sets
 /// its height, hides each wall that meets a block of the same height, rolls an obstacle (spawned by
 /// name from Resources), records the obstacle's cells in its GP_08_BlockSelection_Component and
 /// destroys itself.
@@ -62,7 +62,7 @@ public static class LevelBlocks
     /// on its +z, +x, -z and -x sides, and under it the modifier with Check1 at the centre and Check2
     /// one cell along +z, the ray the modifier turns to each side in turn.
     /// </summary>
-    public static GameObject SceneryBlock(Vector3 position, Transform parent)
+    private static GameObject SceneryBlock(Vector3 position, Transform parent)
     {
         GameObject block = new GameObject("SceneryBlock");
         block.transform.SetParent(parent, false);
@@ -168,7 +168,7 @@ public static class LevelBlocks
     }
 
     /// <summary>"(x, y, z) walls 90, hidden Wall_2, Rock, cells 3 4" for a dressed scenery block.</summary>
-    public static string Describe(Transform block)
+    private static string Describe(Transform block)
     {
         Transform walls = block.GetChild(0);
         var hidden = new List<string>();
@@ -179,18 +179,23 @@ public static class LevelBlocks
             + ", " + obstacle + ", cells " + string.Join(" ", block.GetComponent<GP_08_BlockSelection_Component>().Block_Indexes);
     }
 
-    /// <summary>Each pig point of the blocks tagged "BlockMod": where it is, or "hidden".</summary>
-    public static List<string> Points()
+    /// <summary>Per block with pig points: "BlockModifier0 (45, 0, 0): (57, 0, 0) hidden hidden hidden".</summary>
+    private static List<string> Points()
     {
-        var list = new List<string>();
+        var blocks = new List<GameObject>();
+        var points = new Dictionary<GameObject, string>();
         foreach (GameObject point in GameObject.FindGameObjectsWithTag("PriorityPoints"))
         {
             if (point.GetComponent<GP_20_PointUpdate_Component>() == null) continue;
             GameObject block = point.GetComponent<PigPoint>().ParentBlock;
-            list.Add(block.name + " " + Format(block.transform.position) + " point "
-                + (point.transform.localScale == Vector3.zero ? "hidden" : "at " + Format(point.transform.position)));
+            if (!points.ContainsKey(block))
+            {
+                blocks.Add(block);
+                points[block] = block.name + " " + Format(block.transform.position) + ":";
+            }
+            points[block] += " " + (point.transform.localScale == Vector3.zero ? "hidden" : Format(point.transform.position));
         }
-        return list;
+        return blocks.ConvertAll(block => points[block]);
     }
 
     /// <summary>Lets the modifiers finish and prints the scenery and the pig points.</summary>

@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 /// <summary>
@@ -115,7 +113,7 @@ public static class LevelHud
 
     /// <summary>
     /// "DrawerSelectionLayer": a flat collider on layer 14 just in front of "Main Camera" over the drawer
-    /// (the bottom fifth of the screen), 0.1 wide per unit of x scale and 0.1 high per 0.01 of z scale;
+    /// (the bottom fifth of the screen), 1 wide per unit of x scale and 0.1 high per 0.01 of z scale;
     /// GP_23 scales it to the drawer's width. A press on it arms no camera pan (GP_07).
     /// </summary>
     public static void SelectionLayer()
@@ -196,12 +194,13 @@ public static class LevelHud
     public static void PlayDrop()
     {
         Transform tile = GameObject.Find("BUILD BLOCKS").transform.GetChild(0);
+        HUD_02_BuildDrawer_Component drawer = Drawer();
+        int before = drawer.PlacedBlocks.Length;
         Console.WriteLine("Drag drawer block 0 (" + Count(0) + " left) onto " + tile.name + " at " + tile.position);
         Drag(0, tile.position);
-        HUD_02_BuildDrawer_Component drawer = Drawer();
-        int last = drawer.PlacedBlocks.Length - 1;
-        Console.WriteLine("Placed " + drawer.PlacedBlocks[last] + " at " + drawer.PlacedBlocksLocations[last]
-            + ", grid " + drawer.PlacedGridLocations[last] + ", under " + drawer.PlacedObjects[last].transform.parent.name
-            + "; " + Count(0) + " left");
+        for (int i = before; i < drawer.PlacedBlocks.Length; i++)
+            Console.WriteLine("Placed " + drawer.PlacedBlocks[i] + " at " + drawer.PlacedBlocksLocations[i] + ", grid "
+                + drawer.PlacedGridLocations[i] + ", under " + drawer.PlacedObjects[i].transform.parent.name);
+        Console.WriteLine(Count(0) + " left, undo index " + GameObject.Find("UNDO").GetComponent<UndoManager>().UndoIndex);
     }
 }

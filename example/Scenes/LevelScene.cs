@@ -22,9 +22,11 @@ public static class LevelScene
         Hints();
         Hud();
         LevelHud.Build();
+        LevelUndo.Build();
         CameraRail();
         LevelHud.SelectionLayer();
         LevelBlocks.Scenery();
+        Bans();
     }
 
     /// <summary>The shipped level string (example/Levels/NAME.txt, copied to the output).</summary>
@@ -142,6 +144,37 @@ public static class LevelScene
         rail.SetActive(true);
     }
 
+    // PigSpawnManager draws its pigs from "Piggy1".."Piggy35" (its PigsMax).
+    public const int Pigs = 35;
+
+    /// <summary>
+    /// "BAN": the level's BanContainer (timed bans, and the level time it saves under "<level name>_Time") and, per pig
+    /// number N, "PersonalBanContainer (N)", the storage pig "PiggyN"'s BanContainerPersonal forwards to
+    /// (entries "x:z:rotation:block:parent" joined by '/'), with the GP_32 graph. "OptionsPrintImage" is
+    /// the options menu's animator, whose "Rollout" at load stops the game time.
+    /// </summary>
+    private static void Bans()
+    {
+        new GameObject("OptionsPrintImage").AddComponent<Animator>();
+        GameObject ban = Inactive("BAN", null);
+        BanContainer container = ban.AddComponent<BanContainer>();
+        container.BannedBlocks = new List<GameObject>();
+        container.BannedTimes = new List<float>();
+        container.BannedRotations = new List<int>();
+        for (int n = 1; n <= Pigs; n++)
+        {
+            GameObject personal = Inactive("PersonalBanContainer (" + n + ")", ban.transform);
+            BanContainerPersonalStorage storage = personal.AddComponent<BanContainerPersonalStorage>();
+            storage.BanListCharacter = '/';
+            storage.BanStringCharacter = ':';
+            storage.BanString = "";
+            storage.BanStrings = new List<string>();
+            personal.AddComponent<GP_32_PersonalBanContainer_Component>();
+            personal.SetActive(true);
+        }
+        ban.SetActive(true);
+    }
+
     private static GameObject Inactive(string name, Transform parent)
     {
         var go = new GameObject(name);
@@ -191,6 +224,7 @@ public static class LevelScene
         Engine.Run(90);
         Print();
         Console.WriteLine("Serialized back the same: " + (SerializeBack() == serialization));
+        LevelBlocks.Play();
     }
 
     public static void Print()

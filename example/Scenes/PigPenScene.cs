@@ -289,7 +289,7 @@ public static class PigPenScene
     public static void Play()
     {
         Console.WriteLine("== Pig pen scene ==");
-        SceneManager.LoadScene("PigPenScene");
+        SceneManager.LoadScene("PigPen");
         Engine.Run(120);
         Console.WriteLine("State " + Pen().PigPen_State_Index + ", " + PigCard());
         ClickPig(2);

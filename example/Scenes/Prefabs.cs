@@ -75,6 +75,7 @@ public static class Prefabs
         GameObject block = Modifier("BlockModifier1");
         Child("Mesh", block);
         LevelBlocks.PigPoints(block);
+        BlockRotation.Add(block, false);
         return block;
     }
 
@@ -83,6 +84,7 @@ public static class Prefabs
         GameObject block = Modifier("BlockModifier2");
         Child("Mesh", block);
         LevelBlocks.PigPoints(block);
+        BlockRotation.Add(block, true);
         return block;
     }
 

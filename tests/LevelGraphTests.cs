@@ -1,0 +1,142 @@
+using System.Collections.Generic;
+using System.Linq;
+using TMPro;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>
+/// The level graphs on "LevelStart" in the example's level scene: GP_27_LevelValues (camera bounds,
+/// pads and pre-placed blocks in the build drawer's lists), GP_23_BlockDrawerSet (the drawer buttons),
+/// HUD_02_BuildDrawer (dragging a block onto the board) and GP_22_BuildDrawerSwipe (the arrows).
+/// </summary>
+public class LevelGraphTests
+{
+    // Loads the level scene with the given string as SceneLoader stores it and lets the drawer fill.
+    private static List<string> Load(string serialization)
+    {
+        TestScene.Reset();
+        PlayerPrefs.SetString("LevelSerialization", serialization);
+        SceneManager.LoadScene(LevelScene.SceneName);
+        var events = new List<string>();
+        new GameObject("Listener").AddComponent<uScript_CustomEvent>().OnCustomEvent += (s, e) => events.Add(e.EventName);
+        Engine.Run(60);
+        return events;
+    }
+
+    private static string Shipped { get { return LevelScene.Serialization("Base_Level1"); } }
+
+    // The shipped level with its twelve drawer entries replaced.
+    private static string WithDrawer(params string[] entries)
+    {
+        string[] sections = Shipped.Split('/');
+        string[] info = sections[0].Split('#');
+        for (int i = 0; i < 12; i++) info[i + 1] = i < entries.Length ? entries[i] : "0:0";
+        sections[0] = string.Join("#", info);
+        return string.Join("/", sections);
+    }
+
+    private static Transform BuildTile(int index)
+    {
+        return GameObject.Find("BUILD BLOCKS").transform.GetChild(index);
+    }
+
+    [Fact]
+    public void LevelStartSetsTheCameraBoundsAndRecordsEachPadCellOnceAndThePreplacedBlocks()
+    {
+        List<string> events = Load(Shipped);
+
+        BoundPosition bounds = GameObject.Find("CameraRail").GetComponent<BoundPosition>();
+        Assert.Equal(new[] { 0f, 105f, -15f, 30f }, new[] { bounds.Xmin, bounds.Xmax, bounds.Zmin, bounds.Zmax });
+
+        HUD_02_BuildDrawer_Component drawer = LevelHud.Drawer();
+        string[] objects = drawer.PlacedObjects.Select(o => o.name).ToArray();
+        Assert.Equal(10, drawer.PlacedBlocks.Length);
+        Assert.Equal(10, drawer.PlacedBlocksLocations.Length);
+        Assert.Equal(10, drawer.PlacedGridLocations.Length);
+        Assert.Equal(4, objects.Count(n => n == "STARTPAD"));
+        Assert.Equal(4, objects.Count(n => n == "ENDPAD"));
+        Assert.Equal(8, drawer.PlacedGridLocations.Take(8).Distinct().Count());
+        // Pre-placed: the plain block and the drawbridge; the switch button is not a block.
+        Assert.Equal(new[] { "BlockModifier0", "BlockModifier14" }, drawer.PlacedBlocks.Skip(8));
+        Assert.Equal(new[] { new Vector2(45f, 0f), new Vector2(60f, 0f) }, drawer.PlacedGridLocations.Skip(8));
+        Assert.Equal(new[] { "BlockModifier0", "BlockModifier14" }, objects.Skip(8));
+        Assert.Equal(1, events.Count(e => e == "BlockUpdate"));
+    }
+
+    [Fact]
+    public void DrawerShowsOneButtonPerOfferedTypeWithItsCountLeftToRight()
+    {
+        Load(Shipped);
+
+        Transform row = GameObject.Find("DrawerButtons").transform;
+        Assert.Equal(2, row.childCount);
+        RectTransform first = (RectTransform)row.GetChild(0), second = (RectTransform)row.GetChild(1);
+        Assert.Equal(new[] { "Block1", "Block2" }, new[] { first, second }.Select(b => b.GetChild(0).GetChild(0).GetComponent<Image>().sprite.name));
+        Assert.Equal(new[] { "3", "1" }, new[] { LevelHud.Count(0), LevelHud.Count(1) });
+        Assert.True(first.anchorMax.x <= second.anchorMin.x && first.anchorMin.x < second.anchorMin.x);
+        Assert.Equal(new Vector3(1.29f, 1f, 0.019f), GameObject.Find("DrawerSelectionLayer").transform.localScale);
+    }
+
+    [Fact]
+    public void SixOrMoreTypesSizeTheSelectionLayer()
+    {
+        Load(WithDrawer("1:1", "2:1", "3:1", "4:1", "5:1", "6:1", "7:1"));
+
+        Assert.Equal(7, GameObject.Find("DrawerButtons").transform.childCount);
+        Assert.Equal(new Vector3(3f, 1f, 0.19f), GameObject.Find("DrawerSelectionLayer").transform.localScale);
+    }
+
+    [Fact]
+    public void DropOnAFreeCellSpawnsTheBlockThereRecordsItAndLowersTheCount()
+    {
+        Load(Shipped);
+        HUD_02_BuildDrawer_Component drawer = LevelHud.Drawer();
+
+        LevelHud.Drag(0, BuildTile(0).position);
+
+        Transform block = BuildTile(0).GetChild(0).GetChild(0);
+        Assert.Equal("BlockModifier1", block.name);
+        Assert.Equal(Vector3.zero, block.position);
+        Assert.Equal("BlockModifier1", drawer.PlacedBlocks.Last());
+        Assert.Equal(Vector3.zero, drawer.PlacedBlocksLocations.Last());
+        Assert.Equal(Vector2.zero, drawer.PlacedGridLocations.Last());
+        Assert.Same(block.gameObject, drawer.PlacedObjects.Last());
+        Assert.Equal("2", LevelHud.Count(0));
+        Assert.False(drawer.Drag_Bool);
+    }
+
+    [Fact]
+    public void DropWithNoBlockLeftOrOffTheBoardPlacesNothing()
+    {
+        Load(Shipped);
+        HUD_02_BuildDrawer_Component drawer = LevelHud.Drawer();
+        LevelHud.Drag(1, BuildTile(0).position);
+        Image button = GameObject.Find("DrawerButton1").GetComponent<Image>();
+        Assert.Equal("0", LevelHud.Count(1));
+        Assert.False(button.raycastTarget);
+        Assert.Equal("Block2Empty", button.transform.GetChild(0).GetChild(0).GetComponent<Image>().sprite.name);
+        int placed = drawer.PlacedBlocks.Length;
+
+        LevelHud.Drag(1, BuildTile(2).position);
+        LevelHud.Drag(0, new Vector3(0f, 0f, 200f));
+
+        Assert.Equal(placed, drawer.PlacedBlocks.Length);
+        Assert.Equal(0, BuildTile(2).GetChild(0).childCount);
+        Assert.Equal(new[] { "0", "3" }, new[] { LevelHud.Count(1), LevelHud.Count(0) });
+    }
+
+    [Fact]
+    public void ArrowClickSendsScrollBlockButtonsToTheButtons()
+    {
+        Load(Shipped);
+        var received = new List<string>();
+        GameObject.Find("DrawerButton0").GetComponent<uScript_CustomEventVector2>().OnCustomEventVector2 += (s, e) => received.Add(e.EventName);
+
+        MenuScene.Click("RightArrow");
+        Engine.Step();
+
+        Assert.Equal(new[] { "ScrollBlockButtons" }, received);
+    }
+}
