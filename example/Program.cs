@@ -31,5 +31,7 @@ public static class Program
         LevelScene.Play("Base_Level1");
         BlockRotation.Play();
         LevelHud.PlayDrop();
+        LevelUndo.Play();
+        LevelWin.Play();
     }
 }

@@ -20,10 +20,13 @@ public class ArcConstructor : MonoBehaviour
 
     /// <summary>
     /// Children 0–2 are start, mid and end; their first local positions are kept for ChainStatic
-    /// resets.
+    /// resets. ArcOffset reads them before any CalculateNewArc.
     /// </summary>
     void Start()
     {
+        ArcStart = gameObject.transform.GetChild(0).gameObject;
+        ArcMid = gameObject.transform.GetChild(1).gameObject;
+        ArcEnd = gameObject.transform.GetChild(2).gameObject;
         LocalPosition1 = gameObject.transform.GetChild(0).localPosition;
         LocalPosition2 = gameObject.transform.GetChild(1).localPosition;
         LocalPosition3 = gameObject.transform.GetChild(2).localPosition;

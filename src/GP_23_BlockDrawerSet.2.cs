@@ -385,7 +385,7 @@ public UnityEngine.GameObject[] Removal_List = new UnityEngine.GameObject[]{};
 	/// <summary>
 	/// The X of 3 here equals the X of the last entry in local_DrawerBlockerSizes.
 	/// </summary>
-	UnityEngine.Vector3 logic_uScriptAct_SetGameObjectScale_Scale_150 = new Vector3( (float)3, (float)1, (float)0.19);
+	UnityEngine.Vector3 logic_uScriptAct_SetGameObjectScale_Scale_150 = new Vector3( (float)3, (float)1, (float)0.019);
 	bool logic_uScriptAct_SetGameObjectScale_Out_150 = true;
 	uScriptAct_GetGameObjectByName logic_uScriptAct_GetGameObjectByName_uScriptAct_GetGameObjectByName_151 = new uScriptAct_GetGameObjectByName( );
 	System.String logic_uScriptAct_GetGameObjectByName_Name_151 = (System.String) "DrawerSelectionLayer";

@@ -71,7 +71,7 @@ public class PigAnimationRandomizer : MonoBehaviour
 
         WalkIndexKeys.Add(1);
 
-        WalkIndex = WalkIndexKeys[UnityEngine.Random.Range(0, WalkIndexKeys.Count - 1)];
+        WalkIndex = WalkIndexKeys[UnityEngine.Random.Range(0, WalkIndexKeys.Count)];
 
         // WalkSpeeds is indexed by the walk value, so it needs an entry at every possible
         // WalkIndex. The third child must have a GP_03_PigChoice_Component.

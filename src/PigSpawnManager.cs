@@ -93,7 +93,7 @@ public class PigSpawnManager : MonoBehaviour
         {
             if(AvailableFavoritePigs.Count > 0)
             {
-                int PigIndex = Random.Range(0, AvailableFavoritePigs.Count - 1);
+                int PigIndex = Random.Range(0, AvailableFavoritePigs.Count);
 
                 string PigPick = AvailableFavoritePigs[PigIndex];
 
@@ -132,7 +132,7 @@ public class PigSpawnManager : MonoBehaviour
 
             else if(AvailableRegularPigs.Count > 0)
             {
-                int PigIndex = Random.Range(0, AvailableRegularPigs.Count - 1);
+                int PigIndex = Random.Range(0, AvailableRegularPigs.Count);
 
                 string PigPick = AvailableRegularPigs[PigIndex];
 

@@ -100,12 +100,12 @@ public class PigUnlockCheck : MonoBehaviour
 
         if(Randome > 75 && RarityUnlocks.Count > 0)
         {
-            return RarityUnlocks[Random.Range(0, RarityUnlocks.Count - 1)];
+            return RarityUnlocks[Random.Range(0, RarityUnlocks.Count)];
         }
 
         else if(Randome <= 75 && BaseUnlocks.Count > 0)
         {
-            return BaseUnlocks[Random.Range(0, BaseUnlocks.Count - 1)];
+            return BaseUnlocks[Random.Range(0, BaseUnlocks.Count)];
         }
         else
         {

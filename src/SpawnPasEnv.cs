@@ -15,7 +15,7 @@ public class SpawnPasEnv : MonoBehaviour
 
         if(RandomChance < 50)
         {
-            Instantiate(TreePrefabs[Random.Range(0, TreePrefabs.Count - 1)], new Vector3(gameObject.transform.position.x, 2.5f, gameObject.transform.position.z), Quaternion.identity, gameObject.transform);
+            Instantiate(TreePrefabs[Random.Range(0, TreePrefabs.Count)], new Vector3(gameObject.transform.position.x, 2.5f, gameObject.transform.position.z), Quaternion.identity, gameObject.transform);
         }
     }
 

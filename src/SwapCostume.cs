@@ -101,7 +101,7 @@ public class SwapCostume : MonoBehaviour
         if (RandomStart)
         {
             // RandomStart ignores the saved choice and unlock state.
-            int RandomIndex = Random.Range(0, Costumes.Count - 1);
+            int RandomIndex = Random.Range(0, Costumes.Count);
 
             MeshRenderer.sharedMesh = Costumes[RandomIndex];
 

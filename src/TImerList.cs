@@ -13,6 +13,7 @@ public class TImerList : MonoBehaviour {
 
 	public void RecordNewTime(float Time)
 	{
+		Times.Add(Time);
 		UpdateList();
 	}
 

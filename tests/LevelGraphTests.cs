@@ -85,7 +85,7 @@ public class LevelGraphTests
         Load(WithDrawer("1:1", "2:1", "3:1", "4:1", "5:1", "6:1", "7:1"));
 
         Assert.Equal(7, GameObject.Find("DrawerButtons").transform.childCount);
-        Assert.Equal(new Vector3(3f, 1f, 0.19f), GameObject.Find("DrawerSelectionLayer").transform.localScale);
+        Assert.Equal(new Vector3(3f, 1f, 0.019f), GameObject.Find("DrawerSelectionLayer").transform.localScale);
     }
 
     [Fact]

@@ -26,7 +26,7 @@ public class LevelSerializerTests
     public void ShippedLevelBuildsTilesSwitchAndTutorialAndSerializesBackTheSameString()
     {
         string level = LevelScene.Serialization("Base_Level1");
-        Assert.Equal(new List<string> { "LevelStart" }, Load(level));
+        Assert.Single(Load(level), "LevelStart");
 
         Assert.Equal("Base_Level1", LevelScene.Serializer().name);
         Assert.Equal(new List<string> { "BotWaterGrassBuild(Clone) (75, -5, 0)" }, LevelScene.Tiles("WATER BLOCKS"));

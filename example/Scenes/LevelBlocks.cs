@@ -117,7 +117,7 @@ public static class LevelBlocks
     {
         GameObject points = Child("PigPoints", block, Vector3.zero);
         foreach (Vector3 side in new[] { new Vector3(1f, 0f, 0f), new Vector3(-1f, 0f, 0f), new Vector3(0f, 0f, 1f), new Vector3(0f, 0f, -1f) })
-            Point("Point", points, block, side * 15f, side * 12f);
+            Point("PP", points, block, side * 15f, side * 12f);
     }
 
     /// <summary>
@@ -127,6 +127,7 @@ public static class LevelBlocks
     public static GameObject Point(string name, GameObject points, GameObject block, Vector3 position, Vector3 connecting)
     {
         GameObject point = Child(name, points, position);
+        Child("PointMesh", point, Vector3.zero);
         point.tag = "PriorityPoints";
         PigPoint pig = point.AddComponent<PigPoint>();
         pig.ParentBlock = block;

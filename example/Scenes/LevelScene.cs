@@ -27,6 +27,9 @@ public static class LevelScene
         LevelHud.SelectionLayer();
         LevelBlocks.Scenery();
         Bans();
+        LevelPigs.Build();
+        LevelWin.Build();
+        LevelFlight.Build();
     }
 
     /// <summary>The shipped level string (example/Levels/NAME.txt, copied to the output).</summary>
@@ -224,7 +227,9 @@ public static class LevelScene
         Engine.Run(90);
         Print();
         Console.WriteLine("Serialized back the same: " + (SerializeBack() == serialization));
+        LevelPigs.Play();
         LevelBlocks.Play();
+        LevelFlight.Play();
     }
 
     public static void Print()

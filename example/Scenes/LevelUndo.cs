@@ -88,10 +88,10 @@ public static class LevelUndo
         Engine.Run(60);
     }
 
-    /// <summary>Undo's press.</summary>
+    /// <summary>Undo's press; the restored pigs stand in for the old ones, which go at the frame's end.</summary>
     public static void Undo()
     {
-        Click("UndoButton");
+        GameObject.Find("UndoButton").GetComponent<Button>().OnPointerClick(new PointerEventData(null));
     }
 
     /// <summary>Opens the reset confirmation and answers it.</summary>
@@ -102,16 +102,31 @@ public static class LevelUndo
     }
 
     /// <summary>
-    /// Places a block, taps it round, undoes (its rotation comes back), then asks for a reset: "No"
-    /// keeps the level, "Yes" reloads it.
+    /// Places a block on a free build tile, lets the pigs walk, undoes (pig, block and the undo index go
+    /// back), then asks for a reset: "No" keeps the level, "Yes" reloads it.
     /// </summary>
     public static void Play()
     {
         Console.WriteLine("== Undo and reset ==");
         UndoManager undo = GameObject.Find("UNDO").GetComponent<UndoManager>();
-        LevelHud.PlayDrop();
-        GameObject block = LevelHud.Drawer().PlacedObjects[0];
-        BlockRotationStorage rotation = block.GetComponent<BlockRotationStorage>();
-        Console.WriteLine("Undo index " + undo.UndoIndex + ", rotation " + rotation.GetRotationState());
+        Transform tile = null;
+        foreach (Transform t in GameObject.Find("BUILD BLOCKS").transform)
+            if (tile == null && t.GetComponent<Collider>().enabled) tile = t;
+        string pig = GameObject.Find("PIGS").transform.GetChild(0).name;
+        Console.WriteLine(pig + " at " + GameObject.Find(pig).transform.position + "; place a block on " + tile.position);
+        LevelHud.Drag(0, tile.position);
+        Engine.Run(120);
+        HUD_02_BuildDrawer_Component drawer = LevelHud.Drawer();
+        Console.WriteLine("Placed " + drawer.PlacedBlocks.Length + " blocks, undo index " + undo.UndoIndex + "; " + pig + " walked to " + GameObject.Find(pig).transform.position);
+        Undo();
+        Engine.Step();
+        Console.WriteLine("Undo: " + pig + " back at " + GameObject.Find(pig).transform.position + ", undo index " + undo.UndoIndex + ", nothing left to undo: " + undo.NoUNDO);
+
+        int placed = drawer.PlacedBlocks.Length;
+        Reset(false);
+        Console.WriteLine("Reset, No: level kept (" + LevelHud.Drawer().PlacedBlocks.Length + " of " + placed + " blocks), panel scale " + GameObject.Find("ResetPanel").transform.localScale.x);
+        Reset(true);
+        Engine.Run(90);
+        Console.WriteLine("Reset, Yes: level reloaded (" + LevelHud.Drawer().PlacedBlocks.Length + " blocks), Level_Reset " + PlayerPrefs.GetInt("Level_Reset"));
     }
 }

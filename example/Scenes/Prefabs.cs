@@ -62,6 +62,7 @@ public static class Prefabs
     public static GameObject BlockModifier0()
     {
         GameObject block = Modifier("BlockModifier0");
+        block.AddComponent<BlockRotationStorage>().RotationalStateStorage = new List<int>();
         Child("Mesh", block);
         GameObject planes = Child("Planes", Child("Armature", Child("Sides", block)));
         for (int i = 0; i < 4; i++) Child("Plane" + i, planes);
@@ -95,6 +96,7 @@ public static class Prefabs
     public static GameObject BlockModifier14()
     {
         GameObject block = Modifier("BlockModifier14");
+        block.AddComponent<BlockRotationStorage>().RotationalStateStorage = new List<int>();
         Child("Mesh", block);
         Child("Bridge", block);
         Child("Landing", block).transform.localPosition = new Vector3(15f, 0f, 0f);
@@ -114,6 +116,7 @@ public static class Prefabs
     public static GameObject BlockModifier16()
     {
         GameObject block = Modifier("BlockModifier16");
+        block.AddComponent<BlockRotationStorage>().RotationalStateStorage = new List<int>();
         Child("Mesh", block);
         GameObject plate = Child("Plate", Child("Root", Child("Armature", Child("Button", block))));
         GameObject switcher = Child("Switch", plate);
@@ -142,7 +145,8 @@ public static class Prefabs
         return prefab;
     }
 
-    // A block modifier: tagged "BlockMod" for the level graphs, animated through "BlockAnim".
+    // A block modifier: tagged "BlockMod" for the level graphs, animated through "BlockAnim". Blocks
+    // without the rotation parts still carry a BlockRotationStorage, whose state a pig's ban check reads.
     private static GameObject Modifier(string name)
     {
         GameObject block = Prefab(name);

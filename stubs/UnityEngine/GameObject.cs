@@ -80,9 +80,25 @@ namespace UnityEngine
                 ReplaceTransform(t);
                 return t;
             }
+            FillSerializedDefaults(c);
             AttachComponent(c);
             Engine.ComponentAdded(c);
             return c;
+        }
+
+        // As Unity's serializer does for a script added at run time: a serialized string, array or
+        // list field left null starts empty.
+        private static void FillSerializedDefaults(Component c)
+        {
+            if (c.GetType().Assembly == typeof(GameObject).Assembly) return;
+            for (Type t = c.GetType(); t != null && t != typeof(MonoBehaviour); t = t.BaseType)
+                foreach (var f in t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+                {
+                    if (f.IsInitOnly || !(f.IsPublic || f.IsDefined(typeof(SerializeField), false)) || f.GetValue(c) != null) continue;
+                    if (f.FieldType == typeof(string)) f.SetValue(c, "");
+                    else if (f.FieldType.IsArray) f.SetValue(c, Array.CreateInstance(f.FieldType.GetElementType(), 0));
+                    else if (f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(List<>)) f.SetValue(c, Activator.CreateInstance(f.FieldType));
+                }
         }
 
         public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }

@@ -1,0 +1,347 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// The level's flight parts. An arc: ArcConstructor with children Start, Mid, End and "Curve" (the
+/// LineRenderer of 30 points it draws); ArcDriver flies a pig along it. "BounceArc" (the hop ArcDriver
+/// copies when a pig lands on a block) and "PigLanding" (its dust and sound) sit in the scene. The
+/// special blocks catch a flying pig in a trigger and relaunch it along their "ChainArc": spring
+/// (BlockModifier3), balloon (BlockModifier7), fan (BlockModifier10), cannon (BlockModifier11, fires
+/// along its own arc toward its reference point), gear (BlockModifier4, seats a landing pig), boat
+/// (BlockModifier18, carries its pig along its waypoints) and gate (BlockModifier19, open while its
+/// "BlockAnim" is on). There is no physics step: the host raises OnTriggerEnter when the pig comes
+/// inside a trigger's box and OnCollisionEnter when it meets a block, as Unity would.
+/// </summary>
+public static class LevelFlight
+{
+    // Where an arc's end is grounded: the ground (tiles, pads) and the water layer.
+    public const int RayLayers = 1 | 1 << 4;
+    public const int IgnoreRaycast = 2;
+    public const float ArcTime = 10f;
+    public const float Curvature = 2f;
+    public const string Spring = "BlockModifier3";
+    public const string Balloon = "BlockModifier7";
+    public const string Fan = "BlockModifier10";
+    public const string Cannon = "BlockModifier11";
+    public const string Gear = "BlockModifier4";
+    public const string Boat = "BlockModifier18";
+    public const string Gate = "BlockModifier19";
+
+    public static void Build()
+    {
+        Arc("BounceArc", null, Vector3.zero, new Vector3(0f, 5f, 0f), Vector3.zero);
+        Arc("LaunchArc", null, Vector3.zero, Vector3.zero, Vector3.zero);
+        GameObject landing = new GameObject("PigLanding");
+        landing.AddComponent<ParticleSystem>();
+        landing.AddComponent<AudioSource>();
+        landing.AddComponent<UpdateVolume>();
+        SpringBlock();
+        BalloonBlock();
+        FanBlock();
+        CannonBlock();
+        GearBlock();
+    }
+
+    /// <summary>An arc at local positions under `parent` (the scene when null).</summary>
+    public static GameObject Arc(string name, Transform parent, Vector3 start, Vector3 mid, Vector3 end)
+    {
+        GameObject arc = new GameObject(name);
+        arc.transform.SetParent(parent, false);
+        Child("Start", arc, start);
+        Child("Mid", arc, mid);
+        Child("End", arc, end);
+        Child("Curve", arc, Vector3.zero).AddComponent<LineRenderer>().positionCount = 30;
+        ArcConstructor constructor = arc.AddComponent<ArcConstructor>();
+        constructor.ArcTime = ArcTime;
+        constructor.CurvatureSlow = Curvature;
+        constructor.RayLayers = RayLayers;
+        return arc;
+    }
+
+    // A block prefab: tagged "BlockMod", its Animator ("BlockAnim") and sound, "Mesh" (with BlockRotation's
+    // "BlockMesh", the collider a pig lands on), its pig points.
+    private static GameObject Block(string name)
+    {
+        GameObject block = Engine.CreatePrefab(name);
+        Resources.Add(name, block);
+        block.tag = "BlockMod";
+        block.AddComponent<Animator>();
+        block.AddComponent<AudioSource>();
+        Child("Mesh", block, Vector3.zero);
+        LevelBlocks.PigPoints(block);
+        BlockRotation.Add(block, false);
+        return block;
+    }
+
+    // The block's catching trigger (a cell wide, 10 high, on the layer rays ignore) under a child carrying the catch sound.
+    private static GameObject Trigger(GameObject block)
+    {
+        GameObject holder = Child("Catch", block, Vector3.zero);
+        holder.AddComponent<AudioSource>();
+        GameObject trigger = Child("Trigger", holder, Vector3.zero);
+        trigger.layer = IgnoreRaycast;
+        BoxCollider box = trigger.AddComponent<BoxCollider>();
+        box.isTrigger = true;
+        box.center = new Vector3(0f, 5f, 0f);
+        box.size = new Vector3(15f, 10f, 15f);
+        return trigger;
+    }
+
+    /// <summary>Spring: relaunches a caught pig along its chain arc, one cell along +x.</summary>
+    public static GameObject SpringBlock()
+    {
+        GameObject block = Block(Spring);
+        GameObject arc = Arc("ChainArc", block.transform, new Vector3(0f, 5f, 0f), new Vector3(7.5f, 15f, 0f), new Vector3(15f, 2.5f, 0f));
+        Spring spring = Trigger(block).AddComponent<Spring>();
+        spring.ChainArc = arc;
+        spring.BlockMod = block;
+        return block;
+    }
+
+    /// <summary>Balloon: lays its chain arc out from the pig's incoming arc when it catches it.</summary>
+    public static GameObject BalloonBlock()
+    {
+        GameObject block = Block(Balloon);
+        GameObject arc = Arc("ChainArc", block.transform, Vector3.zero, Vector3.zero, Vector3.zero);
+        Balloon balloon = Trigger(block).AddComponent<Balloon>();
+        balloon.ChainArc = arc;
+        balloon.BlockMod = block;
+        balloon.BlockAnimator = block;
+        return block;
+    }
+
+    public static GameObject FanBlock()
+    {
+        GameObject block = Block(Fan);
+        GameObject arc = Arc("ChainArc", block.transform, Vector3.zero, Vector3.zero, Vector3.zero);
+        Fan fan = Trigger(block).AddComponent<Fan>();
+        fan.ChainArc = arc;
+        fan.BlockMod = block;
+        fan.BlockAnimator = block;
+        return block;
+    }
+
+    /// <summary>Cannon: its arc leaves from the block; the shot ends at the reference point six cells along +x.</summary>
+    public static GameObject CannonBlock()
+    {
+        GameObject block = Block(Cannon);
+        Cannon cannon = block.AddComponent<Cannon>();
+        cannon.BlockMod = block;
+        cannon.BlockAnimator = block.GetComponent<Animator>();
+        cannon.Arc = Arc("CannonArc", block.transform, new Vector3(0f, 5f, 0f), new Vector3(45f, 5f, 0f), new Vector3(90f, 5f, 0f));
+        cannon.CannonFireParticle = Child("Fire", block, Vector3.zero).AddComponent<ParticleSystem>();
+        cannon.HitLayers = 1;
+        cannon.CannonMidPoint = Child("MidPoint", block, new Vector3(45f, 20f, 0f));
+        cannon.CannonRefPoint = Child("RefPoint", block, new Vector3(90f, 5f, 0f));
+        cannon.EndPointStorage = new List<GameObject>();
+        Trigger(block).AddComponent<CannonChain>().BlockMod = block;
+        return block;
+    }
+
+    /// <summary>Gear: two seats on top (pig points of the gear), and the cells it looks at next.</summary>
+    public static GameObject GearBlock()
+    {
+        GameObject block = Block(Gear);
+        GearBlock gear = block.AddComponent<GearBlock>();
+        gear.GearPoints = new[] { Child("Seat0", block, new Vector3(-4f, 2.5f, 0f)), Child("Seat1", block, new Vector3(4f, 2.5f, 0f)) };
+        foreach (GameObject seat in gear.GearPoints)
+        {
+            PigPoint point = seat.AddComponent<PigPoint>();
+            point.ParentBlock = block;
+            point.EndLocationReference = block;
+            point.UpdateCheckLocations = new List<Vector2>();
+        }
+        gear.ReferenceObjects = new List<GameObject> { Child("Look0", block, new Vector3(-15f, 0f, 0f)), Child("Look1", block, new Vector3(15f, 0f, 0f)) };
+        return block;
+    }
+
+    /// <summary>
+    /// A boat in the scene at `waypoints[0]` ("BoatWayPoint"s under "BoatWayPoints"), its trigger and
+    /// seat, and two chain arcs toward the cells beside its last waypoint.
+    /// </summary>
+    public static Boat BoatBlock(params Vector3[] waypoints)
+    {
+        GameObject block = new GameObject(Boat);
+        block.SetActive(false);
+        block.tag = "BlockMod";
+        block.transform.position = waypoints[0];
+        block.AddComponent<AudioSource>();
+        block.layer = IgnoreRaycast;
+        BoxCollider box = block.AddComponent<BoxCollider>();
+        box.isTrigger = true;
+        box.size = new Vector3(15f, 10f, 15f);
+        Boat boat = block.AddComponent<Boat>();
+        boat.BlockMod = block;
+        boat.BlockAnimator = block.AddComponent<Animator>();
+        boat.SitPoint = Child("SitPoint", block, new Vector3(0f, 1f, 0f));
+        boat.BoatSpeed = 2f;
+        GameObject points = new GameObject("BoatWayPoints");
+        boat.WayPoints = new List<Transform>();
+        foreach (Vector3 position in waypoints) boat.WayPoints.Add(Child("BoatWayPoint", points, position).transform);
+        Vector3 last = waypoints[waypoints.Length - 1];
+        boat.LocationReference1 = Child("Reference1", points, last + new Vector3(0f, 0f, 15f));
+        boat.LocationReference2 = Child("Reference2", points, last + new Vector3(0f, 0f, -15f));
+        boat.ChainArcs = new List<GameObject>
+        {
+            Arc("ChainArc0", points.transform, last, last + new Vector3(0f, 15f, 7.5f), last + new Vector3(0f, 0f, 15f)),
+            Arc("ChainArc1", points.transform, last, last + new Vector3(0f, 15f, -7.5f), last + new Vector3(0f, 0f, -15f)),
+        };
+        block.SetActive(true);
+        return boat;
+    }
+
+    /// <summary>A gate in the scene: open while its "BlockAnim" is on.</summary>
+    public static GameObject GateBlock(Vector3 position, bool open)
+    {
+        GameObject gate = new GameObject(Gate);
+        gate.tag = "BlockMod";
+        gate.transform.position = position;
+        gate.AddComponent<Animator>().SetBool("BlockAnim", open);
+        return gate;
+    }
+
+    private static GameObject Child(string name, GameObject parent, Vector3 localPosition)
+    {
+        var child = new GameObject(name);
+        child.transform.SetParent(parent.transform, false);
+        child.transform.localPosition = localPosition;
+        return child;
+    }
+
+    // The host's part ------------------------------------------------------------------------------
+
+    /// <summary>Drops a block from Resources on the build tile at (x, z), as the drawer places one under its tile.</summary>
+    public static GameObject Place(string name, float x, float z)
+    {
+        foreach (Transform tile in GameObject.Find("BUILD BLOCKS").transform)
+        {
+            if (tile.position.x != x || tile.position.z != z) continue;
+            GameObject block = UnityEngine.Object.Instantiate((GameObject)Resources.Load(name), tile);
+            block.name = name;
+            return block;
+        }
+        return null;
+    }
+
+    /// <summary>The pig's body collider (pig layer), which the host hands to the triggers it enters.</summary>
+    public static Collider Body(GameObject pig)
+    {
+        BoxCollider body = pig.GetComponent<BoxCollider>();
+        if (body == null)
+        {
+            body = pig.AddComponent<BoxCollider>();
+            body.size = new Vector3(3f, 3f, 3f);
+            pig.layer = LevelWin.PigLayer;
+        }
+        return body;
+    }
+
+    /// <summary>
+    /// Shapes "LaunchArc" from the pig to `target` (`height` above the middle), grounded and snapped by
+    /// ArcConstructor, and starts the pig on it, as the pig graph does at a "BlastPoint".
+    /// </summary>
+    public static GameObject Launch(GameObject pig, Vector3 target, float height)
+    {
+        GameObject arc = GameObject.Find("LaunchArc");
+        arc.transform.GetChild(0).position = pig.transform.position;
+        arc.transform.GetChild(1).position = (pig.transform.position + target) / 2f + Vector3.up * height;
+        arc.transform.GetChild(2).position = target;
+        arc.GetComponent<ArcConstructor>().CalculateNewArc(arc, true, true);
+        pig.GetComponent<ArcDriver>().StartArc(arc);
+        return arc;
+    }
+
+    // The triggers the pig is inside (it enters one when it comes into its box).
+    private static readonly List<Collider> inside = new List<Collider>();
+
+    /// <summary>
+    /// Runs frames while the pig flies (at most `frames`, or until it comes within 1.5 units of `until`),
+    /// raising OnTriggerEnter on each trigger whose box the pig comes into.
+    /// </summary>
+    public static void Fly(GameObject pig, int frames, Vector3? until = null)
+    {
+        Collider body = Body(pig);
+        for (int i = 0; i < frames && pig != null; i++)
+        {
+            Engine.Step();
+            if (pig == null || until.HasValue && Vector3.Distance(pig.transform.position, until.Value) < 1.5f) return;
+            foreach (BoxCollider trigger in UnityEngine.Object.FindObjectsOfType<BoxCollider>())
+            {
+                if (!trigger.isTrigger || !trigger.enabled) continue;
+                if (!trigger.bounds.Contains(pig.transform.position)) inside.Remove(trigger);
+                else if (!inside.Contains(trigger))
+                {
+                    inside.Add(trigger);
+                    trigger.gameObject.SendMessage("OnTriggerEnter", body, SendMessageOptions.DontRequireReceiver);
+                }
+            }
+        }
+    }
+
+    /// <summary>The pig meets `block`'s mesh at its own place; `normal` is the contact's surface normal.</summary>
+    public static void Hit(GameObject pig, GameObject block, Vector3 normal)
+    {
+        GameObject mesh = block.transform.GetChild(0).GetChild(0).gameObject;
+        pig.SendMessage("OnCollisionEnter", new Collision(mesh, new ContactPoint(pig.transform.position, normal)));
+    }
+
+    /// <summary>
+    /// A spawned pig, moved onto `block`'s first pig point as if it had walked there (the pig graph
+    /// records the block and the point).
+    /// </summary>
+    public static GameObject PigOn(GameObject block)
+    {
+        GameObject pig = LevelPigs.Pigs()[0].gameObject;
+        GameObject point = block.GetComponentInChildren<PigPoint>().gameObject;
+        pig.transform.position = block.transform.position;
+        pig.GetComponent<GetPigLocation>().RecordBlock(point);
+        return pig;
+    }
+
+    /// <summary>
+    /// Drops a plain block, a spring and a balloon on the three build tiles; a pig launched from the
+    /// first block lands on it again after its hop; launched onto the spring, it is relaunched along the
+    /// spring's chain arc into the balloon, which relaunches it along its own. The blocks go again after.
+    /// </summary>
+    public static void Play()
+    {
+        GameObject plain = Place("BlockModifier1", 0f, 0f);
+        GameObject spring = Place(Spring, 15f, 0f);
+        GameObject balloon = Place(Balloon, 30f, 0f);
+        Engine.Step();
+
+        GameObject pig = PigOn(plain);
+        pig.transform.position += new Vector3(0f, 0f, -15f);
+        GameObject arc = Launch(pig, plain.transform.position, 15f);
+        Console.WriteLine("Pig " + pig.name + " launched from " + Format(arc.transform.GetChild(0).position) + " over "
+            + Format(arc.transform.GetChild(1).position) + " to " + Format(arc.transform.GetChild(2).position));
+        Fly(pig, 300, arc.transform.GetChild(2).position);
+        Hit(pig, plain, Vector3.up);
+        Console.WriteLine("Lands on " + plain.name + " at " + Format(pig.transform.position) + ", hops on "
+            + pig.GetComponent<ArcDriver>().CurrentArc.name + ", banned: " + pig.GetComponent<BanContainerPersonal>().GetLastBanName());
+        Fly(pig, 120);
+
+        PigOn(plain);
+        ArcDriver driver = pig.GetComponent<ArcDriver>();
+        GameObject current = Launch(pig, plain.transform.position + new Vector3(15f, 0f, 0f), 15f);
+        for (int i = 0; i < 600 && Vector3.Distance(pig.transform.position, current.transform.GetChild(2).position) >= 1.5f; i++)
+        {
+            Fly(pig, 1);
+            if (driver.CurrentArc == current) continue;
+            current = driver.CurrentArc;
+            Console.WriteLine("Relaunched by " + current.transform.parent.name + " at " + Format(current.transform.GetChild(0).position)
+                + " along its " + current.name + " over " + Format(current.transform.GetChild(1).position) + " to " + Format(current.transform.GetChild(2).position)
+                + "; last blocks " + pig.GetComponent<GetPigLocation>().SecondaryBlock.name + ", " + pig.GetComponent<GetPigLocation>().LastBlock.name);
+        }
+        Console.WriteLine("Pig " + pig.name + " comes down at " + Format(pig.transform.position));
+        pig.GetComponent<ArcDriver>().StopArc(false);
+        foreach (GameObject block in new[] { plain, spring, balloon }) UnityEngine.Object.Destroy(block);
+        Engine.Step();
+    }
+
+    private static string Format(Vector3 v)
+    {
+        return "(" + Mathf.Round(v.x * 100f) / 100f + ", " + Mathf.Round(v.y * 100f) / 100f + ", " + Mathf.Round(v.z * 100f) / 100f + ")";
+    }
+}

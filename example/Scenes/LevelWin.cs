@@ -1,0 +1,330 @@
+using System;
+using System.Collections.Generic;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// The level scene's end parts: the loss effects ("Splash" for water, "DestroyPigCloud" otherwise, each a
+/// ParticleSystem with UpdateVolume's sound, and "LOSE" with its "Lose" trigger), the end pad ("EndPad",
+/// the collider under "ENDPAD" a pig's ground ray finds) and "EndPig", which takes the winning pig's look,
+/// the win screen ("WIN": WinGuiLogic, the reward roll PigUnlockCheck, the reward card and the times list
+/// TImerList), the hint button (HintManager), its bubble (GrabHint) and the translation table TextManager
+/// reads. LevelScene.Build() calls Build() after the bans, which HintManager and WinGuiLogic read; the
+/// pig prefab gets its voice and footprints from PigParts().
+/// </summary>
+public static class LevelWin
+{
+    // Unlock1..Unlock35: the cards PigUnlockCheck rolls from (index 0 is never read); every fifth is rare,
+    // 33 to 35 are deluxe only. A card's header is translation row 50 + N.
+    public const int Unlocks = 36;
+    public const int HeaderRow = 50;
+    public const float SplashScaling = 0.8f;
+
+    public static void Build()
+    {
+        Sheets();
+        Effects();
+        EndPad();
+        WinScreen();
+        HintHud();
+    }
+
+    /// <summary>The translation table as saved in the scene (blank rows for the sheet's copy).</summary>
+    private static void Sheets()
+    {
+        GameObject sheets = Inactive("GoogleSheets", null);
+        var rows = new List<GoogleSheets.TranslationStorage>();
+        for (int i = 0; i < 132; i++) rows.Add(new GoogleSheets.TranslationStorage("", "", "", "", "", "", "", "", "", ""));
+        sheets.AddComponent<GoogleSheets>().Translations = rows;
+        sheets.SetActive(true);
+    }
+
+    private static void Effects()
+    {
+        Effect("Splash", SplashScaling);
+        Effect("DestroyPigCloud", 1f);
+        new GameObject("LOSE").AddComponent<Animator>();
+    }
+
+    private static void Effect(string name, float scaling)
+    {
+        GameObject effect = new GameObject(name);
+        effect.AddComponent<ParticleSystem>();
+        effect.AddComponent<AudioSource>().clip = new AudioClip { name = name + "Sound", length = 1f };
+        effect.AddComponent<UpdateVolume>().VolumeScaling = scaling;
+    }
+
+    /// <summary>"EndPad": a flat collider on top of the end pad; "EndPig": a mesh and its child mesh.</summary>
+    private static void EndPad()
+    {
+        GameObject pad = new GameObject("EndPad");
+        pad.transform.SetParent(GameObject.Find("ENDPAD").transform, false);
+        pad.AddComponent<BoxCollider>().size = new Vector3(15f, 1f, 15f);
+
+        GameObject endPig = new GameObject("EndPig");
+        GameObject body = Child("EndPigMesh", endPig);
+        body.AddComponent<SkinnedMeshRenderer>().material = new Material { name = "EndPig" };
+        Child("EndPigFace", body).AddComponent<SkinnedMeshRenderer>().material = new Material { name = "EndPigFace" };
+    }
+
+    /// <summary>
+    /// "WIN": its animator plays on "WinTrigger"; the clip's events start the time and the reward roll and
+    /// add the level time to the times list, and tapping the reward card activates the unlock.
+    /// </summary>
+    private static void WinScreen()
+    {
+        GameObject win = Inactive("WIN", null);
+        Animator animator = win.AddComponent<Animator>();
+        WinGuiLogic logic = win.AddComponent<WinGuiLogic>();
+        logic.BanScript = GameObject.Find("BAN").GetComponent<BanContainer>();
+        logic.TimeText = UI("TimeText", win).AddComponent<TextMeshProUGUI>();
+
+        GameObject card = UI("RewardCard", win);
+        logic.CardSprite = card.AddComponent<Image>();
+        card.AddComponent<Button>().onClick.AddListener(() => win.SendMessage("ActivateUnlock"));
+        GameObject header = UI("CardHeader", card);
+        logic.Cardheader = header.AddComponent<TextMeshProUGUI>();
+        header.AddComponent<TextManager>();
+
+        GameObject next = UI("ContinueButton", win);
+        logic.ContinueButton = next.AddComponent<LoadButtonLogic>();
+        next.AddComponent<Button>().onClick.AddListener(logic.ContinueButton.SendLoadCall);
+
+        PigUnlockCheck unlocks = Child("UnlockCheck", win).AddComponent<PigUnlockCheck>();
+        unlocks.UnlockCards = new Sprite[Unlocks];
+        unlocks.UnlockCardHeaderCode = new int[Unlocks];
+        unlocks.Rarity = new int[Unlocks];
+        unlocks.DeluxReq = new List<bool>();
+        for (int n = 0; n < Unlocks; n++)
+        {
+            unlocks.UnlockCards[n] = new Sprite { name = "Card" + n };
+            unlocks.UnlockCardHeaderCode[n] = HeaderRow + n;
+            unlocks.Rarity[n] = n % 5 == 0 ? 1 : 0;
+            unlocks.DeluxReq.Add(n >= 33);
+        }
+        logic.UnlockScript = unlocks;
+
+        TImerList times = TimesList(win);
+        win.AddComponent<uScript_CustomEvent>().OnCustomEvent += (sender, args) =>
+        {
+            if (args.EventName != "WinTrigger") return;
+            animator.SetTrigger("Win");
+            win.SendMessage("StartWinSequence");
+            win.SendMessage("SetNewUnlock");
+            times.RecordNewTime(logic.BanScript.GetLevelTime());
+        };
+        win.SetActive(true);
+    }
+
+    /// <summary>"TimesList": the scroll content, its header row, then one entry (child 0: the time) per time.</summary>
+    private static TImerList TimesList(GameObject win)
+    {
+        GameObject list = UI("TimesList", win);
+        GameObject content = UI("Content", list);
+        UI("Header", content).AddComponent<TextMeshProUGUI>().text = "TIMES";
+        GameObject entry = Engine.CreatePrefab("TimeEntry");
+        entry.AddComponent<RectTransform>();
+        UI("Time", entry).AddComponent<TextMeshProUGUI>();
+        TImerList times = list.AddComponent<TImerList>();
+        times.Times = new List<float>();
+        times.ContentRect = content.GetComponent<RectTransform>();
+        times.EntryContainer = content.transform;
+        times.Entry = entry;
+        return times;
+    }
+
+    /// <summary>
+    /// "HintButton" (HintManager) opens "HintBubble" (GrabHint: the hint's text, "Hint n/N" and the two
+    /// arrows); "HintPig" is the button's picture; "TutorialBubble" is the tutorial's animator.
+    /// </summary>
+    private static void HintHud()
+    {
+        UI("HintPig", null).AddComponent<Image>();
+        Animator tutorial = new GameObject("TutorialBubble").AddComponent<Animator>();
+
+        GameObject bubble = UI("HintBubble", null);
+        Animator bubbleAnimator = bubble.AddComponent<Animator>();
+        GrabHint grab = bubble.AddComponent<GrabHint>();
+        GameObject text = UI("HintText", bubble);
+        grab.HintTextObject = text.AddComponent<TextMeshProUGUI>();
+        text.AddComponent<TextManager>();
+        grab.HintNumberTextObject = UI("HintNumber", bubble).AddComponent<TextMeshProUGUI>();
+        grab.ArrowButtonLeft = UI("HintArrowLeft", bubble);
+        grab.ArrowButtonLeft.AddComponent<Button>().onClick.AddListener(grab.HintLeft);
+        grab.ArrowButtonRight = UI("HintArrowRight", bubble);
+        grab.ArrowButtonRight.AddComponent<Button>().onClick.AddListener(grab.HintRight);
+
+        GameObject button = Inactive("HintButton", null);
+        button.AddComponent<RectTransform>();
+        button.AddComponent<Animator>();
+        HintManager hints = button.AddComponent<HintManager>();
+        hints.BanContainer = GameObject.Find("BAN");
+        hints.HUD = GameObject.Find("HUD").GetComponent<Animator>();
+        hints.Tutorial = tutorial;
+        hints.HintBubble = bubbleAnimator;
+        hints.ComponentCharacter = ':';
+        grab.HintManager = button;
+        // Opening the bubble: its animator shows it and the opening clip's event loads the current hint.
+        button.AddComponent<Button>().onClick.AddListener(() =>
+        {
+            bubbleAnimator.SetBool("DisplayHint", true);
+            bubble.SendMessage("GetCurrentHint");
+        });
+        button.SetActive(true);
+    }
+
+    /// <summary>
+    /// A pig's voice and footprints (LevelPigs.Pig() calls this on the pig prefab): the sound graph
+    /// GP_06_PigSounds with the AudioSource it plays on, PigSoundsLogic (the calm squeal GP_03 asks for) and
+    /// PigAnimationEffects with a footprint particle per foot under the mesh.
+    /// </summary>
+    public static void PigParts(GameObject pig)
+    {
+        pig.AddComponent<AudioSource>();
+        GP_06_PigSounds sounds = pig.AddComponent<GP_06_PigSounds_Component>().ExposedVariables;
+        sounds.Clips_Calm = new[] { Clip("Oink"), Clip("Grunt") };
+        sounds.Clip_Scaling_Calm = new[] { 1f, 0.8f };
+        sounds.Clips_Excited = new[] { Clip("Squeal"), Clip("Whee") };
+        sounds.Clip_Scaling_Excited = new[] { 0.6f, 0.6f };
+        pig.AddComponent<PigSoundsLogic>();
+
+        GameObject mesh = pig.transform.GetChild(0).gameObject;
+        PigAnimationEffects feet = pig.AddComponent<PigAnimationEffects>();
+        feet.LeftFrontFootParticle = Child("LeftFrontFoot", mesh).AddComponent<ParticleSystem>();
+        feet.LeftBackFootParticle = Child("LeftBackFoot", mesh).AddComponent<ParticleSystem>();
+        feet.RightFrontFootParticle = Child("RightFrontFoot", mesh).AddComponent<ParticleSystem>();
+        feet.RightBackFootParticle = Child("RightBackFoot", mesh).AddComponent<ParticleSystem>();
+        feet.FootPrintsActive = true;
+    }
+
+    // The pigs' layer (as in the pig pen).
+    public const int PigLayer = 23;
+
+    private static AudioClip Clip(string name)
+    {
+        return new AudioClip { name = name, length = 0.5f };
+    }
+
+    private static GameObject Inactive(string name, Transform parent)
+    {
+        var go = new GameObject(name);
+        go.SetActive(false);
+        go.transform.SetParent(parent, false);
+        return go;
+    }
+
+    private static GameObject UI(string name, GameObject parent)
+    {
+        var go = new GameObject(name);
+        go.AddComponent<RectTransform>();
+        if (parent != null) go.transform.SetParent(parent.transform, false);
+        return go;
+    }
+
+    private static GameObject Child(string name, GameObject parent)
+    {
+        var go = new GameObject(name);
+        go.transform.SetParent(parent.transform, false);
+        return go;
+    }
+
+    // Playing the end ------------------------------------------------------------------------------
+
+    public static void Click(string name)
+    {
+        GameObject.Find(name).GetComponent<Button>().onClick.Invoke();
+    }
+
+    public static string Text(string name)
+    {
+        return GameObject.Find(name).GetComponent<TextMeshProUGUI>().text;
+    }
+
+    public static bool Shown(string name)
+    {
+        return GameObject.Find(name).transform.localScale != Vector3.zero;
+    }
+
+    /// <summary>Raises OnCollisionEnter on the pig as Unity's physics would when it touches `other` at `point`.</summary>
+    public static void Touch(GameObject pig, GameObject other, Vector3 point)
+    {
+        pig.SendMessage("OnCollisionEnter", new Collision(other, new ContactPoint(point, Vector3.up)));
+    }
+
+    /// <summary>
+    /// A pig that took off (its flight clears PigImmortal, which the spawn area sets) comes down on `ground`:
+    /// the contact with a water (layer 4) or land (layer 11) block is a loss.
+    /// </summary>
+    public static void Lose(GameObject pig, GameObject ground)
+    {
+        pig.GetComponent<PigCollision>().PigImmortal = false;
+        pig.transform.position = ground.transform.position + new Vector3(0f, 0.5f, 0f);
+        Touch(pig, ground, ground.transform.position);
+        Engine.Step();
+    }
+
+    /// <summary>A pig landing on the end pad: the contact, then its ground ray finds "EndPad" below it.</summary>
+    public static void Win(GameObject pig)
+    {
+        GameObject pad = GameObject.Find("EndPad");
+        pig.transform.position = pad.transform.position + new Vector3(0f, 1f, 0f);
+        Touch(pig, pad, pad.transform.position);
+        Engine.Run(2);
+    }
+
+    /// <summary>The hint button after the level time passes `seconds`: whether it shows and, opened and paged right, its hints.</summary>
+    public static void PlayHints(float seconds)
+    {
+        BanContainer ban = GameObject.Find("BAN").GetComponent<BanContainer>();
+        // Frames of 10 s pass the level time in few steps.
+        Engine.Run((int)Math.Ceiling((seconds - ban.GetLevelTime()) / 10f) + 1, 10f);
+        Animator button = GameObject.Find("HintButton").GetComponent<Animator>();
+        Console.WriteLine("Level time " + Mathf.Floor(ban.GetLevelTime()) + " s: hint button " + (button.GetBool("HintDisplay") ? "shown" : "hidden"));
+        Click("HintButton");
+        var pages = new List<string> { Text("HintNumber") };
+        Click("HintArrowRight");
+        pages.Add(Text("HintNumber"));
+        Click("HintArrowRight");
+        pages.Add(Text("HintNumber"));
+        Console.WriteLine("Hint pages: " + string.Join(", ", pages) + "; hint text row " + GameObject.Find("HintText").GetComponent<TextManager>().TranslationIndex);
+    }
+
+    /// <summary>Loses the first pig in the water, lands the next on the end pad and prints the win screen.</summary>
+    public static void Play()
+    {
+        PlayHints(605f);
+        Transform pigs = GameObject.Find("PIGS").transform;
+        GameObject water = GameObject.Find("WATER BLOCKS").transform.GetChild(0).gameObject;
+        GameObject lost = pigs.GetChild(0).gameObject;
+        string lostName = lost.name;
+        Lose(lost, water);
+        GameObject splash = GameObject.Find("Splash");
+        Console.WriteLine(lostName + " lost in the water: splash " + (splash.GetComponent<ParticleSystem>().isPlaying ? "played" : "not played")
+            + " at volume " + splash.GetComponent<AudioSource>().volume + ", lose trigger " + GameObject.Find("LOSE").GetComponent<Animator>().GetBool("Lose"));
+
+        GameObject winner = pigs.GetChild(pigs.childCount - 1).gameObject;
+        Console.WriteLine(winner.name + " lands on the end pad");
+        Win(winner);
+        Animator win = GameObject.Find("WIN").GetComponent<Animator>();
+        Console.WriteLine("Win screen: time " + Text("TimeText") + ", reward " + (win.GetBool("RewardFound")
+            ? GameObject.Find("RewardCard").GetComponent<Image>().sprite.name + " (header row " + GameObject.Find("CardHeader").GetComponent<TextManager>().TranslationIndex + ")"
+            : "none") + ", times " + string.Join(" ", Times()));
+        string level = GameObject.Find("LevelValues").transform.parent.name;
+        if (win.GetBool("RewardFound"))
+        {
+            Click("RewardCard");
+            Console.WriteLine("Reward card tapped: " + GameObject.Find("RewardCard").GetComponent<Image>().sprite.name + " unlocked");
+        }
+        Console.WriteLine(level + "Complete = " + PlayerPrefs.GetInt(level + "Complete", 0) + ", continue to " + GameObject.Find("ContinueButton").GetComponent<LoadButtonLogic>().Level);
+    }
+
+    /// <summary>The times list's entries.</summary>
+    public static List<string> Times()
+    {
+        var times = new List<string>();
+        Transform content = GameObject.Find("TimesList").transform.GetChild(0);
+        for (int i = 1; i < content.childCount; i++) times.Add(content.GetChild(i).GetChild(0).GetComponent<TextMeshProUGUI>().text);
+        return times;
+    }
+}

@@ -1,0 +1,154 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+/// <summary>
+/// Pig flight in the example's level scene: arcs (ArcConstructor, ArcDriver), the catching blocks
+/// (spring, fan, cannon, gear), the boat and a side hit. The host raises the trigger and collision
+/// events, as LevelFlight does.
+/// </summary>
+public class FlightTests
+{
+    // The shipped level with its pigs spawned; a pig standing on a block dropped on build tile (x, 0).
+    private static GameObject PigOnBlock(string block, float x)
+    {
+        TestScene.Reset();
+        PlayerPrefs.SetString("LevelSerialization", LevelScene.Serialization("Base_Level1"));
+        SceneManager.LoadScene(LevelScene.SceneName);
+        Engine.Run(60);
+        GameObject placed = LevelFlight.Place(block, x, 0f);
+        Engine.Step();
+        return LevelFlight.PigOn(placed);
+    }
+
+    private static GameObject Block(string name)
+    {
+        return GameObject.Find(name);
+    }
+
+    // Starts the pig on "LaunchArc" laid out as given (not reshaped).
+    private static ArcDriver StartOn(GameObject pig, Vector3 start, Vector3 end)
+    {
+        GameObject arc = GameObject.Find("LaunchArc");
+        arc.transform.GetChild(0).position = start;
+        arc.transform.GetChild(1).position = (start + end) / 2f + Vector3.up * 10f;
+        arc.transform.GetChild(2).position = end;
+        pig.transform.position = start;
+        ArcDriver driver = pig.GetComponent<ArcDriver>();
+        driver.StartArc(arc);
+        return driver;
+    }
+
+    private static void Enter(MonoBehaviour catcher, GameObject pig)
+    {
+        catcher.gameObject.SendMessage("OnTriggerEnter", LevelFlight.Body(pig));
+    }
+
+    [Fact]
+    public void ArcIsGroundedAndPassesThroughStartMidAndEnd()
+    {
+        GameObject pig = PigOnBlock("BlockModifier1", 0f);
+        GameObject arc = LevelFlight.Launch(pig, new Vector3(31f, 9f, 0f), 15f);
+        ArcConstructor constructor = arc.GetComponent<ArcConstructor>();
+        Vector3[] points = constructor.GetTrajectoryCoordinates();
+
+        Assert.Equal(new Vector3(30f, 0.5f, 0f), points[2]);
+        Assert.Equal(new Vector3(15f, 20f, 0f), points[1]);
+        Assert.Equal(points[0], constructor.GetTrajectoryPosition(0f, points[0], points[1], points[2]));
+        Assert.Equal(points[1], constructor.GetTrajectoryPosition(0.5f, points[0], points[1], points[2]));
+        Assert.Equal(points[2], constructor.GetTrajectoryPosition(1f, points[0], points[1], points[2]));
+        Assert.Equal(points[0], arc.transform.GetChild(3).GetComponent<LineRenderer>().GetPosition(0));
+    }
+
+    [Theory]
+    [InlineData(30f, 0.3f, true)]
+    [InlineData(90f, 0.3f, false)]
+    [InlineData(30f, 0.2f, false)]
+    public void SpringCatchesShortArcsPastAQuarter(float span, float progress, bool caught)
+    {
+        GameObject pig = PigOnBlock(LevelFlight.Spring, 15f);
+        GameObject spring = Block(LevelFlight.Spring);
+        ArcDriver driver = StartOn(pig, new Vector3(15f - span, 5f, 0f), new Vector3(15f, 5f, 0f));
+        driver.ArcProgress = progress;
+        Enter(spring.GetComponentInChildren<Spring>(), pig);
+
+        Assert.Equal(caught ? spring.GetComponentInChildren<Spring>().ChainArc : GameObject.Find("LaunchArc"), driver.CurrentArc);
+    }
+
+    [Fact]
+    public void FanPushesAPigOneCellAway()
+    {
+        GameObject pig = PigOnBlock(LevelFlight.Fan, 15f);
+        GameObject fan = Block(LevelFlight.Fan);
+        pig.transform.position = new Vector3(10f, 0.5f, 0f);
+        Enter(fan.GetComponentInChildren<Fan>(), pig);
+
+        ArcDriver driver = pig.GetComponent<ArcDriver>();
+        Assert.Equal(fan.GetComponentInChildren<Fan>().ChainArc, driver.CurrentArc);
+        Assert.Equal(new Vector3(0f, 0.5f, 0f), driver.CurrentArc.transform.GetChild(2).position);
+    }
+
+    [Fact]
+    public void CannonFiresALongArcAlongItsOwn()
+    {
+        GameObject pig = PigOnBlock(LevelFlight.Cannon, 0f);
+        Cannon cannon = Block(LevelFlight.Cannon).GetComponent<Cannon>();
+        ArcDriver driver = StartOn(pig, new Vector3(-90f, 5f, 0f), new Vector3(0f, 5f, 0f));
+        Enter(cannon.GetComponentInChildren<CannonChain>(), pig);
+
+        Assert.Equal(cannon.Arc, driver.CurrentArc);
+        Assert.Equal(new Vector3(45f, 5f, 0f), cannon.Arc.transform.GetChild(1).position);
+        Assert.Equal(new Vector3(90f, 5f, 0f), cannon.Arc.transform.GetChild(2).position);
+    }
+
+    [Fact]
+    public void GearSeatsALandingPig()
+    {
+        GameObject pig = PigOnBlock(LevelFlight.Gear, 15f);
+        GameObject gear = Block(LevelFlight.Gear);
+        GameObject arc = LevelFlight.Launch(pig, new Vector3(30f, 0f, 0f), 15f);
+        LevelFlight.Fly(pig, 300, arc.transform.GetChild(2).position);
+        LevelFlight.Hit(pig, gear, Vector3.up);
+
+        GP_03_PigChoice_Component choice = LevelPigs.Choice(pig.transform);
+        Assert.Equal(gear.GetComponent<GearBlock>().GearPoints[1].transform.position, pig.transform.position);
+        Assert.True(choice.PigSitting);
+        Assert.Equal(1, choice.PigSitIndex);
+        Assert.Equal(gear, pig.GetComponent<GetPigLocation>().LastBlock);
+    }
+
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void BoatCarriesItsPigToTheLastWayPointOrWaitsAtAClosedGate(bool gate)
+    {
+        GameObject pig = PigOnBlock("BlockModifier1", 0f);
+        Boat boat = LevelFlight.BoatBlock(new Vector3(0f, 0f, -15f), new Vector3(15f, 0f, -15f), new Vector3(30f, 0f, -15f));
+        if (gate) LevelFlight.GateBlock(new Vector3(15f, 0f, -15f), false);
+        Engine.Step();
+        boat.gameObject.SendMessage("OnTriggerEnter", LevelFlight.Body(pig));
+        Engine.Run(120);
+
+        Assert.Equal(pig.name, boat.PigString);
+        Assert.Equal(gate, boat.AtGate);
+        Assert.Equal(!gate, boat.BoatFinished);
+        Assert.Equal(gate ? new Vector3(0f, 0f, -15f) : new Vector3(30f, 0f, -15f), boat.transform.position);
+    }
+
+    [Theory]
+    [InlineData(10f, false)]
+    [InlineData(20f, true)]
+    public void AHitMoreThanFifteenDegreesFromUpIsALoss(float degrees, bool lost)
+    {
+        GameObject pig = PigOnBlock("BlockModifier1", 0f);
+        GameObject block = Block("BlockModifier1");
+        GameObject arc = LevelFlight.Launch(pig, new Vector3(15f, 0f, 0f), 15f);
+        LevelFlight.Fly(pig, 300, arc.transform.GetChild(2).position);
+        LevelFlight.Hit(pig, block, Quaternion.Euler(0f, 0f, degrees) * Vector3.up);
+        Engine.Step();
+
+        Assert.Equal(lost, GameObject.Find("LOSE").GetComponent<Animator>().GetBool("Lose"));
+        Assert.Equal(lost, GameObject.Find("DestroyPigCloud").GetComponent<ParticleSystem>().isPlaying);
+        Assert.Equal(lost, pig == null);
+    }
+}

@@ -1,0 +1,97 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+/// <summary>
+/// Undo and reset in the example's level: the drawer records a step before each block it places
+/// ("RecordUndo"), the undo button takes the newest step back through UndoManager; the reset button
+/// asks first (HUD_10_ResetButton) and reloads on "Yes".
+/// </summary>
+public class UndoTests
+{
+    static UndoManager undo;
+
+    static void Start()
+    {
+        TestScene.Reset();
+        PlayerPrefs.SetString("LevelSerialization", LevelScene.Serialization("Base_Level1"));
+        SceneManager.LoadScene(LevelScene.SceneName);
+        Engine.Run(90);
+        undo = GameObject.Find("UNDO").GetComponent<UndoManager>();
+    }
+
+    static Transform Tile(int n)
+    {
+        return GameObject.Find("BUILD BLOCKS").transform.GetChild(n);
+    }
+
+    static int Rotate(GameObject block)
+    {
+        uScriptCustomEvent.SendCustomEventDown("BlockRotate", null, block.transform.GetChild(0).gameObject);
+        Engine.Run(60);
+        return block.GetComponent<BlockRotationStorage>().GetRotationState();
+    }
+
+    [Fact]
+    public void UndoRestoresPigsBlocksAndBoatsToTheStepBeforeTheLastPlacedBlock()
+    {
+        Start();
+        Boat boat = LevelUndo.Boat(new Vector3(300f, 0f, 300f));
+        new GameObject("Rider");
+        LevelHud.Drag(0, Tile(0).position);
+        GameObject[] placed = LevelHud.Drawer().PlacedObjects;
+        GameObject block = placed[placed.Length - 1];
+        Transform pig = GameObject.Find("PIGS").transform.GetChild(0);
+        UndoPig pigUndo = GameObject.Find("Undo" + pig.name).GetComponent<UndoPig>();
+
+        LevelHud.Drag(0, Tile(2).position);
+        Assert.Equal(2, undo.UndoIndex);
+        int rotation = block.GetComponent<BlockRotationStorage>().GetRotationState();
+        Assert.NotEqual(rotation, Rotate(block));
+        UndoPig.UndoData recorded = pigUndo.UndoStates[1];
+        boat.PigString = "Rider";
+        boat.BoatMoving = true;
+        Engine.Run(60);
+        Assert.Equal(new Vector3(315f, 0f, 300f), boat.transform.position);
+
+        LevelUndo.Undo();
+        Transform restored = null;
+        foreach (Transform t in GameObject.Find("PIGS").transform)
+            if (t.name == pig.name && t != pig) restored = t;
+        Assert.Equal(recorded.PigLocation, restored.position);
+        Assert.Same(recorded.CurrentTarget, restored.GetChild(2).GetComponent<GP_03_PigChoice_Component>().Current_Target);
+        Assert.Single(pigUndo.UndoStates);
+        Assert.Equal(rotation, block.GetComponent<BlockRotationStorage>().GetRotationState());
+        Assert.Equal(new Vector3(300f, 0f, 300f), boat.transform.position);
+        Assert.False(boat.BoatMoving);
+        Assert.Equal(1, undo.UndoIndex);
+    }
+
+    [Fact]
+    public void UndoWithNothingRecordedLeavesTheStartState()
+    {
+        Start();
+        Boat boat = LevelUndo.Boat(new Vector3(300f, 0f, 300f));
+        Engine.Step();
+        LevelUndo.Undo();
+        Assert.True(undo.NoUNDO);
+        Assert.Equal(0, undo.UndoIndex);
+        Assert.Equal(new Vector3(300f, 0f, 300f), boat.transform.position);
+    }
+
+    [Fact]
+    public void ResetAsksFirstNoKeepsTheLevelYesReloadsIt()
+    {
+        Start();
+        int placed = LevelHud.Drawer().PlacedBlocks.Length;
+        LevelHud.Drag(0, Tile(0).position);
+        LevelUndo.Reset(false);
+        Assert.Equal(placed + 1, LevelHud.Drawer().PlacedBlocks.Length);
+        Assert.Equal(Vector3.zero, GameObject.Find("ResetPanel").transform.localScale);
+        Assert.True(GameObject.Find("HUD").GetComponent<Animator>().GetBool("HUD"));
+
+        LevelUndo.Reset(true);
+        Assert.Equal(placed, LevelHud.Drawer().PlacedBlocks.Length);
+        Assert.True(PlayerPrefs.GetInt("Level_Reset") == 1);
+    }
+}

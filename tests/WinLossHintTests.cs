@@ -1,0 +1,163 @@
+using System.Collections.Generic;
+using TMPro;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>
+/// The end of a level in the example's level scene: loss (PigCollision's splash or cloud), win (EndPad,
+/// WinGuiLogic's time and reward roll through PigUnlockCheck, the times list TImerList), the pig's voice
+/// (GP_06_PigSounds) and the hint button (HintManager, GrabHint).
+/// </summary>
+public class WinLossHintTests
+{
+    // Loads the shipped level and lets its pigs spawn.
+    private static void Load()
+    {
+        PlayerPrefs.SetString("LevelSerialization", LevelScene.Serialization("Base_Level1"));
+        SceneManager.LoadScene(LevelScene.SceneName);
+        Engine.Run(60);
+    }
+
+    private static GameObject Pig(int index)
+    {
+        return LevelPigs.Pigs()[index].gameObject;
+    }
+
+    private static BanContainer Ban()
+    {
+        return GameObject.Find("BAN").GetComponent<BanContainer>();
+    }
+
+    [Fact]
+    public void WinShowsTheTimeAndTheTimesList()
+    {
+        TestScene.Reset();
+        Load();
+        Ban().LevelTime = 3725f;
+        LevelWin.Win(Pig(0));
+        Assert.Null(GameObject.Find("PIGS"));
+        Assert.Null(GameObject.Find("HUD"));
+        Assert.Equal("01:02:05", LevelWin.Text("TimeText"));
+
+        Ban().LevelTime = 125f;
+        GameObject.Find("WIN").SendMessage("StartWinSequence");
+        Assert.Equal("02:05", LevelWin.Text("TimeText"));
+
+        GameObject.Find("TimesList").GetComponent<TImerList>().RecordNewTime(125.6f);
+        Assert.Equal(new List<string> { "62:05", "02:06" }, LevelWin.Times());
+    }
+
+    [Fact]
+    public void FirstWinRewardsALockedUnlockAndAReplayGoesToThePigPen()
+    {
+        TestScene.Reset();
+        Load();
+        LevelWin.Win(Pig(0));
+        Assert.True(GameObject.Find("WIN").GetComponent<Animator>().GetBool("RewardFound"));
+        string card = GameObject.Find("RewardCard").GetComponent<Image>().sprite.name;
+        string unlock = "Unlock" + card.Substring(4);
+        Assert.Equal(0, PlayerPrefs.GetInt(unlock, 0));
+        Assert.Equal(LevelWin.HeaderRow + int.Parse(card.Substring(4)), GameObject.Find("CardHeader").GetComponent<TextManager>().TranslationIndex);
+        Assert.Equal(0, PlayerPrefs.GetInt("Base_Level1Complete", 0));
+
+        LevelWin.Click("RewardCard");
+        Assert.Equal(1, PlayerPrefs.GetInt(unlock));
+        Assert.Equal(1, PlayerPrefs.GetInt("Base_Level1Complete"));
+
+        Load();
+        LevelWin.Win(Pig(0));
+        Assert.False(GameObject.Find("WIN").GetComponent<Animator>().GetBool("RewardFound"));
+        Assert.Equal("PigPen", GameObject.Find("ContinueButton").GetComponent<LoadButtonLogic>().Level);
+    }
+
+    [Fact]
+    public void WithEverythingUnlockedTheWinFindsNoRewardAndContinues()
+    {
+        TestScene.Reset();
+        for (int n = 1; n < LevelWin.Unlocks; n++) PlayerPrefs.SetInt("Unlock" + n, 1);
+        Load();
+        Assert.Equal("NO UNLOCKS FOUND", GameObject.Find("UnlockCheck").GetComponent<PigUnlockCheck>().GetNewUnlock());
+        LevelWin.Win(Pig(0));
+        Assert.False(GameObject.Find("WIN").GetComponent<Animator>().GetBool("RewardFound"));
+        Assert.Equal("NEXT", GameObject.Find("ContinueButton").GetComponent<LoadButtonLogic>().Level);
+        Assert.Equal(1, PlayerPrefs.GetInt("Base_Level1Complete"));
+    }
+
+    [Fact]
+    public void LossInWaterSplashesAndOnLandPuffs()
+    {
+        TestScene.Reset();
+        PlayerPrefs.SetFloat("SFX_Volume", 0.5f);
+        Load();
+        GameObject pig = Pig(0);
+        Vector3 at = GameObject.Find("WATER BLOCKS").transform.GetChild(0).position + new Vector3(0f, 0.5f, 0f);
+        LevelWin.Lose(pig, GameObject.Find("WATER BLOCKS").transform.GetChild(0).gameObject);
+        GameObject splash = GameObject.Find("Splash");
+        Assert.True(splash.GetComponent<ParticleSystem>().isPlaying);
+        Assert.Equal(at, splash.transform.position);
+        Assert.Equal(0.5f * LevelWin.SplashScaling, splash.GetComponent<AudioSource>().volume, 4);
+        Assert.True(GameObject.Find("LOSE").GetComponent<Animator>().GetBool("Lose"));
+        Assert.True(pig == null);
+        Assert.False(GameObject.Find("DestroyPigCloud").GetComponent<ParticleSystem>().isPlaying);
+
+        LevelWin.Lose(Pig(0), GameObject.Find("Land_Block"));
+        Assert.True(GameObject.Find("DestroyPigCloud").GetComponent<ParticleSystem>().isPlaying);
+    }
+
+    [Fact]
+    public void ExcitedEventPlaysASqueal()
+    {
+        TestScene.Reset();
+        PlayerPrefs.SetFloat("SFX_Volume", 0.8f);
+        Load();
+        GameObject pig = Pig(0);
+        AudioSource voice = pig.GetComponent<AudioSource>();
+        uScriptCustomEvent.SendCustomEventUp("PigSound_Excited", null, pig.transform.GetChild(0).gameObject);
+        Assert.Single(voice.playedClips);
+        Assert.Contains(voice.clip.name, new[] { "Squeal", "Whee" });
+        Assert.Equal(0.8f * 0.6f, voice.volume, 4);
+    }
+
+    [Fact]
+    public void HintsUnlockWithLevelTimeAndPagingClamps()
+    {
+        TestScene.Reset();
+        Load();
+        GameObject.Find("HintStorage").GetComponent<HintStorage>().HintCheckCodes.Add(7);
+        Animator button = GameObject.Find("HintButton").GetComponent<Animator>();
+        Assert.False(button.GetBool("HintDisplay"));
+        Ban().LevelTime = 301f;
+        Engine.Step();
+        Assert.True(button.GetBool("HintDisplay"));
+
+        LevelWin.Click("HintButton");
+        LevelWin.Click("HintArrowRight");
+        Assert.Equal("Hint 1/3", LevelWin.Text("HintNumber"));
+        Ban().LevelTime = 601f;
+        LevelWin.Click("HintArrowRight");
+        LevelWin.Click("HintArrowRight");
+        Assert.Equal("Hint 2/3", LevelWin.Text("HintNumber"));
+        Assert.False(LevelWin.Shown("HintArrowRight"));
+        Ban().LevelTime = 901f;
+        LevelWin.Click("HintArrowRight");
+        Assert.Equal("Hint 3/3", LevelWin.Text("HintNumber"));
+        Assert.Equal(7, GameObject.Find("HintText").GetComponent<TextManager>().TranslationIndex);
+        for (int i = 0; i < 3; i++) LevelWin.Click("HintArrowLeft");
+        Assert.Equal("Hint 1/3", LevelWin.Text("HintNumber"));
+        Assert.False(LevelWin.Shown("HintArrowLeft"));
+        Assert.True(LevelWin.Shown("HintArrowRight"));
+    }
+
+    [Fact]
+    public void HintsOffRemovesTheHintButton()
+    {
+        TestScene.Reset();
+        PlayerPrefs.SetString("LevelSerialization", LevelScene.Serialization("Base_Level1"));
+        SceneManager.LoadScene(LevelScene.SceneName);
+        GameObject.Find("HintStorage").GetComponent<HintStorage>().Hints = false;
+        Engine.Run(2);
+        Assert.Null(GameObject.Find("HintButton"));
+    }
+}
