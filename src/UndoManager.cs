@@ -6,8 +6,9 @@ using UnityEngine;
 /// each placed block up in UndoIndex and clears NoUNDO when a block goes down.
 /// The drawer sends "RecordUndo" before each block it places: every undo holder then stores its
 /// state, and the ban clock is noted. The undo button's Undo takes the newest step back: every
-/// holder restores, boats hear "Undo" (GP_36) and the personal bans made since that step are lifted
-/// ("PersonalBanUndo", GP_32). With nothing placed, NoUNDO stays set and Undo does nothing.
+/// holder restores, the newest placed block leaves the drawer's lists and the scene and its cell's
+/// collider goes back on, boats hear "Undo" (GP_36) and the personal bans made since that step are
+/// lifted ("PersonalBanUndo", GP_32). With nothing placed, NoUNDO stays set and Undo does nothing.
 /// </summary>
 public class UndoManager : MonoBehaviour
 {
@@ -77,6 +78,14 @@ public class UndoManager : MonoBehaviour
         {
             Block.RestoreRotation();
         }
+        HUD_02_BuildDrawer Drawer = GameObject.Find("BUILDDRAWER").GetComponent<HUD_02_BuildDrawer_Component>().ExposedVariables;
+        GameObject Placed = Drawer.PlacedObjects[Drawer.PlacedObjects.Length - 1];
+        GameObject.Find("BUILDDRAWER").GetComponent<ToggleCollider>().ColliderON(Placed.transform.parent.gameObject);
+        Destroy(Placed);
+        System.Array.Resize(ref Drawer.PlacedBlocks, Drawer.PlacedBlocks.Length - 1);
+        System.Array.Resize(ref Drawer.PlacedBlocksLocations, Drawer.PlacedBlocksLocations.Length - 1);
+        System.Array.Resize(ref Drawer.PlacedGridLocations, Drawer.PlacedGridLocations.Length - 1);
+        System.Array.Resize(ref Drawer.PlacedObjects, Drawer.PlacedObjects.Length - 1);
         uScriptCustomEvent.BroadcastCustomEvent("Undo", null, gameObject);
         uScriptCustomEvent.BroadcastCustomEvent("PersonalBanUndo", UndoTimes[UndoTimes.Count - 1], gameObject);
         UndoTimes.RemoveAt(UndoTimes.Count - 1);

@@ -46,6 +46,10 @@ public class UndoTests
 
         LevelHud.Drag(0, Tile(2).position);
         Assert.Equal(2, undo.UndoIndex);
+        int count = LevelHud.Drawer().PlacedBlocks.Length;
+        GameObject newest = LevelHud.Drawer().PlacedObjects[count - 1];
+        Collider cell = newest.transform.parent.GetComponent<Collider>();
+        Assert.False(cell.enabled);
         int rotation = block.GetComponent<BlockRotationStorage>().GetRotationState();
         Assert.NotEqual(rotation, Rotate(block));
         UndoPig.UndoData recorded = pigUndo.UndoStates[1];
@@ -65,6 +69,11 @@ public class UndoTests
         Assert.Equal(new Vector3(300f, 0f, 300f), boat.transform.position);
         Assert.False(boat.BoatMoving);
         Assert.Equal(1, undo.UndoIndex);
+        Engine.Step();
+        Assert.True(newest == null);
+        HUD_02_BuildDrawer_Component drawer = LevelHud.Drawer();
+        Assert.All(new[] { drawer.PlacedBlocks.Length, drawer.PlacedBlocksLocations.Length, drawer.PlacedGridLocations.Length, drawer.PlacedObjects.Length }, n => Assert.Equal(count - 1, n));
+        Assert.True(cell.enabled);
     }
 
     [Fact]
