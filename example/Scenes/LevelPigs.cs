@@ -116,6 +116,17 @@ public static class LevelPigs
             Console.WriteLine("Pig " + pig.name + " at " + Format(pig.position) + (target == null ? ", no target"
                 : ", walking to " + target.name + " at " + Format(target.transform.position)));
         }
+
+        // Each pig's graph sends its events to every pig, so with more pigs than free points they keep
+        // stopping one another. One pig alone, set down on block 0, seeks and walks.
+        Transform alone = Pigs()[0];
+        foreach (Transform other in Pigs().GetRange(1, Pigs().Count - 1)) UnityEngine.Object.Destroy(other.gameObject);
+        alone.position = new Vector3(45f, 0f, 0f);
+        uScriptCustomEvent.SendCustomEventDown("StopMovement", null, alone.gameObject);
+        Engine.Run(24);
+        PigPoint reached = Array.Find(UnityEngine.Object.FindObjectsOfType<PigPoint>(), p => p.InputPig == alone.gameObject);
+        Console.WriteLine("Pig " + alone.name + " alone from (45, 0, 0): now at " + Format(alone.position)
+            + (reached == null ? ", no point recorded" : ", recorded the point at " + Format(reached.transform.position) + " on " + reached.ParentBlock.name));
     }
 
     private static string Format(Vector3 v)

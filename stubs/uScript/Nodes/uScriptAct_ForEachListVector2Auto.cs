@@ -1,67 +1,7 @@
 // Stands in for uScript's uScriptAct_ForEachListVector2Auto node.
 using UnityEngine;
 
-/// <summary>
-/// Walks a Vector2 list one element per tick. In gives the first element; each Driven call (from
-/// the graph's Update) gives the next. Iteration is set while an element is given, Done on the
-/// tick after the last one (at once for an empty list); after that Driven returns false.
-/// </summary>
-public class uScriptAct_ForEachListVector2Auto : uScriptLogic
+/// <summary>Walks a Vector2 list one element per tick (see ForEachListAuto).</summary>
+public class uScriptAct_ForEachListVector2Auto : ForEachListAuto<Vector2>
 {
-   private Vector2[] list = new Vector2[0];
-   private int index;
-   private Vector2 current;
-   private int currentIndexValue;
-   private bool running;
-   private bool done;
-   private bool iteration;
-
-   public bool Done { get { return done; } }
-
-   public bool Iteration { get { return iteration; } }
-
-   public void In(Vector2[] List, out Vector2 Value, out int currentIndex)
-   {
-      list = List ?? new Vector2[0];
-      index = 0;
-      running = true;
-      Step();
-      Value = current;
-      currentIndex = currentIndexValue;
-   }
-
-   public bool Driven(out Vector2 Value, out int currentIndex)
-   {
-      bool wasRunning = running;
-      if (running)
-      {
-         index++;
-         Step();
-      }
-      else
-      {
-         done = false;
-         iteration = false;
-      }
-      Value = current;
-      currentIndex = currentIndexValue;
-      return wasRunning;
-   }
-
-   private void Step()
-   {
-      if (index < list.Length)
-      {
-         current = list[index];
-         currentIndexValue = index;
-         iteration = true;
-         done = false;
-      }
-      else
-      {
-         iteration = false;
-         done = true;
-         running = false;
-      }
-   }
 }

@@ -1,59 +1,8 @@
 // Stands in for uScript's uScriptAct_InterpolateFloatLinearSmooth node.
 using UnityEngine;
 
-/// <summary>
-/// Moves a float from startValue to endValue linearly over time seconds, eased in and out when
-/// smooth is set. Begin starts from startValue; the graph's Update then calls Driven every frame,
-/// which advances with Time.deltaTime and returns true while the run is going (its last tick
-/// included). Started fires on Begin, Interpolating on every call that moves the value, Finished on
-/// the tick endValue is reached. Stop halts the value where it is; Resume goes on from there, or
-/// begins anew when there is nothing to go on with.
-/// </summary>
-public class uScriptAct_InterpolateFloatLinearSmooth : uScriptLogic
+/// <summary>Moves a float linearly from startValue to endValue over time seconds (see InterpolateSmooth).</summary>
+public class uScriptAct_InterpolateFloatLinearSmooth : InterpolateSmooth<float>
 {
-   private readonly InterpolationRun run = new InterpolationRun();
-   private float start;
-   private float end;
-
-   public bool Started { get { return run.Started; } }
-
-   public bool Interpolating { get { return run.Interpolating; } }
-
-   public bool Finished { get { return run.Finished; } }
-
-   public void Begin(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
-   {
-      start = startValue;
-      end = endValue;
-      run.Begin(time, smooth);
-      currentValue = Current();
-   }
-
-   public void Stop(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
-   {
-      run.Stop();
-      currentValue = Current();
-   }
-
-   public void Resume(float startValue, float endValue, float time, uScript_Lerper.LoopType loopType, float loopDelay, bool smooth, int loopCount, out float currentValue)
-   {
-      if (!run.Resume(time, smooth))
-      {
-         Begin(startValue, endValue, time, loopType, loopDelay, smooth, loopCount, out currentValue);
-         return;
-      }
-      currentValue = Current();
-   }
-
-   public bool Driven(out float currentValue)
-   {
-      bool driven = run.Drive();
-      currentValue = Current();
-      return driven;
-   }
-
-   private float Current()
-   {
-      return Mathf.Lerp(start, end, run.Fraction);
-   }
+   public uScriptAct_InterpolateFloatLinearSmooth() : base(Mathf.Lerp) { }
 }

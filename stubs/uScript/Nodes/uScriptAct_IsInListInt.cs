@@ -1,28 +1,7 @@
 // Stands in for uScript's uScriptAct_IsInListInt node.
 
-/// <summary>
-/// Looks the targets up in a list of ints. InList fires when every target is in the list,
-/// NotInList otherwise (also when there is no target). Index is where the first target stands in
-/// the list, -1 when it is not there. The list is handed back unchanged.
-/// </summary>
-public class uScriptAct_IsInListInt : uScriptLogic
+/// <summary>Looks the targets up in a list of ints, each matching an equal value (see IsInList).</summary>
+public class uScriptAct_IsInListInt : IsInList<int>
 {
-   private bool inList;
-
-   public bool InList { get { return inList; } }
-
-   public bool NotInList { get { return !inList; } }
-
-   public void TestIfInList(int[] Target, ref int[] List, out int Index)
-   {
-      Index = -1;
-      inList = Target != null && Target.Length > 0;
-      if (!inList) return;
-      for (int i = 0; i < Target.Length; i++)
-      {
-         int at = List == null ? -1 : System.Array.IndexOf(List, Target[i]);
-         if (i == 0) Index = at;
-         if (at < 0) inList = false;
-      }
-   }
+   public uScriptAct_IsInListInt() : base((a, b) => a == b) { }
 }

@@ -1,12 +1,6 @@
 // Stands in for uScript's uScriptAct_SetFloat node.
 
 /// <summary>Copies a float into the target variable.</summary>
-public class uScriptAct_SetFloat : uScriptLogic
+public class uScriptAct_SetFloat : SetValue<float>
 {
-   public bool Out { get { return true; } }
-
-   public void In(float Value, out float Target)
-   {
-      Target = Value;
-   }
 }

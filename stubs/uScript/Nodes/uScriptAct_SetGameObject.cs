@@ -2,12 +2,6 @@
 using UnityEngine;
 
 /// <summary>Copies a GameObject reference into the target variable.</summary>
-public class uScriptAct_SetGameObject : uScriptLogic
+public class uScriptAct_SetGameObject : SetValue<GameObject>
 {
-   public bool Out { get { return true; } }
-
-   public void In(GameObject Value, out GameObject TargetGameObject)
-   {
-      TargetGameObject = Value;
-   }
 }

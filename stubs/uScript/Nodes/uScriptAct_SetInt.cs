@@ -1,14 +1,6 @@
 // Stands in for uScript's uScriptAct_SetInt node.
 
-/// <summary>
-/// Copies an int value into the target variable.
-/// </summary>
-public class uScriptAct_SetInt : uScriptLogic
+/// <summary>Copies an int value into the target variable.</summary>
+public class uScriptAct_SetInt : SetValue<int>
 {
-   public bool Out { get { return true; } }
-
-   public void In(int Value, out int Target)
-   {
-      Target = Value;
-   }
 }

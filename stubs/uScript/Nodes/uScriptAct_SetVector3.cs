@@ -1,15 +1,7 @@
 // Stands in for uScript's uScriptAct_SetVector3 node.
 using UnityEngine;
 
-/// <summary>
-/// Copies a Vector3 into the target variable.
-/// </summary>
-public class uScriptAct_SetVector3 : uScriptLogic
+/// <summary>Copies a Vector3 into the target variable.</summary>
+public class uScriptAct_SetVector3 : SetValue<Vector3>
 {
-   public bool Out { get { return true; } }
-
-   public void In(Vector3 Value, out Vector3 Target)
-   {
-      Target = Value;
-   }
 }

@@ -1,16 +1,8 @@
 // Stands in for uScript's uScriptCon_CompareString node.
 
-/// <summary>
-/// Tests two strings for equality (ordinal, case-sensitive; null equals only null).
-/// </summary>
-public class uScriptCon_CompareString : uScriptLogic
+/// <summary>Tests two strings for equality (ordinal, case-sensitive; null equals only null).</summary>
+public class uScriptCon_CompareString : CompareSame
 {
-   private bool same;
-
-   public bool Same { get { return same; } }
-
-   public bool Different { get { return !same; } }
-
    public void In(string A, string B)
    {
       same = string.Equals(A, B, System.StringComparison.Ordinal);

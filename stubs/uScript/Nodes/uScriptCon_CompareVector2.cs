@@ -1,17 +1,9 @@
 // Stands in for uScript's uScriptCon_CompareVector2 node.
 using UnityEngine;
 
-/// <summary>
-/// Tests two Vector2 values for equality (Unity's approximate ==).
-/// </summary>
-public class uScriptCon_CompareVector2 : uScriptLogic
+/// <summary>Tests two Vector2 values for equality (Unity's approximate ==).</summary>
+public class uScriptCon_CompareVector2 : CompareSame
 {
-   private bool same;
-
-   public bool Same { get { return same; } }
-
-   public bool Different { get { return !same; } }
-
    public void In(Vector2 A, Vector2 B)
    {
       same = A == B;
