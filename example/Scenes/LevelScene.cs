@@ -227,6 +227,7 @@ public static class LevelScene
         Engine.Run(90);
         Print();
         Console.WriteLine("Serialized back the same: " + (SerializeBack() == serialization));
+        LevelCamera.Play();
         LevelPigs.Play();
         LevelBlocks.Play();
         LevelFlight.Play();
