@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
@@ -44,7 +45,7 @@ public class UndoTests
         Transform pig = GameObject.Find("PIGS").transform.GetChild(0);
         UndoPig pigUndo = GameObject.Find("Undo" + pig.name).GetComponent<UndoPig>();
 
-        LevelHud.Drag(0, Tile(2).position);
+        LevelHud.Drag(1, Tile(2).position);
         Assert.Equal(2, undo.UndoIndex);
         int count = LevelHud.Drawer().PlacedBlocks.Length;
         GameObject newest = LevelHud.Drawer().PlacedObjects[count - 1];
@@ -74,6 +75,10 @@ public class UndoTests
         HUD_02_BuildDrawer_Component drawer = LevelHud.Drawer();
         Assert.All(new[] { drawer.PlacedBlocks.Length, drawer.PlacedBlocksLocations.Length, drawer.PlacedGridLocations.Length, drawer.PlacedObjects.Length }, n => Assert.Equal(count - 1, n));
         Assert.True(cell.enabled);
+        Image button = GameObject.Find("DrawerButton1").GetComponent<Image>();
+        Assert.Equal("1", LevelHud.Count(1));
+        Assert.True(button.raycastTarget);
+        Assert.Equal("Block2", button.transform.GetChild(0).GetChild(0).GetComponent<Image>().sprite.name);
     }
 
     [Fact]

@@ -114,8 +114,9 @@ public class WinLossHintTests
         Load();
         GameObject pig = Pig(0);
         AudioSource voice = pig.GetComponent<AudioSource>();
+        int played = voice.playedClips.Count;
         uScriptCustomEvent.SendCustomEventUp("PigSound_Excited", null, pig.transform.GetChild(0).gameObject);
-        Assert.Single(voice.playedClips);
+        Assert.Equal(played + 1, voice.playedClips.Count);
         Assert.Contains(voice.clip.name, new[] { "Squeal", "Whee" });
         Assert.Equal(0.8f * 0.6f, voice.volume, 4);
     }

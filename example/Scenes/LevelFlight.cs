@@ -27,6 +27,9 @@ public static class LevelFlight
     public const string Gear = "BlockModifier4";
     public const string Boat = "BlockModifier18";
     public const string Gate = "BlockModifier19";
+    public const string Net = "BlockModifier8";
+    public const string Catapult = "BlockModifier6";
+    public const string Bouncy = "BlockModifier13";
 
     public static void Build()
     {
@@ -122,6 +125,43 @@ public static class LevelFlight
         return block;
     }
 
+    // Net, catapult and bouncy block: prefabs made on demand (the shipped level's drawer offers none).
+
+    /// <summary>Net: catches a pig on any arc and drops it along its chain arc, one cell along +x.</summary>
+    public static GameObject NetBlock()
+    {
+        GameObject block = Block(Net);
+        Net net = Trigger(block).AddComponent<Net>();
+        net.ChainArc = Arc("ChainArc", block.transform, new Vector3(0f, 5f, 0f), new Vector3(7.5f, 10f, 0f), new Vector3(15f, 0.5f, 0f));
+        net.BlockMod = block;
+        net.BlockAnimator = block;
+        return block;
+    }
+
+    /// <summary>Catapult: throws a caught pig along its chain arc, two cells along +x.</summary>
+    public static GameObject CatapultBlock()
+    {
+        GameObject block = Block(Catapult);
+        Catapult catapult = Trigger(block).AddComponent<Catapult>();
+        catapult.ChainArc = Arc("ChainArc", block.transform, new Vector3(0f, 5f, 0f), new Vector3(15f, 25f, 0f), new Vector3(30f, 0.5f, 0f));
+        catapult.BlockMod = block;
+        return block;
+    }
+
+    /// <summary>Bouncy block: sends a pig on toward its reference point (one cell along +z) as far as it came.</summary>
+    public static GameObject BouncyBlock()
+    {
+        GameObject block = Block(Bouncy);
+        GameObject trigger = Trigger(block);
+        trigger.AddComponent<AudioSource>();
+        BouncyBlock bouncy = trigger.AddComponent<BouncyBlock>();
+        bouncy.ChainArc = Arc("ChainArc", block.transform, Vector3.zero, Vector3.zero, Vector3.zero);
+        bouncy.ReferencePoint = Child("ReferencePoint", block, new Vector3(0f, 0f, 15f));
+        bouncy.ArcStartLocation = Child("ArcStartLocation", block, new Vector3(0f, 5f, 0f));
+        bouncy.BlockMod = block;
+        return block;
+    }
+
     /// <summary>Cannon: its arc leaves from the block; the shot ends at the reference point six cells along +x.</summary>
     public static GameObject CannonBlock()
     {
@@ -157,15 +197,18 @@ public static class LevelFlight
     }
 
     /// <summary>
-    /// A boat in the scene at `waypoints[0]` ("BoatWayPoint"s under "BoatWayPoints"), its trigger and
-    /// seat, and two chain arcs toward the cells beside its last waypoint.
+    /// A boat on a water tile at `waypoints[0]` ("BoatWayPoint"s under "BoatWayPoints"), its trigger,
+    /// seat and search, and two chain arcs toward the cells beside its last waypoint.
     /// </summary>
     public static Boat BoatBlock(params Vector3[] waypoints)
     {
         GameObject block = new GameObject(Boat);
         block.SetActive(false);
         block.tag = "BlockMod";
+        block.transform.SetParent(new GameObject("BotWaterGrassBuild").transform, false);
         block.transform.position = waypoints[0];
+        block.AddComponent<BlockRotationStorage>().RotationalStateStorage = new List<int>();
+        block.AddComponent<BoatPigSearch>().BoatScript = block;
         block.AddComponent<AudioSource>();
         block.layer = IgnoreRaycast;
         BoxCollider box = block.AddComponent<BoxCollider>();

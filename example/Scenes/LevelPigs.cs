@@ -6,23 +6,28 @@ using UnityEngine;
 /// The level's pigs. "PIGS" holds the pigs, "UNDO" (LevelHud's) their undo copies ("Undo" + the pig's name);
 /// "PigSpawnManager" sits on START with its spawn points and, 0.5 s after its Start, spawns up to five
 /// of the unlocked "PiggyN" (favourites first) from the pig prefab. START also carries the pad's
-/// normal points ("StartPoints/Points"), where a spawned pig walks first.
+/// normal points: the start pad covers four cells (GP_27's Start1..4: START's and the cells -x and -z of
+/// it), each a group "StartPointsN/Points" of its own, as a pig never walks back to the group of its
+/// last two points (GetPigLocation's LastBlock, SecondaryBlock); so the pigs walk round the pad.
 /// </summary>
 public static class LevelPigs
 {
     public static readonly Vector3[] SpawnPoints = { new Vector3(0f, 0f, 0f), new Vector3(0f, 0f, 5f) };
-    public static readonly Vector3[] StartPoints = { new Vector3(15f, 0f, 0f), new Vector3(0f, 0f, 15f) };
+    public static readonly Vector3[] StartCells = { new Vector3(0f, 0f, 0f), new Vector3(-15f, 0f, 0f), new Vector3(-15f, 0f, -15f), new Vector3(0f, 0f, -15f) };
+    public static readonly Vector3[] StartPoints = { new Vector3(-4f, 0f, 4f), new Vector3(4f, 0f, -4f) };
 
     public static void Build()
     {
         new GameObject("PIGS");
         Transform start = GameObject.Find("START").transform;
 
-        GameObject block = new GameObject("StartPoints");
-        block.transform.SetParent(start, false);
-        GameObject points = new GameObject("Points");
-        points.transform.SetParent(block.transform, false);
-        foreach (Vector3 position in StartPoints) NormalPoint(points, position);
+        for (int n = 0; n < StartCells.Length; n++)
+        {
+            GameObject block = Child("StartPoints" + n, start.gameObject);
+            block.transform.localPosition = StartCells[n];
+            GameObject points = Child("Points", block);
+            foreach (Vector3 position in StartPoints) NormalPoint(points, position);
+        }
 
         GameObject manager = new GameObject("PigSpawnManager");
         manager.SetActive(false);
@@ -66,6 +71,7 @@ public static class LevelPigs
         // record taken before the first walk has a rotate target.
         pig.AddComponent<RotateTowards>().target = mesh.transform;
         pig.AddComponent<SendEvent>();
+        pig.AddComponent<PigIdleAnimation>();
         pig.AddComponent<BanContainerPersonal>();
         pig.AddComponent<ArcDriver>().TrailManager = trails;
         PigCollision collision = pig.AddComponent<PigCollision>();
@@ -106,31 +112,70 @@ public static class LevelPigs
         return pig.GetChild(2).GetComponent<GP_03_PigChoice_Component>();
     }
 
-    /// <summary>Lets the pigs spawn and walk, then prints each pig, where it stands and its target.</summary>
+    /// <summary>
+    /// Lets the spawned pigs walk round the start pad for ten seconds (idling now and then), then prints per
+    /// pig the points it reached, in order, and where it stands. Then one pig goes on alone on the level.
+    /// </summary>
     public static void Play()
     {
-        Engine.Run(60 * 3);
-        foreach (Transform pig in Pigs())
+        var reached = new Dictionary<Transform, List<Vector3>>();
+        for (int frame = 0; frame < 60 * 10; frame++)
         {
-            GameObject target = Choice(pig).Current_Target;
-            Console.WriteLine("Pig " + pig.name + " at " + Format(pig.position) + (target == null ? ", no target"
-                : ", walking to " + target.name + " at " + Format(target.transform.position)));
+            Engine.Step();
+            foreach (Transform pig in Pigs())
+            {
+                if (!reached.ContainsKey(pig)) reached[pig] = new List<Vector3>();
+                List<Vector3> points = reached[pig];
+                GameObject target = Choice(pig).Current_Target;
+                if (target != null && pig.position == target.transform.position && (points.Count == 0 || points[points.Count - 1] != pig.position))
+                    points.Add(pig.position);
+            }
         }
+        foreach (Transform pig in Pigs())
+            Console.WriteLine("Pig " + pig.name + " walked to " + (reached[pig].Count == 0 ? "no point" : string.Join(", ", reached[pig].ConvertAll(Format)))
+                + "; now at " + Format(pig.position));
 
-        // Each pig's graph sends its events to every pig, so with more pigs than free points they keep
-        // stopping one another. One pig alone, set down on block 0, seeks and walks.
+        // Once blocks with pig points stand on the level, a pig's "SetPointPriority" reaches every pig, and
+        // one with no priority point in reach throws in GetClosestPoint. One pig alone, set down on block 0,
+        // walks to the point of the drawbridge next to it and records it.
         Transform alone = Pigs()[0];
         foreach (Transform other in Pigs().GetRange(1, Pigs().Count - 1)) UnityEngine.Object.Destroy(other.gameObject);
         alone.position = new Vector3(45f, 0f, 0f);
         uScriptCustomEvent.SendCustomEventDown("StopMovement", null, alone.gameObject);
-        Engine.Run(24);
-        PigPoint reached = Array.Find(UnityEngine.Object.FindObjectsOfType<PigPoint>(), p => p.InputPig == alone.gameObject);
+        Engine.Run(60);
+        PigPoint recorded = Array.Find(UnityEngine.Object.FindObjectsOfType<PigPoint>(), p => p.InputPig == alone.gameObject);
         Console.WriteLine("Pig " + alone.name + " alone from (45, 0, 0): now at " + Format(alone.position)
-            + (reached == null ? ", no point recorded" : ", recorded the point at " + Format(reached.transform.position) + " on " + reached.ParentBlock.name));
+            + (recorded == null ? ", no point recorded" : ", recorded the point at " + Format(recorded.transform.position) + " on " + recorded.ParentBlock.name));
     }
 
     private static string Format(Vector3 v)
     {
         return "(" + Mathf.Round(v.x * 100f) / 100f + ", " + Mathf.Round(v.y * 100f) / 100f + ", " + Mathf.Round(v.z * 100f) / 100f + ")";
+    }
+}
+
+/// <summary>
+/// Unity's part for a pig's animator (the stand-in plays no clips): "PlayRandomIdle" plays a random idle,
+/// whose clip ends with the animation event SendEvent.Send (the graph has set its EventName, "StopMovement").
+/// A trigger fired while an idle plays waits for the idle's end, as a trigger no transition takes.
+/// </summary>
+public class PigIdleAnimation : MonoBehaviour
+{
+    public float ClipLength = 2f;
+    private float clipLeft;
+
+    void Update()
+    {
+        Animator animator = GetComponent<Animator>();
+        if (clipLeft <= 0f && animator.GetBool("PlayRandomIdle"))
+        {
+            animator.ResetTrigger("PlayRandomIdle");
+            clipLeft = ClipLength;
+        }
+        else if (clipLeft > 0f)
+        {
+            clipLeft -= Time.deltaTime;
+            if (clipLeft <= 0f) GetComponent<SendEvent>().Send();
+        }
     }
 }

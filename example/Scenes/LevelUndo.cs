@@ -103,8 +103,8 @@ public static class LevelUndo
 
     /// <summary>
     /// Places a block on a free build tile, lets the pigs walk, undoes (pig, block and the undo index go
-    /// back, the placed block is gone and its cell's collider on again), then asks for a reset: "No"
-    /// keeps the level, "Yes" reloads it.
+    /// back, the placed block is gone, its cell's collider on again and its drawer button's count back),
+    /// then asks for a reset: "No" keeps the level, "Yes" reloads it.
     /// </summary>
     public static void Play()
     {
@@ -120,11 +120,11 @@ public static class LevelUndo
         HUD_02_BuildDrawer_Component drawer = LevelHud.Drawer();
         GameObject block = drawer.PlacedObjects[drawer.PlacedObjects.Length - 1];
         Collider cell = block.transform.parent.GetComponent<Collider>();
-        Console.WriteLine("Placed " + drawer.PlacedBlocks.Length + " blocks, undo index " + undo.UndoIndex + "; " + pig + " walked to " + GameObject.Find(pig).transform.position);
+        Console.WriteLine("Placed " + drawer.PlacedBlocks.Length + " blocks (drawer counts " + LevelHud.Count(0) + " " + LevelHud.Count(1) + "), undo index " + undo.UndoIndex + "; " + pig + " walked to " + GameObject.Find(pig).transform.position);
         Undo();
         Engine.Step();
         Console.WriteLine("Undo: " + pig + " back at " + GameObject.Find(pig).transform.position + ", undo index " + undo.UndoIndex + ", nothing left to undo: " + undo.NoUNDO);
-        Console.WriteLine("Undo: placed block gone: " + (block == null) + ", " + drawer.PlacedBlocks.Length + " blocks placed, cell collider on: " + cell.enabled);
+        Console.WriteLine("Undo: placed block gone: " + (block == null) + ", " + drawer.PlacedBlocks.Length + " blocks placed, cell collider on: " + cell.enabled + ", drawer counts " + LevelHud.Count(0) + " " + LevelHud.Count(1));
 
         int placed = drawer.PlacedBlocks.Length;
         Reset(false);

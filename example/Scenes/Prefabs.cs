@@ -111,7 +111,8 @@ public static class Prefabs
 
     /// <summary>
     /// Switch button: the switch (GP_19_Switch_Component, room for two links) sits at child
-    /// 1/0/0/0/0, and its child 0 is the pig placeholder (hidden at scale 0) with two mesh levels.
+    /// 1/0/0/0/0, and its child 0 is the pig placeholder (hidden at scale 0) with two mesh levels;
+    /// ButtonBlock presses it.
     /// </summary>
     public static GameObject BlockModifier16()
     {
@@ -126,6 +127,7 @@ public static class Prefabs
         body.AddComponent<SkinnedMeshRenderer>();
         Child("CostumeMesh", body).AddComponent<SkinnedMeshRenderer>();
         switcher.AddComponent<GP_19_Switch_Component>().LinkedBlocks = new GameObject[2];
+        block.AddComponent<ButtonBlock>();
         LevelBlocks.PigPoints(block);
         return block;
     }
