@@ -29,7 +29,6 @@ public static class Program
         CampaignScene.Play();
         PigPenScene.Play();
         LevelScene.Play("Base_Level1");
-        BlockRotation.Play();
         LevelHud.PlayDrop();
         LevelUndo.Play();
         LevelWin.Play();

@@ -71,6 +71,9 @@ public static class BlockRotation
             Engine.Run(60);
             Console.Write("; tapped: " + State(block));
         }
+        foreach (Transform pig in GameObject.Find("PIGS").transform)
+            if (Mathf.Abs(pig.position.x - block.transform.position.x) <= 7.5f && Mathf.Abs(pig.position.z - block.transform.position.z) <= 7.5f)
+                Console.Write(" (" + pig.name + " stands on it: the turn is refused)");
         Console.WriteLine();
     }
 

@@ -18,6 +18,7 @@ public static class LevelCamera
         BoundPosition bounds = rail.GetComponent<BoundPosition>();
         Console.WriteLine("Long drag: rail at " + rail.position + " (bounds x " + bounds.Xmin + ".." + bounds.Xmax + ", z " + bounds.Zmin + ".." + bounds.Zmax + ")");
         Vector3 before = cam.position;
+        Vector3 camLocal = cam.localPosition;
         Input.SetMousePosition(new Vector3(960f, 540f, 0f));
         for (int i = 0; i < 10; i++)
         {
@@ -27,6 +28,7 @@ public static class LevelCamera
         Input.SetMouseScrollDelta(Vector2.zero);
         Console.WriteLine("Wheel zoom: camera from " + before + " to " + cam.position);
         rail.position = start;
+        cam.localPosition = camLocal;
         Engine.Run(30);
     }
 

@@ -193,7 +193,9 @@ public static class LevelHud
     /// <summary>Drags the first drawer block onto the first build tile and prints what was placed.</summary>
     public static void PlayDrop()
     {
-        Transform tile = GameObject.Find("BUILD BLOCKS").transform.GetChild(0);
+        Transform tile = null;
+        foreach (Transform t in GameObject.Find("BUILD BLOCKS").transform)
+            if (tile == null && t.GetChild(0).GetComponent<Collider>().enabled) tile = t;
         HUD_02_BuildDrawer_Component drawer = Drawer();
         int before = drawer.PlacedBlocks.Length;
         Console.WriteLine("Drag drawer block 0 (" + Count(0) + " left) onto " + tile.name + " at " + tile.position);

@@ -228,6 +228,7 @@ public static class LevelScene
         Print();
         Console.WriteLine("Serialized back the same: " + (SerializeBack() == serialization));
         LevelCamera.Play();
+        BlockRotation.Play();
         LevelPigs.Play();
         LevelBlocks.Play();
         LevelFlight.Play();

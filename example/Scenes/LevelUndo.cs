@@ -112,7 +112,7 @@ public static class LevelUndo
         UndoManager undo = GameObject.Find("UNDO").GetComponent<UndoManager>();
         Transform tile = null;
         foreach (Transform t in GameObject.Find("BUILD BLOCKS").transform)
-            if (tile == null && t.GetComponent<Collider>().enabled) tile = t;
+            if (tile == null && t.GetChild(0).GetComponent<Collider>().enabled) tile = t;
         string pig = GameObject.Find("PIGS").transform.GetChild(0).name;
         Console.WriteLine(pig + " at " + GameObject.Find(pig).transform.position + "; place a block on " + tile.position);
         LevelHud.Drag(0, tile.position);
