@@ -1111,10 +1111,10 @@ public partial class GP_03_PigChoice : uScriptLogic
    /// </summary>
    private void Relay_ClearBans_519()
    {
-      BanContainerPersonal pigBans = Parent_Pig.GetComponent<BanContainerPersonal>();
-      if (null != pigBans)
+      BanContainerPersonal ClassInstance = Parent_Pig.GetComponent<BanContainerPersonal>();
+      if (null != ClassInstance)
       {
-         pigBans.ClearBans();
+         ClassInstance.ClearBans();
       }
       Relay_RecordNewStartPoint_520();
    }
@@ -1126,10 +1126,10 @@ public partial class GP_03_PigChoice : uScriptLogic
          Block_Mod_previous = Block_Mod;
       }
       method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_BlockMod_520 = Block_Mod;
-      BanContainerPersonal pigBans = Parent_Pig.GetComponent<BanContainerPersonal>();
-      if (null != pigBans)
+      BanContainerPersonal ClassInstance = Parent_Pig.GetComponent<BanContainerPersonal>();
+      if (null != ClassInstance)
       {
-         pigBans.RecordNewStartPoint(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_BlockMod_520);
+         ClassInstance.RecordNewStartPoint(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_BlockMod_520);
       }
       Relay_In_279();
    }
@@ -1145,10 +1145,10 @@ public partial class GP_03_PigChoice : uScriptLogic
          Block_Mod_previous = Block_Mod;
       }
       method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_BlockMod_524 = Block_Mod;
-      BanContainerPersonal pigBans = Parent_Pig.GetComponent<BanContainerPersonal>();
-      if (null != pigBans)
+      BanContainerPersonal ClassInstance = Parent_Pig.GetComponent<BanContainerPersonal>();
+      if (null != ClassInstance)
       {
-         pigBans.RecordNewStartPoint(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_BlockMod_524);
+         ClassInstance.RecordNewStartPoint(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_BlockMod_524);
       }
       Relay_In_393();
    }
@@ -1160,10 +1160,10 @@ public partial class GP_03_PigChoice : uScriptLogic
          Block_Mod_previous = Block_Mod;
       }
       method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_BlockMod_528 = Block_Mod;
-      BanContainerPersonal pigBans = Parent_Pig.GetComponent<BanContainerPersonal>();
-      if (null != pigBans)
+      BanContainerPersonal ClassInstance = Parent_Pig.GetComponent<BanContainerPersonal>();
+      if (null != ClassInstance)
       {
-         pigBans.RecordNewBan(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_BlockMod_528);
+         ClassInstance.RecordNewBan(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_BlockMod_528);
       }
       Relay_In_393();
    }
@@ -1204,10 +1204,10 @@ public partial class GP_03_PigChoice : uScriptLogic
 
    private void Relay_GetLastBanName_532()
    {
-      BanContainerPersonal pigBans = Parent_Pig.GetComponent<BanContainerPersonal>();
-      if (null != pigBans)
+      BanContainerPersonal ClassInstance = Parent_Pig.GetComponent<BanContainerPersonal>();
+      if (null != ClassInstance)
       {
-         method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_532 = pigBans.GetLastBanName();
+         method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_532 = ClassInstance.GetLastBanName();
       }
       local_534_System_String = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_532;
       Relay_TestIfInList_531();
@@ -1252,10 +1252,10 @@ public partial class GP_03_PigChoice : uScriptLogic
 
    private void Relay_GetLastBanName_541()
    {
-      BanContainerPersonal pigBans = Parent_Pig.GetComponent<BanContainerPersonal>();
-      if (null != pigBans)
+      BanContainerPersonal ClassInstance = Parent_Pig.GetComponent<BanContainerPersonal>();
+      if (null != ClassInstance)
       {
-         method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_541 = pigBans.GetLastBanName();
+         method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_541 = ClassInstance.GetLastBanName();
       }
       local_539_System_String = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Return_541;
       Relay_TestIfInList_538();
@@ -1268,10 +1268,10 @@ public partial class GP_03_PigChoice : uScriptLogic
          Block_Mod_previous = Block_Mod;
       }
       method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_BlockMod_543 = Block_Mod;
-      BanContainerPersonal pigBans = Parent_Pig.GetComponent<BanContainerPersonal>();
-      if (null != pigBans)
+      BanContainerPersonal ClassInstance = Parent_Pig.GetComponent<BanContainerPersonal>();
+      if (null != ClassInstance)
       {
-         pigBans.RecordNewStartPoint(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_BlockMod_543);
+         ClassInstance.RecordNewStartPoint(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_BlockMod_543);
       }
       Relay_In_391();
    }
@@ -1283,10 +1283,10 @@ public partial class GP_03_PigChoice : uScriptLogic
          Block_Mod_previous = Block_Mod;
       }
       method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_BlockMod_545 = Block_Mod;
-      BanContainerPersonal pigBans = Parent_Pig.GetComponent<BanContainerPersonal>();
-      if (null != pigBans)
+      BanContainerPersonal ClassInstance = Parent_Pig.GetComponent<BanContainerPersonal>();
+      if (null != ClassInstance)
       {
-         pigBans.RecordNewBan(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_BlockMod_545);
+         ClassInstance.RecordNewBan(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_BlockMod_545);
       }
       Relay_In_391();
    }

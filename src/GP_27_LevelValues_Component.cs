@@ -21,13 +21,28 @@ public class GP_27_LevelValues_Component : uScriptCode
       ExposedVariables.SetParent(gameObject);
    }
 
-   void Start() { ExposedVariables.Start(); }
+   void Start()
+   {
+      ExposedVariables.Start();
+   }
 
-   void OnEnable() { ExposedVariables.OnEnable(); }
+   void OnEnable()
+   {
+      ExposedVariables.OnEnable();
+   }
 
-   void OnDisable() { ExposedVariables.OnDisable(); }
+   void OnDisable()
+   {
+      ExposedVariables.OnDisable();
+   }
 
-   void Update() { ExposedVariables.Update(); }
+   void Update()
+   {
+      ExposedVariables.Update();
+   }
 
-   void OnDestroy() { ExposedVariables.OnDestroy(); }
+   void OnDestroy()
+   {
+      ExposedVariables.OnDestroy();
+   }
 }

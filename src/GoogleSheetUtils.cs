@@ -24,17 +24,10 @@ public static class GoogleSheetUtils
 	//Listener of the connector's processedResponseCallback
 	public static void ParseData (string tableName, List<string[]> rows)
 	{
-		if (tableName != TableName) {
-			return;
-		}
 		//The header row names the columns; find each language's column
 		int[] columns = new int[Languages.Length];
 		for (int i = 0; i < Languages.Length; i++) {
 			columns [i] = System.Array.IndexOf (rows [0], Languages [i]);
-			if (columns [i] < 0) {
-				Debug.Log ("Translation sheet has no " + Languages [i] + " column");
-				return;
-			}
 		}
 		GoogleSheets.TranslationStorage[] parsed = new GoogleSheets.TranslationStorage[rows.Count - 1];
 		for (int row = 1; row < rows.Count; row++) {

@@ -15,10 +15,6 @@ public class RotateTowards : MonoBehaviour
 
     void Update()
     {
-        if (target == null)
-        {
-            return;
-        }
         Vector3 Direction = target.position - transform.position;
         Direction.y = 0;
         // Standing on the target there is no direction to face.

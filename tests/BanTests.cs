@@ -29,12 +29,10 @@ public class BanTests
         return LevelHud.Drawer().PlacedObjects.Last(o => o.name == name);
     }
 
-    // Pig 1 as PigSpawnManager names it, with its ban front end (started).
+    // Pig 1 as PigSpawnManager spawned it, with its ban front end.
     private static BanContainerPersonal Pig()
     {
-        BanContainerPersonal pig = new GameObject("Piggy1").AddComponent<BanContainerPersonal>();
-        Engine.Step();
-        return pig;
+        return GameObject.Find("Piggy1").GetComponent<BanContainerPersonal>();
     }
 
     private static BanContainerPersonalStorage Storage(int pig)

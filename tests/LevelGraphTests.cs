@@ -9,7 +9,8 @@ using Xunit;
 /// <summary>
 /// The level graphs on "LevelStart" in the example's level scene: GP_27_LevelValues (camera bounds,
 /// pads and pre-placed blocks in the build drawer's lists), GP_23_BlockDrawerSet (the drawer buttons),
-/// HUD_02_BuildDrawer (dragging a block onto the board) and GP_22_BuildDrawerSwipe (the arrows).
+/// HUD_02_BuildDrawer (dragging a block onto the board), GP_22_BuildDrawerSwipe (the arrows) and
+/// Anim_12_IconWheel (the buttons following them).
 /// </summary>
 public class LevelGraphTests
 {
@@ -47,6 +48,7 @@ public class LevelGraphTests
     {
         List<string> events = Load(Shipped);
 
+        // The serializer's camera bounds come from the tiles (x 0..75 + 30, z 0..15 widened by 15); GP_27 hands them on.
         BoundPosition bounds = GameObject.Find("CameraRail").GetComponent<BoundPosition>();
         Assert.Equal(new[] { 0f, 105f, -15f, 30f }, new[] { bounds.Xmin, bounds.Xmax, bounds.Zmin, bounds.Zmax });
 
@@ -80,12 +82,28 @@ public class LevelGraphTests
     }
 
     [Fact]
-    public void SixOrMoreTypesSizeTheSelectionLayer()
+    public void SixOrMoreTypesSizeTheSelectionLayerAndTheArrowScrollsEveryButtonByTheOverflow()
     {
         Load(WithDrawer("1:1", "2:1", "3:1", "4:1", "5:1", "6:1", "7:1"));
-
-        Assert.Equal(7, GameObject.Find("DrawerButtons").transform.childCount);
+        Transform row = GameObject.Find("DrawerButtons").transform;
+        Assert.Equal(7, row.childCount);
         Assert.Equal(new Vector3(3f, 1f, 0.019f), GameObject.Find("DrawerSelectionLayer").transform.localScale);
+
+        // GP_22 sends "ScrollBlockButtons" by (7 - 5) / 5; each button's Anim_12 overshoots by its bounce,
+        // settles and sends "WheelFinished".
+        var finished = new List<string>();
+        row.gameObject.AddComponent<uScript_CustomEvent>().OnCustomEvent += (s, e) => { if (e.EventName == "WheelFinished") finished.Add(e.EventName); };
+        RectTransform first = (RectTransform)row.GetChild(0);
+        float lowest = 0f;
+        MenuScene.Click("RightArrow");
+        for (int frame = 0; frame < 60; frame++)
+        {
+            Engine.Step();
+            lowest = Mathf.Min(lowest, first.anchorMin.x);
+        }
+        Assert.True(lowest < -0.4f);
+        Assert.Equal(7, finished.Count);
+        for (int i = 0; i < 7; i++) Assert.Equal(0.2f * i - 0.4f, ((RectTransform)row.GetChild(i)).anchorMin.x, 3);
     }
 
     [Fact]
@@ -125,18 +143,5 @@ public class LevelGraphTests
         Assert.Equal(placed, drawer.PlacedBlocks.Length);
         Assert.Equal(0, BuildTile(2).GetChild(0).childCount);
         Assert.Equal(new[] { "0", "3" }, new[] { LevelHud.Count(1), LevelHud.Count(0) });
-    }
-
-    [Fact]
-    public void ArrowClickSendsScrollBlockButtonsToTheButtons()
-    {
-        Load(Shipped);
-        var received = new List<string>();
-        GameObject.Find("DrawerButton0").GetComponent<uScript_CustomEventVector2>().OnCustomEventVector2 += (s, e) => received.Add(e.EventName);
-
-        MenuScene.Click("RightArrow");
-        Engine.Step();
-
-        Assert.Equal(new[] { "ScrollBlockButtons" }, received);
     }
 }

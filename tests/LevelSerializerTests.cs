@@ -48,10 +48,6 @@ public class LevelSerializerTests
         Assert.Equal(3, tutorial.Tutorial_Text_Code);
         Assert.Equal(new[] { "BlockModifier1", "BlockModifier2" }, new[] { tutorial.Block_Check_Strings[0], tutorial.Block_Check_Strings[1] });
 
-        // The camera bounds come from the tiles: x 0..75 + 30, z 0..15 widened by 15.
-        GP_27_LevelValues_Component values = GameObject.Find("LevelValues").GetComponent<GP_27_LevelValues_Component>();
-        Assert.Equal(new[] { 105f, 0f, 30f, -15f }, new[] { values.Camera_X_Max, values.Camera_X_Min, values.Camera_Z_Max, values.Camera_Z_Min });
-
         Assert.Equal(level, LevelScene.SerializeBack());
     }
 

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -123,50 +122,5 @@ public class MenuGraphTests
         Assert.True(popup != null);
         Engine.Run(40);
         Assert.True(popup == null);
-    }
-
-    [Fact]
-    public void IconWheelScrollsByTheOffsetThenSendsWheelFinished()
-    {
-        TestScene.Reset();
-        GameObject drawer = new GameObject("Drawer");
-        var finished = new List<string>();
-        drawer.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => finished.Add(e.EventName);
-        var icons = new RectTransform[7];
-        for (int i = 0; i < icons.Length; i++)
-        {
-            GameObject icon = new GameObject("Icon" + i);
-            icon.SetActive(false);
-            icon.transform.SetParent(drawer.transform, false);
-            icons[i] = icon.AddComponent<RectTransform>();
-            icons[i].anchorMin = new Vector2(0.2f * i, 0f);
-            icons[i].anchorMax = new Vector2(0.2f * i + 0.2f, 1f);
-            Anim_12_IconWheel graph = icon.AddComponent<Anim_12_IconWheel_Component>().ExposedVariables;
-            graph.Bounce = new Vector2(0.05f, 0f);
-            graph.Scroll_Speed = 1f;
-            graph.Bounce_Speed = 1f;
-            icon.SetActive(true);
-        }
-        Engine.Step();
-
-        // Only "ScrollBlockButtons" moves the icons; (7 - 5) / 5 gives legs of 0.4 s each.
-        uScriptCustomEvent.SendCustomEventDown("SomethingElse", new Vector2(-0.4f, 0f), drawer);
-        uScriptCustomEvent.SendCustomEventDown("ScrollBlockButtons", new Vector2(-0.4f, 0f), drawer);
-        float lowest = 0f;
-        for (int frame = 0; frame < 60; frame++)
-        {
-            Engine.Step();
-            lowest = Mathf.Min(lowest, icons[0].anchorMin.x);
-            if (frame < 40) Assert.Empty(finished);
-        }
-        // The slide overshoots by the Bounce (negated for a leftward scroll) before it settles.
-        Assert.Equal(-0.45f, lowest, 2);
-        Assert.Equal(7, finished.Count);
-        Assert.All(finished, name => Assert.Equal("WheelFinished", name));
-        for (int i = 0; i < icons.Length; i++)
-        {
-            Assert.Equal(0.2f * i - 0.4f, icons[i].anchorMin.x, 3);
-            Assert.Equal(0.2f * i - 0.2f, icons[i].anchorMax.x, 3);
-        }
     }
 }

@@ -35,12 +35,6 @@ namespace UnityEngine
 
         public void SetInteger(string name, int value) { ints[name] = value; }
 
-        public int GetInteger(string name)
-        {
-            int value;
-            return ints.TryGetValue(name, out value) ? value : 0;
-        }
-
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
         {
             return new AnimatorStateInfo(currentState);

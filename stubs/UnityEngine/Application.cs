@@ -1,4 +1,4 @@
-// Stands in for Unity's Application: system language (set by the host), editor flag, frame rate, LoadLevel, OpenURL (recorded).
+// Stands in for Unity's Application: system language (set by the host), editor flag, frame rate, LoadLevel, OpenURL (opens nothing).
 using System;
 
 namespace UnityEngine
@@ -15,14 +15,8 @@ namespace UnityEngine
         [Obsolete("Use SceneManager.LoadScene")]
         public static void LoadLevel(int index) { UnityEngine.SceneManagement.SceneManager.LoadScene(index); }
 
-        [Obsolete("Use SceneManager.LoadScene")]
-        public static void LoadLevel(string name) { UnityEngine.SceneManagement.SceneManager.LoadScene(name); }
-
-        // Nothing is opened: the address is recorded for the host to read.
-        public static void OpenURL(string url) { openedURLs.Add(url); }
-
-        // Host reading: every address asked for by OpenURL, in order.
-        public static readonly System.Collections.Generic.List<string> openedURLs = new System.Collections.Generic.List<string>();
+        // Nothing is opened.
+        public static void OpenURL(string url) { }
 
         // Host setter.
         public static void SetSystemLanguage(SystemLanguage language) { systemLanguage = language; }
@@ -31,7 +25,6 @@ namespace UnityEngine
         {
             systemLanguage = SystemLanguage.English;
             targetFrameRate = -1;
-            openedURLs.Clear();
         }
     }
 }

@@ -19,8 +19,6 @@ namespace UnityEngine
     {
         public readonly int lines;
 
-        public MultilineAttribute() { lines = 3; }
-
         public MultilineAttribute(int lines) { this.lines = lines; }
     }
 }

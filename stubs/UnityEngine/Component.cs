@@ -1,5 +1,4 @@
 // Stands in for Unity's Component: the part of a GameObject, forwarding lookups to its object.
-using System;
 
 namespace UnityEngine
 {
@@ -19,25 +18,8 @@ namespace UnityEngine
             set { m_GameObject.name = value; }
         }
 
-        public string tag
-        {
-            get { return m_GameObject.tag; }
-            set { m_GameObject.tag = value; }
-        }
-
-        public bool CompareTag(string tag) { return m_GameObject.tag == tag; }
-
         public T GetComponent<T>() { return m_GameObject.GetComponent<T>(); }
 
-        public Component GetComponent(Type type) { return m_GameObject.GetComponent(type); }
-
         public T GetComponentInChildren<T>(bool includeInactive = false) { return m_GameObject.GetComponentInChildren<T>(includeInactive); }
-
-        public T GetComponentInParent<T>() { return m_GameObject.GetComponentInParent<T>(); }
-
-        public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            m_GameObject.SendMessage(methodName, value, options);
-        }
     }
 }

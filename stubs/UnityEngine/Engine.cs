@@ -61,8 +61,6 @@ namespace UnityEngine
             Time.Reset();
             Input.Reset();
             Application.Reset();
-            Screen.Reset();
-            SystemInfo.Reset();
             QualitySettings.Reset();
             UnityEngine.SceneManagement.SceneManager.Reset();
         }

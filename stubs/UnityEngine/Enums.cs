@@ -3,8 +3,7 @@ namespace UnityEngine
 {
     public enum Space
     {
-        World = 0,
-        Self = 1
+        World = 0
     }
 
     public enum SendMessageOptions

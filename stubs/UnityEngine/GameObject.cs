@@ -139,16 +139,6 @@ namespace UnityEngine
             foreach (Transform child in t) CollectInChildren(child, includeInactive, list);
         }
 
-        public T GetComponentInParent<T>()
-        {
-            for (Transform t = m_Transform; t != null; t = t.parent)
-            {
-                if (!t.gameObject.activeInHierarchy) continue;
-                T found = t.gameObject.GetComponent<T>();
-                if (found != null && !(found is Object o && o == null)) return found;
-            }
-            return default(T);
-        }
 
         // Calls the named method on every component that has it, with no argument or the one given.
         public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)

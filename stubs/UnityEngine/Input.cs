@@ -1,4 +1,4 @@
-// Stands in for Unity's Input: mouse, keys, touches and axes, set by the host through its setters.
+// Stands in for Unity's Input: mouse, keys and the scroll wheel, set by the host through its setters (no touches).
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -8,8 +8,8 @@ namespace UnityEngine
         private static readonly HashSet<KeyCode> held = new HashSet<KeyCode>();
         private static readonly HashSet<KeyCode> pressed = new HashSet<KeyCode>();
         private static readonly HashSet<KeyCode> released = new HashSet<KeyCode>();
-        private static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
-        private static List<Touch> touchList = new List<Touch>();
+        // No touch screen: nothing ever puts a touch here.
+        private static readonly List<Touch> touchList = new List<Touch>();
 
         public static Vector3 mousePosition { get; private set; }
 
@@ -19,17 +19,13 @@ namespace UnityEngine
 
         public static bool GetKeyDown(KeyCode key) { return pressed.Contains(key); }
 
-        public static bool GetKeyUp(KeyCode key) { return released.Contains(key); }
-
         public static bool GetMouseButtonDown(int button) { return pressed.Contains(KeyCode.Mouse0 + button); }
 
         public static bool GetMouseButtonUp(int button) { return released.Contains(KeyCode.Mouse0 + button); }
 
         public static float GetAxis(string axisName)
         {
-            float v;
-            if (axes.TryGetValue(axisName, out v)) return v;
-            // The wheel axis follows the scroll wheel unless the host set it.
+            // The wheel axis follows the scroll wheel; no other axis is set.
             return axisName == "Mouse ScrollWheel" ? mouseScrollDelta.y : 0f;
         }
 
@@ -43,36 +39,21 @@ namespace UnityEngine
 
         public static void SetMouseButton(int button, bool down) { SetKey(KeyCode.Mouse0 + button, down); }
 
-        // A press or release is seen by GetKeyDown/GetKeyUp during the next frame only.
+        // A press or release is seen by GetKeyDown/GetMouseButtonDown/GetMouseButtonUp during the next frame only.
         public static void SetKey(KeyCode key, bool down)
         {
             if (down && held.Add(key)) pressed.Add(key);
             else if (!down && held.Remove(key)) released.Add(key);
         }
 
-        public static void SetAxis(string name, float value) { axes[name] = value; }
-
         // Scroll lasts one frame.
         public static void SetMouseScrollDelta(Vector2 delta) { mouseScrollDelta = delta; }
-
-        // After a frame, Began and Moved touches become Stationary and Ended or Canceled ones are gone.
-        public static void SetTouches(params Touch[] touches) { touchList = new List<Touch>(touches); }
 
         internal static void EndFrame()
         {
             pressed.Clear();
             released.Clear();
             mouseScrollDelta = Vector2.zero;
-            var next = new List<Touch>();
-            foreach (Touch t in touchList)
-            {
-                if (t.phase == TouchPhase.Ended || t.phase == TouchPhase.Canceled) continue;
-                Touch s = t;
-                s.phase = TouchPhase.Stationary;
-                s.deltaPosition = Vector2.zero;
-                next.Add(s);
-            }
-            touchList = next;
         }
 
         internal static void Reset()
@@ -80,8 +61,6 @@ namespace UnityEngine
             held.Clear();
             pressed.Clear();
             released.Clear();
-            axes.Clear();
-            touchList.Clear();
             mousePosition = Vector3.zero;
             mouseScrollDelta = Vector2.zero;
         }

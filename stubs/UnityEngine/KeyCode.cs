@@ -1,19 +1,12 @@
-// Stands in for Unity's KeyCode: the keys the scripts use and the mouse buttons (Unity's numbering).
+// Stands in for Unity's KeyCode: the keys the scripts use and Mouse0, the first mouse button (Unity's numbering; Mouse0 + n is button n).
 namespace UnityEngine
 {
     public enum KeyCode
     {
-        None = 0,
         A = 97,
         D = 100,
         S = 115,
         W = 119,
-        Mouse0 = 323,
-        Mouse1 = 324,
-        Mouse2 = 325,
-        Mouse3 = 326,
-        Mouse4 = 327,
-        Mouse5 = 328,
-        Mouse6 = 329
+        Mouse0 = 323
     }
 }

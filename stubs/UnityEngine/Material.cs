@@ -14,11 +14,5 @@ namespace UnityEngine
         {
             textures[name] = value;
         }
-
-        public Texture GetTexture(string name)
-        {
-            Texture value;
-            return textures.TryGetValue(name, out value) ? value : null;
-        }
     }
 }

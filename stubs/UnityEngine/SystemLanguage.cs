@@ -1,12 +1,9 @@
-// Stands in for Unity's SystemLanguage (Unity's order and numbering).
+// Stands in for Unity's SystemLanguage: the languages the scripts name (Unity's numbering).
 namespace UnityEngine
 {
     public enum SystemLanguage
     {
-        Afrikaans, Arabic, Basque, Belarusian, Bulgarian, Catalan, Chinese, Czech, Danish, Dutch,
-        English, Estonian, Faroese, Finnish, French, German, Greek, Hebrew, Hungarian, Icelandic,
-        Indonesian, Italian, Japanese, Korean, Latvian, Lithuanian, Norwegian, Polish, Portuguese,
-        Romanian, Russian, SerboCroatian, Slovak, Slovenian, Spanish, Swedish, Thai, Turkish,
-        Ukrainian, Vietnamese, ChineseSimplified, ChineseTraditional, Unknown
+        Chinese = 6, English = 10, French = 14, German = 15, Japanese = 22, Korean = 23, Polish = 27,
+        Portuguese = 28, Russian = 30, Spanish = 34, ChineseSimplified = 40, ChineseTraditional = 41
     }
 }

@@ -1,4 +1,4 @@
-// Stands in for Unity's Touch and TouchPhase: one finger on the screen, as the host describes it.
+// Stands in for Unity's Touch and TouchPhase: one finger on the screen (none is ever down here: the host sets no touches).
 namespace UnityEngine
 {
     public enum TouchPhase
@@ -12,11 +12,11 @@ namespace UnityEngine
 
     public struct Touch
     {
-        public int fingerId { get; set; }
-        public Vector2 position { get; set; }
-        public Vector2 deltaPosition { get; set; }
-        public float deltaTime { get; set; }
-        public int tapCount { get; set; }
-        public TouchPhase phase { get; set; }
+        public int fingerId { get; }
+        public Vector2 position { get; }
+        public Vector2 deltaPosition { get; }
+        public float deltaTime { get; }
+        public int tapCount { get; }
+        public TouchPhase phase { get; }
     }
 }

@@ -52,8 +52,6 @@ namespace UnityEngine
 
         public Vector3 up { get { return rotation * Vector3.up; } }
 
-        public Vector3 right { get { return rotation * Vector3.right; } }
-
         public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
         {
             this.position = position;

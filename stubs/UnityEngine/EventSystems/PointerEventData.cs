@@ -1,13 +1,8 @@
-// Stands in for Unity's UnityEngine.EventSystems PointerEventData and IPointerClickHandler.
+// Stands in for Unity's UnityEngine.EventSystems PointerEventData.
 namespace UnityEngine.EventSystems
 {
     public class PointerEventData
     {
         public PointerEventData(EventSystem eventSystem) { }
-    }
-
-    public interface IPointerClickHandler
-    {
-        void OnPointerClick(PointerEventData eventData);
     }
 }

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 namespace UnityEngine.Events
 {
     public delegate void UnityAction();
-    public delegate void UnityAction<T0>(T0 arg0);
     public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
 
     public class UnityEvent
@@ -22,18 +21,10 @@ namespace UnityEngine.Events
         }
     }
 
+    // Nothing adds a listener to one (the scripts wire none in code), so Invoke has nobody to call.
     public class UnityEvent<T0>
     {
-        private readonly List<UnityAction<T0>> listeners = new List<UnityAction<T0>>();
-
-        public void AddListener(UnityAction<T0> call) { listeners.Add(call); }
-
-        public void RemoveListener(UnityAction<T0> call) { listeners.Remove(call); }
-
-        public void Invoke(T0 arg0)
-        {
-            foreach (UnityAction<T0> call in listeners.ToArray()) call(arg0);
-        }
+        public void Invoke(T0 arg0) { }
     }
 
     public class UnityEvent<T0, T1>
@@ -41,8 +32,6 @@ namespace UnityEngine.Events
         private readonly List<UnityAction<T0, T1>> listeners = new List<UnityAction<T0, T1>>();
 
         public void AddListener(UnityAction<T0, T1> call) { listeners.Add(call); }
-
-        public void RemoveListener(UnityAction<T0, T1> call) { listeners.Remove(call); }
 
         public void Invoke(T0 arg0, T1 arg1)
         {

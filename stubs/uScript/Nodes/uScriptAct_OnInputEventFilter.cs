@@ -3,24 +3,20 @@ using UnityEngine;
 
 /// <summary>
 /// Reports the state of one key this frame, from UnityEngine.Input: KeyDown on the frame it is
-/// pressed, KeyHeld while it is down, KeyUp on the frame it is released.
+/// pressed, KeyHeld while it is down.
 /// </summary>
 public class uScriptAct_OnInputEventFilter : uScriptLogic
 {
    private bool keyDown;
    private bool keyHeld;
-   private bool keyUp;
 
    public bool KeyDown { get { return keyDown; } }
 
    public bool KeyHeld { get { return keyHeld; } }
 
-   public bool KeyUp { get { return keyUp; } }
-
    public void In(KeyCode KeyCode)
    {
       keyDown = Input.GetKeyDown(KeyCode);
       keyHeld = Input.GetKey(KeyCode);
-      keyUp = Input.GetKeyUp(KeyCode);
    }
 }

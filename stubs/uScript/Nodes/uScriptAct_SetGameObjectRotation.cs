@@ -2,7 +2,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Sets the Euler angles of each target, in world space or its own (Space.Self: local angles).
+/// Sets the Euler angles of each target, in world space or else its own (local angles).
 /// An ignored axis keeps its angle; with AsOffset the degrees are added to the current angles.
 /// </summary>
 public class uScriptAct_SetGameObjectRotation : uScriptLogic

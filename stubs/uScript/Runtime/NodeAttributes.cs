@@ -13,7 +13,6 @@ public class FriendlyNameAttribute : Attribute
 {
    public readonly string Name;
    public readonly string Description;
-   public FriendlyNameAttribute(string name) : this(name, "") { }
    public FriendlyNameAttribute(string name, string description) { Name = name; Description = description; }
 }
 

@@ -3,7 +3,8 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Passes on the OnMouse* messages that the engine (here: the host) sends to the object.
+/// Passes on the OnMouseDown message that the engine (here: the host) sends to the object; the graphs
+/// also hook OnEnter, OnOver, OnExit, OnUp and OnDrag, which no message raises here.
 /// </summary>
 public class uScript_Mouse : MonoBehaviour
 {
@@ -16,10 +17,5 @@ public class uScript_Mouse : MonoBehaviour
    public event uScriptEventHandler OnUp;
    public event uScriptEventHandler OnDrag;
 
-   public void OnMouseEnter() { if (OnEnter != null) OnEnter(this, EventArgs.Empty); }
-   public void OnMouseOver() { if (OnOver != null) OnOver(this, EventArgs.Empty); }
-   public void OnMouseExit() { if (OnExit != null) OnExit(this, EventArgs.Empty); }
    public void OnMouseDown() { if (OnDown != null) OnDown(this, EventArgs.Empty); }
-   public void OnMouseUp() { if (OnUp != null) OnUp(this, EventArgs.Empty); }
-   public void OnMouseDrag() { if (OnDrag != null) OnDrag(this, EventArgs.Empty); }
 }

@@ -6,7 +6,7 @@ public class uScript_Trigger : MonoBehaviour
 {
    public class TriggerEventArgs : EventArgs
    {
-      /// <summary>The object whose collider entered, stayed in or left the trigger.</summary>
+      /// <summary>The object whose collider entered the trigger.</summary>
       public GameObject GameObject { get; private set; }
 
       public TriggerEventArgs(GameObject gameObject)
@@ -24,15 +24,5 @@ public class uScript_Trigger : MonoBehaviour
    public void OnTriggerEnter(Collider other)
    {
       if (OnEnterTrigger != null) OnEnterTrigger(this, new TriggerEventArgs(other.gameObject));
-   }
-
-   public void OnTriggerStay(Collider other)
-   {
-      if (WhileInsideTrigger != null) WhileInsideTrigger(this, new TriggerEventArgs(other.gameObject));
-   }
-
-   public void OnTriggerExit(Collider other)
-   {
-      if (OnExitTrigger != null) OnExitTrigger(this, new TriggerEventArgs(other.gameObject));
    }
 }

@@ -19,9 +19,4 @@ public class uScript_Update : MonoBehaviour
    {
       if (OnLateUpdate != null) OnLateUpdate(this, EventArgs.Empty);
    }
-
-   public void FixedUpdate()
-   {
-      if (OnFixedUpdate != null) OnFixedUpdate(this, EventArgs.Empty);
-   }
 }
