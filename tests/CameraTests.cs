@@ -3,76 +3,25 @@ using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>
-/// The camera: GP_07_CameraMovement pans "CameraRail" through BoundPosition and sends
-/// "BlockRotate" on a tap on a block; PinchZoomWork zooms "Main Camera" with the wheel.
+/// The camera in the example's level scene (Base_Level1): GP_07_CameraMovement pans "CameraRail"
+/// (which starts at (60, 0, 60)) through BoundPosition, whose limits GP_27 sets (x 0..105, z -15..30),
+/// and sends "BlockRotate" on a tap on a block; PinchZoomWork zooms "Main Camera" with the wheel.
 /// </summary>
 public class CameraTests
 {
-    static GameObject Rail { get { return GameObject.Find("CameraRail"); } }
+    static Transform Rail { get { return GameObject.Find("CameraRail").transform; } }
 
     static void At(float x, float y, float z, Transform t)
     {
         Assert.True(Vector3.Distance(new Vector3(x, y, z), t.position) < 0.001f, t.name + " at " + t.position);
     }
 
-    static int rotates;
-
-    /// <summary>A small level: board corners (0,0,0) and (135,0,135), one layer-14 block, the HUD, the camera part.</summary>
-    static void Build()
-    {
-        GameObject hud = new GameObject("HUD");
-        hud.AddComponent<Animator>().SetBool("HUD", true);
-        GameObject build = new GameObject("BUILD BLOCKS");
-        foreach (Vector3 p in new[] { Vector3.zero, new Vector3(135f, 0f, 135f) })
-        {
-            GameObject tile = new GameObject("GrassBuild");
-            tile.transform.SetParent(build.transform);
-            tile.transform.position = p;
-            tile.AddComponent<BoxCollider>().size = new Vector3(15f, 1f, 15f);
-        }
-        new GameObject("NO BUILD BLOCKS");
-        new GameObject("WATER BLOCKS");
-        GameObject block = new GameObject("BlockModifier0");
-        block.transform.position = new Vector3(15f, 0f, 30f);
-        GameObject mesh = new GameObject("Mesh");
-        mesh.layer = 14;
-        mesh.transform.SetParent(block.transform, false);
-        mesh.AddComponent<BoxCollider>().size = new Vector3(15f, 15f, 15f);
-        block.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => { if (e.EventName == "BlockRotate") rotates++; };
-
-        GameObject rail = new GameObject("CameraRail");
-        rail.transform.position = new Vector3(30f, 0f, 30f);
-        BoundPosition bounds = rail.AddComponent<BoundPosition>();
-        bounds.Xmin = 0f; bounds.Xmax = 60f; bounds.Zmin = 0f; bounds.Zmax = 60f;
-        GameObject arc = new GameObject("CameraArc");
-        arc.transform.SetParent(rail.transform, false);
-        GameObject arcPoint = new GameObject("ArcPoint");
-        arcPoint.transform.SetParent(arc.transform, false);
-        arcPoint.transform.localPosition = new Vector3(30f, 50f, 0f);
-        arcPoint.transform.localRotation = Quaternion.Euler(50f, -90f, 0f);
-        GameObject cam = new GameObject("Main Camera");
-        cam.transform.SetParent(rail.transform, false);
-        Camera camera = cam.AddComponent<Camera>();
-
-        GP_07_CameraMovement graph = rail.AddComponent<GP_07_CameraMovement_Component>().ExposedVariables;
-        graph.Editor = true;
-        graph.Editor_Move_Speed = 1f;
-        graph.Game_Cam = camera;
-        graph.HUD = hud;
-        PinchZoomWork zoom = rail.AddComponent<PinchZoomWork>();
-        zoom.CameraObject = cam;
-        zoom.CameraArc = arc;
-        zoom.Layers = 1;
-        zoom.HUD = hud.GetComponent<Animator>();
-    }
-
-    static void Start()
+    static void Load()
     {
         TestScene.Reset();
-        rotates = 0;
-        SceneManager.RegisterScene("CameraTest", Build);
-        SceneManager.LoadScene("CameraTest");
-        Engine.Step();
+        PlayerPrefs.SetString("LevelSerialization", LevelScene.Serialization("Base_Level1"));
+        SceneManager.LoadScene(LevelScene.SceneName);
+        Engine.Run(60);
     }
 
     static void Mouse(float x, float y, bool? button = null)
@@ -85,80 +34,89 @@ public class CameraTests
     [Fact]
     public void MouseDragPansTheRailGlidesAfterReleaseAndStopsAtTheBounds()
     {
-        Start();
-        Mouse(960f, 100f, true);           // below the block: nothing on layer 14
-        Mouse(960f, 140f);                 // 40 px up: world X += 40 * 0.045
-        At(31.8f, 0f, 30f, Rail.transform);
+        Load();
+        Mouse(1500f, 700f, true);          // nothing on layer 14 under the pointer
+        Mouse(1500f, 740f);                // 40 px up: world X += 40 * 0.045; the first step brings z into the bounds
+        At(61.8f, 0f, 30f, Rail);
 
-        // Released while still moving 2 px: the rest of that delta glides on, then stops.
-        Mouse(960f, 142f, false);
+        // Slowed to 2 px, then released (a frame later: the drawer's uScript_Input, first on the uScript
+        // master, hears the release before that frame's pan): the rest of that delta glides on, then stops.
+        Mouse(1500f, 742f);
+        Mouse(1500f, 742f, false);
         Engine.Run(30);
-        At(31.89f + 0.045f * 12.35f, 0f, 30f, Rail.transform);   // 1.85 + 1.7 + ... + 0.05 px
+        At(61.89f + 0.045f * 12.35f, 0f, 30f, Rail);   // 1.85 + 1.7 + ... + 0.05 px
         Engine.Run(10);
-        At(31.89f + 0.045f * 12.35f, 0f, 30f, Rail.transform);
+        At(61.89f + 0.045f * 12.35f, 0f, 30f, Rail);
 
         // A long drag up and right ends on Xmax and Zmin.
-        Mouse(960f, 100f, true);
-        for (int i = 1; i <= 20; i++) Mouse(960f + 100f * i, 100f + 100f * i);
-        Mouse(2960f, 2100f, false);
-        At(60f, 0f, 0f, Rail.transform);
+        Mouse(1500f, 700f, true);
+        for (int i = 1; i <= 20; i++) Mouse(1500f + 100f * i, 700f + 100f * i);
+        Mouse(3500f, 2700f, false);
+        At(105f, 0f, -15f, Rail);
     }
 
     [Fact]
     public void KeysStepTheRailUnlessBlockCameraMoveIsSaved()
     {
-        Start();
+        Load();
         Input.SetKey(KeyCode.A, true);
         Engine.Run(3);
         Input.SetKey(KeyCode.A, false);
-        At(30f, 0f, 27f, Rail.transform);
+        At(60f, 0f, 28f, Rail);            // z 59 is kept to Zmax 30, then 29, 28
 
         PlayerPrefs.SetInt("BlockCameraMove", 1);
         Input.SetKey(KeyCode.W, true);
         Engine.Run(3);
-        At(30f, 0f, 27f, Rail.transform);
+        At(60f, 0f, 28f, Rail);
     }
 
     [Fact]
     public void TapOnABlockSendsBlockRotateAndATapOnNothingDoesNot()
     {
-        Start();
-        Vector3 onBlock = GameObject.Find("Main Camera").GetComponent<Camera>().WorldToScreenPoint(new Vector3(15f, 7f, 30f));
+        Load();
+        LevelHud.Drag(0, GameObject.Find("BUILD BLOCKS").transform.GetChild(2).position);   // (30, 0, 0): within the tap ray's 100 units
+        GameObject[] placed = LevelHud.Drawer().PlacedObjects;
+        GameObject block = placed[placed.Length - 1];
+        int rotates = 0;
+        block.transform.GetChild(0).GetComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => { if (e.EventName == "BlockRotate") rotates++; };
+        Vector3 start = Rail.position;
+
+        Vector3 onBlock = GameObject.Find("Main Camera").GetComponent<Camera>().WorldToScreenPoint(block.transform.position);
         Mouse(onBlock.x, onBlock.y, true);
         Mouse(onBlock.x + 50f, onBlock.y);   // a press on a block does not pan
         Mouse(onBlock.x + 50f, onBlock.y, false);
         Assert.Equal(1, rotates);
-        At(30f, 0f, 30f, Rail.transform);
+        At(start.x, start.y, start.z, Rail);
 
-        Mouse(960f, 100f, true);
-        Mouse(960f, 100f, false);
+        Mouse(1500f, 700f, true);
+        Mouse(1500f, 700f, false);
         Assert.Equal(1, rotates);
     }
 
     [Fact]
     public void WheelZoomStaysWithinItsLimits()
     {
-        Start();
+        Load();
         Transform cam = GameObject.Find("Main Camera").transform;
-        At(60f, 50f, 30f, cam);
+        At(100f, 50f, 60f, cam);
 
-        // In: half the way to the point under the pointer (kept in X 30..195, Z 0..135) at height 70.
+        // In: half the way to the point under the pointer (kept in X 30..135, Z 0..15) at height 70.
         Input.SetMousePosition(new Vector3(960f, 540f, 0f));
         for (int i = 0; i < 20; i++)
         {
             Input.SetMouseScrollDelta(new Vector2(0f, 1f));
             Engine.Step();
         }
-        Assert.InRange(cam.position.x, 30f, 195f);
-        Assert.InRange(cam.position.z, 0f, 135f);
+        Assert.InRange(cam.position.x, 30f, 135f);
+        Assert.InRange(cam.position.z, 0f, 15f);
         Assert.Equal(70f, cam.position.y, 3);
 
-        // Out: towards the map centre at MaxHeight, half the span (82.5).
+        // Out: towards the map centre at MaxHeight, half the larger span (52.5).
         for (int i = 0; i < 20; i++)
         {
             Input.SetMouseScrollDelta(new Vector2(0f, -1f));
             Engine.Step();
         }
-        At(112.5f, 82.5f, 67.5f, cam);
+        At(82.5f, 52.5f, 7.5f, cam);
     }
 }
