@@ -1,6 +1,5 @@
 using System.Linq;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>
@@ -14,10 +13,7 @@ public class BanTests
     // tile at x 0, BlockModifier2 on the one at x 30.
     private static void Load(bool place)
     {
-        TestScene.Reset();
-        PlayerPrefs.SetString("LevelSerialization", LevelScene.Serialization("Base_Level1"));
-        SceneManager.LoadScene(LevelScene.SceneName);
-        Engine.Run(60);
+        TestScene.Level(60);
         if (!place) return;
         Transform tiles = GameObject.Find("BUILD BLOCKS").transform;
         LevelHud.Drag(0, tiles.GetChild(0).position);

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>
@@ -10,10 +9,7 @@ public class BlockFamilyTests
 {
     private static void Level()
     {
-        TestScene.Reset();
-        PlayerPrefs.SetString("LevelSerialization", LevelScene.Serialization("Base_Level1"));
-        SceneManager.LoadScene(LevelScene.SceneName);
-        Engine.Run(60);
+        TestScene.Level(60);
     }
 
     // A pig standing on a block dropped on build tile (x, 0); `prefab` makes the block's prefab first.

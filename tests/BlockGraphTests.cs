@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Xunit;
 
 public class BlockGraphTests
@@ -9,10 +8,7 @@ public class BlockGraphTests
 
     private static void Load(string serialization, int frames)
     {
-        TestScene.Reset();
-        PlayerPrefs.SetString("LevelSerialization", serialization);
-        SceneManager.LoadScene(LevelScene.SceneName);
-        Engine.Run(frames);
+        TestScene.Level(frames, serialization);
     }
 
     // The modifier (child 1) of no-build tile `index`.

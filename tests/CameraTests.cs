@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>
@@ -18,10 +17,7 @@ public class CameraTests
 
     static void Load()
     {
-        TestScene.Reset();
-        PlayerPrefs.SetString("LevelSerialization", LevelScene.Serialization("Base_Level1"));
-        SceneManager.LoadScene(LevelScene.SceneName);
-        Engine.Run(60);
+        TestScene.Level(60);
     }
 
     static void Mouse(float x, float y, bool? button = null)

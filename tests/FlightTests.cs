@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>
@@ -12,10 +11,7 @@ public class FlightTests
     // The shipped level with its pigs spawned; a pig standing on a block dropped on build tile (x, 0).
     private static GameObject PigOnBlock(string block, float x)
     {
-        TestScene.Reset();
-        PlayerPrefs.SetString("LevelSerialization", LevelScene.Serialization("Base_Level1"));
-        SceneManager.LoadScene(LevelScene.SceneName);
-        Engine.Run(60);
+        TestScene.Level(60);
         GameObject placed = LevelFlight.Place(block, x, 0f);
         Engine.Step();
         return LevelFlight.PigOn(placed);

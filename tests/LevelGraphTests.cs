@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using TMPro;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
@@ -17,13 +16,7 @@ public class LevelGraphTests
     // Loads the level scene with the given string as SceneLoader stores it and lets the drawer fill.
     private static List<string> Load(string serialization)
     {
-        TestScene.Reset();
-        PlayerPrefs.SetString("LevelSerialization", serialization);
-        SceneManager.LoadScene(LevelScene.SceneName);
-        var events = new List<string>();
-        new GameObject("Listener").AddComponent<uScript_CustomEvent>().OnCustomEvent += (s, e) => events.Add(e.EventName);
-        Engine.Run(60);
-        return events;
+        return TestScene.LevelEvents(60, serialization);
     }
 
     private static string Shipped { get { return LevelScene.Serialization("Base_Level1"); } }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Xunit;
 
 public class LevelSerializerTests
@@ -8,13 +7,7 @@ public class LevelSerializerTests
     // Loads the gameplay scene with the given string stored as SceneLoader stores it, and runs the first frame.
     private static List<string> Load(string serialization)
     {
-        TestScene.Reset();
-        PlayerPrefs.SetString("LevelSerialization", serialization);
-        SceneManager.LoadScene(LevelScene.SceneName);
-        var events = new List<string>();
-        new GameObject("Listener").AddComponent<uScript_CustomEvent>().OnCustomEvent += (s, e) => events.Add(e.EventName);
-        Engine.Step();
-        return events;
+        return TestScene.LevelEvents(1, serialization);
     }
 
     private static GameObject Tile(string container, int index)

@@ -1,6 +1,5 @@
 using System.Linq;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>
@@ -13,10 +12,7 @@ public class PigTests
     // Loads the shipped level and runs until the pigs have spawned (0.5 s after the spawn manager starts).
     private static void Load()
     {
-        TestScene.Reset();
-        PlayerPrefs.SetString("LevelSerialization", LevelScene.Serialization("Base_Level1"));
-        SceneManager.LoadScene(LevelScene.SceneName);
-        Engine.Run(33);
+        TestScene.Level(33);
     }
 
     // Keeps the first spawned pig alone (the graph's events reach every pig) and sets it down at `position`.
@@ -42,8 +38,7 @@ public class PigTests
         foreach (int n in new[] { 3, 20, 30 }) PlayerPrefs.SetInt("Unlock" + n, 1);
         PlayerPrefs.SetInt("Piggy30_Favorite", 1);
         PlayerPrefs.SetInt("Piggy4_Favorite", 1);
-        PlayerPrefs.SetString("LevelSerialization", LevelScene.Serialization("Base_Level1"));
-        SceneManager.LoadScene(LevelScene.SceneName);
+        TestScene.LoadLevel();
         Engine.Run(33);
 
         string[] pigs = LevelPigs.Pigs().Select(p => p.name).ToArray();

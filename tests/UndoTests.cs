@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
@@ -14,10 +13,7 @@ public class UndoTests
 
     static void Start()
     {
-        TestScene.Reset();
-        PlayerPrefs.SetString("LevelSerialization", LevelScene.Serialization("Base_Level1"));
-        SceneManager.LoadScene(LevelScene.SceneName);
-        Engine.Run(90);
+        TestScene.Level(90);
         undo = GameObject.Find("UNDO").GetComponent<UndoManager>();
     }
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
@@ -15,8 +14,7 @@ public class WinLossHintTests
     // Loads the shipped level and lets its pigs spawn.
     private static void Load()
     {
-        PlayerPrefs.SetString("LevelSerialization", LevelScene.Serialization("Base_Level1"));
-        SceneManager.LoadScene(LevelScene.SceneName);
+        TestScene.LoadLevel();
         Engine.Run(60);
     }
 
@@ -155,8 +153,7 @@ public class WinLossHintTests
     public void HintsOffRemovesTheHintButton()
     {
         TestScene.Reset();
-        PlayerPrefs.SetString("LevelSerialization", LevelScene.Serialization("Base_Level1"));
-        SceneManager.LoadScene(LevelScene.SceneName);
+        TestScene.LoadLevel();
         GameObject.Find("HintStorage").GetComponent<HintStorage>().Hints = false;
         Engine.Run(2);
         Assert.Null(GameObject.Find("HintButton"));

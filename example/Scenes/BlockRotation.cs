@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using static SceneParts;
 
 /// <summary>
 /// A block's rotation parts, added to a block prefab after its other children. The block's child 0 gets
@@ -88,13 +89,6 @@ public static class BlockRotation
         foreach (Transform child in parent.transform)
             if (child.name == name) return child.gameObject;
         return null;
-    }
-
-    private static GameObject Child(string name, GameObject parent)
-    {
-        var child = new GameObject(name);
-        child.transform.SetParent(parent.transform, false);
-        return child;
     }
 }
 

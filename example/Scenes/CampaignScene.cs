@@ -5,6 +5,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
+using static SceneParts;
 
 /// <summary>
 /// The campaign picker (CampaignScreenAnimation): the campaign icon, title, badge, lock, progress, the
@@ -22,22 +23,12 @@ public static class CampaignScene
 
     public static void Build()
     {
-        Sheets();
+        Sheets(Localisation.SheetRows);
         GameObject store = Inactive("UnityIAP", null);
         store.AddComponent<IAPDemo>();
         store.SetActive(true);
         LoadingMask();
         CampaignScreen();
-    }
-
-    /// <summary>The translation table as saved in the scene (blank rows for the sheet's copy), read by TextManager.</summary>
-    private static void Sheets()
-    {
-        GameObject sheets = Inactive("GoogleSheets", null);
-        var rows = new List<GoogleSheets.TranslationStorage>();
-        for (int i = 0; i < 132; i++) rows.Add(new GoogleSheets.TranslationStorage("", "", "", "", "", "", "", "", "", ""));
-        sheets.AddComponent<GoogleSheets>().Translations = rows;
-        sheets.SetActive(true);
     }
 
     /// <summary>
@@ -168,27 +159,10 @@ public static class CampaignScene
 
     private static GameObject Arrow(string name, Transform parent, params UnityEngine.Events.UnityAction[] calls)
     {
-        GameObject arrow = UI(name, parent);
-        arrow.AddComponent<Image>();
-        Button button = arrow.AddComponent<Button>();
+        GameObject arrow = ImageButton(name, parent);
+        Button button = arrow.GetComponent<Button>();
         foreach (var call in calls) button.onClick.AddListener(call);
         return arrow;
-    }
-
-    private static GameObject Inactive(string name, Transform parent)
-    {
-        var go = new GameObject(name);
-        go.SetActive(false);
-        go.transform.SetParent(parent, false);
-        return go;
-    }
-
-    private static GameObject UI(string name, Transform parent)
-    {
-        var go = new GameObject(name);
-        go.AddComponent<RectTransform>();
-        go.transform.SetParent(parent, false);
-        return go;
     }
 
     // Reading the screen --------------------------------------------------------------------------

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using static SceneParts;
 
 /// <summary>
 /// The level's block parts for two graphs.
@@ -104,9 +105,7 @@ public static class LevelBlocks
 
     private static void Obstacle(string name)
     {
-        GameObject prefab = Engine.CreatePrefab(name);
-        prefab.AddComponent<MeshRenderer>();
-        Resources.Add(name, prefab);
+        Prefabs.Prefab(name).AddComponent<MeshRenderer>();
     }
 
     /// <summary>
@@ -151,21 +150,11 @@ public static class LevelBlocks
         return array;
     }
 
-    private static GameObject Child(string name, GameObject parent, Vector3 localPosition)
-    {
-        var child = new GameObject(name);
-        child.transform.SetParent(parent.transform, false);
-        child.transform.localPosition = localPosition;
-        return child;
-    }
-
     // Reading the blocks --------------------------------------------------------------------------
 
     public static List<Transform> SceneryBlocks()
     {
-        var blocks = new List<Transform>();
-        foreach (Transform block in GameObject.Find("SCENERY").transform) blocks.Add(block);
-        return blocks;
+        return Children("SCENERY");
     }
 
     /// <summary>"(x, y, z) walls 90, hidden Wall_2, Rock, cells 3 4" for a dressed scenery block.</summary>

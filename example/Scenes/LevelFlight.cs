@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using static SceneParts;
 
 /// <summary>
 /// The level's flight parts. An arc: ArcConstructor with children Start, Mid, End and "Curve" (the
@@ -66,10 +67,7 @@ public static class LevelFlight
     // "BlockMesh", the collider a pig lands on), its pig points.
     private static GameObject Block(string name)
     {
-        GameObject block = Engine.CreatePrefab(name);
-        Resources.Add(name, block);
-        block.tag = "BlockMod";
-        block.AddComponent<Animator>();
+        GameObject block = Prefabs.Modifier(name);
         block.AddComponent<AudioSource>();
         Child("Mesh", block, Vector3.zero);
         LevelBlocks.PigPoints(block);
@@ -242,14 +240,6 @@ public static class LevelFlight
         gate.transform.position = position;
         gate.AddComponent<Animator>().SetBool("BlockAnim", open);
         return gate;
-    }
-
-    private static GameObject Child(string name, GameObject parent, Vector3 localPosition)
-    {
-        var child = new GameObject(name);
-        child.transform.SetParent(parent.transform, false);
-        child.transform.localPosition = localPosition;
-        return child;
     }
 
     // The host's part ------------------------------------------------------------------------------

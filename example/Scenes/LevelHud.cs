@@ -2,6 +2,7 @@ using System;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using static SceneParts;
 
 /// <summary>
 /// The level scene's build drawer HUD: "BUILDDRAWER" (HUD_02_BuildDrawer, ToggleCollider), the drawer
@@ -124,22 +125,6 @@ public static class LevelHud
         layer.transform.localPosition = new Vector3(0f, -0.38f, 0.82f);
         layer.transform.localRotation = Quaternion.Euler(-90f, 0f, 0f);
         layer.AddComponent<BoxCollider>().size = new Vector3(1f, 0.01f, 10f);
-    }
-
-    private static GameObject Inactive(string name, Transform parent)
-    {
-        var go = new GameObject(name);
-        go.SetActive(false);
-        go.transform.SetParent(parent, false);
-        return go;
-    }
-
-    private static GameObject UI(string name, Transform parent)
-    {
-        var go = new GameObject(name);
-        go.AddComponent<RectTransform>();
-        go.transform.SetParent(parent, false);
-        return go;
     }
 
     // Playing the drawer -------------------------------------------------------------------------

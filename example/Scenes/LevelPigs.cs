@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using static SceneParts;
 
 /// <summary>
 /// The level's pigs. "PIGS" holds the pigs, "UNDO" (LevelHud's) their undo copies ("Undo" + the pig's name);
@@ -91,20 +92,11 @@ public static class LevelPigs
         return point;
     }
 
-    private static GameObject Child(string name, GameObject parent)
-    {
-        var child = new GameObject(name);
-        child.transform.SetParent(parent.transform, false);
-        return child;
-    }
-
     // Reading the pigs ----------------------------------------------------------------------------
 
     public static List<Transform> Pigs()
     {
-        var pigs = new List<Transform>();
-        foreach (Transform pig in GameObject.Find("PIGS").transform) pigs.Add(pig);
-        return pigs;
+        return Children("PIGS");
     }
 
     public static GP_03_PigChoice_Component Choice(Transform pig)

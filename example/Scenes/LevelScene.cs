@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using static SceneParts;
 
 /// <summary>
 /// The gameplay scene of a campaign ("BASE_Gameplay", the name SceneLoader loads for a base level).
@@ -176,14 +177,6 @@ public static class LevelScene
             personal.SetActive(true);
         }
         ban.SetActive(true);
-    }
-
-    private static GameObject Inactive(string name, Transform parent)
-    {
-        var go = new GameObject(name);
-        go.SetActive(false);
-        go.transform.SetParent(parent, false);
-        return go;
     }
 
     // Reading the built level -------------------------------------------------------------------

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using static SceneParts;
 
 /// <summary>
 /// The level's undo and reset parts. "UndoButton": its click (set in the scene) takes a step back
@@ -16,36 +17,25 @@ public static class LevelUndo
     public static void Build()
     {
         Transform canvas = GameObject.Find("HUDCanvas").transform;
-        UI("UndoButton", canvas).GetComponent<Button>().onClick.AddListener(() => GameObject.Find("UNDO").GetComponent<UndoManager>().Undo());
-        UI("LevelReset", canvas);
+        ImageButton("UndoButton", canvas).GetComponent<Button>().onClick.AddListener(() => GameObject.Find("UNDO").GetComponent<UndoManager>().Undo());
+        ImageButton("LevelReset", canvas);
 
         GameObject panel = new GameObject("ResetPanel");
         panel.SetActive(false);
         panel.AddComponent<RectTransform>();
         panel.transform.SetParent(canvas, false);
         panel.transform.localScale = Vector3.zero;
-        GameObject print = new GameObject("ResetPrintImage");
-        print.transform.SetParent(panel.transform, false);
+        GameObject print = Child("ResetPrintImage", panel);
         print.AddComponent<Animator>();
         HUD_10_ResetButton graph = panel.AddComponent<HUD_10_ResetButton_Component>().ExposedVariables;
-        graph.Reset_No = UI("ResetNo", print.transform);
-        graph.Reset_Yes = UI("ResetYes", print.transform);
+        graph.Reset_No = ImageButton("ResetNo", print.transform);
+        graph.Reset_Yes = ImageButton("ResetYes", print.transform);
         panel.SetActive(true);
 
         if (GameObject.Find("Ambient Music") == null)
         {
             new GameObject("Ambient Music").AddComponent<AudioSource>();
         }
-    }
-
-    private static GameObject UI(string name, Transform parent)
-    {
-        var go = new GameObject(name);
-        go.AddComponent<RectTransform>();
-        go.transform.SetParent(parent, false);
-        go.AddComponent<Image>();
-        go.AddComponent<Button>();
-        return go;
     }
 
     /// <summary>

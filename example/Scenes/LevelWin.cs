@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using static SceneParts;
 
 /// <summary>
 /// The level scene's end parts: the loss effects ("Splash" for water, "DestroyPigCloud" otherwise, each a
@@ -23,21 +24,11 @@ public static class LevelWin
 
     public static void Build()
     {
-        Sheets();
+        Sheets(Localisation.SheetRows);
         Effects();
         EndPad();
         WinScreen();
         HintHud();
-    }
-
-    /// <summary>The translation table as saved in the scene (blank rows for the sheet's copy).</summary>
-    private static void Sheets()
-    {
-        GameObject sheets = Inactive("GoogleSheets", null);
-        var rows = new List<GoogleSheets.TranslationStorage>();
-        for (int i = 0; i < 132; i++) rows.Add(new GoogleSheets.TranslationStorage("", "", "", "", "", "", "", "", "", ""));
-        sheets.AddComponent<GoogleSheets>().Translations = rows;
-        sheets.SetActive(true);
     }
 
     private static void Effects()
@@ -78,16 +69,16 @@ public static class LevelWin
         Animator animator = win.AddComponent<Animator>();
         WinGuiLogic logic = win.AddComponent<WinGuiLogic>();
         logic.BanScript = GameObject.Find("BAN").GetComponent<BanContainer>();
-        logic.TimeText = UI("TimeText", win).AddComponent<TextMeshProUGUI>();
+        logic.TimeText = UI("TimeText", win.transform).AddComponent<TextMeshProUGUI>();
 
-        GameObject card = UI("RewardCard", win);
+        GameObject card = UI("RewardCard", win.transform);
         logic.CardSprite = card.AddComponent<Image>();
         card.AddComponent<Button>().onClick.AddListener(() => win.SendMessage("ActivateUnlock"));
-        GameObject header = UI("CardHeader", card);
+        GameObject header = UI("CardHeader", card.transform);
         logic.Cardheader = header.AddComponent<TextMeshProUGUI>();
         header.AddComponent<TextManager>();
 
-        GameObject next = UI("ContinueButton", win);
+        GameObject next = UI("ContinueButton", win.transform);
         logic.ContinueButton = next.AddComponent<LoadButtonLogic>();
         next.AddComponent<Button>().onClick.AddListener(logic.ContinueButton.SendLoadCall);
 
@@ -120,12 +111,12 @@ public static class LevelWin
     /// <summary>"TimesList": the scroll content, its header row, then one entry (child 0: the time) per time.</summary>
     private static TImerList TimesList(GameObject win)
     {
-        GameObject list = UI("TimesList", win);
-        GameObject content = UI("Content", list);
-        UI("Header", content).AddComponent<TextMeshProUGUI>().text = "TIMES";
+        GameObject list = UI("TimesList", win.transform);
+        GameObject content = UI("Content", list.transform);
+        UI("Header", content.transform).AddComponent<TextMeshProUGUI>().text = "TIMES";
         GameObject entry = Engine.CreatePrefab("TimeEntry");
         entry.AddComponent<RectTransform>();
-        UI("Time", entry).AddComponent<TextMeshProUGUI>();
+        UI("Time", entry.transform).AddComponent<TextMeshProUGUI>();
         TImerList times = list.AddComponent<TImerList>();
         times.Times = new List<float>();
         times.ContentRect = content.GetComponent<RectTransform>();
@@ -146,13 +137,13 @@ public static class LevelWin
         GameObject bubble = UI("HintBubble", null);
         Animator bubbleAnimator = bubble.AddComponent<Animator>();
         GrabHint grab = bubble.AddComponent<GrabHint>();
-        GameObject text = UI("HintText", bubble);
+        GameObject text = UI("HintText", bubble.transform);
         grab.HintTextObject = text.AddComponent<TextMeshProUGUI>();
         text.AddComponent<TextManager>();
-        grab.HintNumberTextObject = UI("HintNumber", bubble).AddComponent<TextMeshProUGUI>();
-        grab.ArrowButtonLeft = UI("HintArrowLeft", bubble);
+        grab.HintNumberTextObject = UI("HintNumber", bubble.transform).AddComponent<TextMeshProUGUI>();
+        grab.ArrowButtonLeft = UI("HintArrowLeft", bubble.transform);
         grab.ArrowButtonLeft.AddComponent<Button>().onClick.AddListener(grab.HintLeft);
-        grab.ArrowButtonRight = UI("HintArrowRight", bubble);
+        grab.ArrowButtonRight = UI("HintArrowRight", bubble.transform);
         grab.ArrowButtonRight.AddComponent<Button>().onClick.AddListener(grab.HintRight);
 
         GameObject button = Inactive("HintButton", null);
@@ -206,28 +197,6 @@ public static class LevelWin
         return new AudioClip { name = name, length = 0.5f };
     }
 
-    private static GameObject Inactive(string name, Transform parent)
-    {
-        var go = new GameObject(name);
-        go.SetActive(false);
-        go.transform.SetParent(parent, false);
-        return go;
-    }
-
-    private static GameObject UI(string name, GameObject parent)
-    {
-        var go = new GameObject(name);
-        go.AddComponent<RectTransform>();
-        if (parent != null) go.transform.SetParent(parent.transform, false);
-        return go;
-    }
-
-    private static GameObject Child(string name, GameObject parent)
-    {
-        var go = new GameObject(name);
-        go.transform.SetParent(parent.transform, false);
-        return go;
-    }
 
     // Playing the end ------------------------------------------------------------------------------
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using static SceneParts;
 
 /// <summary>
 /// The start scene's localisation objects: the translation table (GoogleSheets, filled from the sheet
@@ -19,11 +20,7 @@ public static class Localisation
     public static void Build()
     {
         // The table as saved in the scene: blank rows, as many as the sheet has, for the sheet's copy.
-        GameObject sheets = Inactive("GoogleSheets");
-        var rows = new List<GoogleSheets.TranslationStorage>();
-        for (int i = 0; i < SheetRows; i++) rows.Add(new GoogleSheets.TranslationStorage("", "", "", "", "", "", "", "", "", ""));
-        sheets.AddComponent<GoogleSheets>().Translations = rows;
-        sheets.SetActive(true);
+        Sheets(SheetRows);
 
         var baseFont = new TMP_FontAsset { name = "BaseFont" };
         var cjkFont = new TMP_FontAsset { name = "CJKFont" };
@@ -71,13 +68,6 @@ public static class Localisation
         language.SetActive(true);
     }
 
-    private static GameObject Inactive(string name)
-    {
-        var go = new GameObject(name);
-        go.SetActive(false);
-        return go;
-    }
-
     private static void Text(GameObject go, int row, bool world, TMP_FontAsset baseFont, TMP_FontAsset cjkFont)
     {
         TextManager text = go.AddComponent<TextManager>();
@@ -99,11 +89,7 @@ public static class Localisation
 
     private static Button Arrow(string name, Transform parent)
     {
-        var go = new GameObject(name);
-        go.AddComponent<RectTransform>();
-        go.transform.SetParent(parent, false);
-        go.AddComponent<Image>();
-        return go.AddComponent<Button>();
+        return ImageButton(name, parent).GetComponent<Button>();
     }
 
     public static string TextOf(string name)

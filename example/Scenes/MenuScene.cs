@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
+using static SceneParts;
 
 /// <summary>
 /// The menu: a pig walking its waypoint loop (Anim_01_MenuPigs) in the PIGS group, the HUD animator,
@@ -60,9 +61,7 @@ public static class MenuScene
         Animator hudAnimator = hud.AddComponent<Animator>();
         hudAnimator.SetBool("HUD", true);
         hudAnimator.SetBool("Campaign", false);
-        GameObject open = UI("Settings_Button", hud.transform);
-        open.AddComponent<Image>();
-        open.AddComponent<Button>();
+        GameObject open = ImageButton("Settings_Button", hud.transform);
 
         UI("Tutorial", canvas.transform);
 
@@ -70,9 +69,7 @@ public static class MenuScene
         panel.AddComponent<RectTransform>();
         panel.AddComponent<SetStartingUI>();
         panel.transform.localScale = Vector3.zero;
-        GameObject close = UI("Close_Settings", panel.transform);
-        close.AddComponent<Image>();
-        close.AddComponent<Button>();
+        GameObject close = ImageButton("Close_Settings", panel.transform);
         GameObject music = UI("Music_Slider", panel.transform);
         music.AddComponent<SliderSet>();
         GameObject sfx = UI("SFX_Slider", panel.transform);
@@ -87,22 +84,6 @@ public static class MenuScene
         options.SFX_Slider = sfx;
         options.Print_Image = print;
         panel.SetActive(true);
-    }
-
-    private static GameObject Inactive(string name, Transform parent)
-    {
-        var go = new GameObject(name);
-        go.SetActive(false);
-        go.transform.SetParent(parent, false);
-        return go;
-    }
-
-    private static GameObject UI(string name, Transform parent)
-    {
-        var go = new GameObject(name);
-        go.AddComponent<RectTransform>();
-        go.transform.SetParent(parent, false);
-        return go;
     }
 
     /// <summary>Clicks the named button as the event system would.</summary>

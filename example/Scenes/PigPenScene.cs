@@ -4,6 +4,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
+using static SceneParts;
 
 /// <summary>
 /// The pig pen: three pigs to click, their name card, the costume and favourite cards, and the
@@ -27,11 +28,7 @@ public static class PigPenScene
 
         // The translation table as saved in the scene (blank rows for the sheet's copy), read by the
         // cards' TextManagers; SwapCardIndices asks for row 132.
-        GameObject sheets = Inactive("GoogleSheets");
-        var rows = new List<GoogleSheets.TranslationStorage>();
-        for (int i = 0; i <= 132; i++) rows.Add(new GoogleSheets.TranslationStorage("", "", "", "", "", "", "", "", "", ""));
-        sheets.AddComponent<GoogleSheets>().Translations = rows;
-        sheets.SetActive(true);
+        Sheets(133);
 
         new GameObject("NoPigTarget");
         GameObject hud = Inactive("HUD");
@@ -152,10 +149,8 @@ public static class PigPenScene
         GameObject pig = new GameObject("Piggy" + index);
         pig.transform.SetParent(pigs, false);
         pig.transform.position = new Vector3((index - 2) * 4f, 0f, 0f);
-        GameObject model = new GameObject("Model");
-        model.transform.SetParent(pig.transform, false);
-        GameObject mesh = Inactive("Mesh");
-        mesh.transform.SetParent(model.transform, false);
+        GameObject model = Child("Model", pig);
+        GameObject mesh = Inactive("Mesh", model.transform);
         mesh.AddComponent<SkinnedMeshRenderer>().material = new Material();
         SwapCostume costume = mesh.AddComponent<SwapCostume>();
         costume.Costumes = new List<Mesh>();
@@ -169,23 +164,14 @@ public static class PigPenScene
         costume.UnlockKeys = new List<string>(CostumeKeys);
         costume.TextureOffsetsX = new[] { 0f, 0.25f, 0.5f, 0.75f };
         costume.TextureOffsetsY = new[] { 0f, 0f, 0f, 0f };
-        GameObject collider = new GameObject("Collider");
-        collider.transform.SetParent(pig.transform, false);
+        GameObject collider = Child("Collider", pig);
         collider.layer = PigLayer;
         collider.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 2f);
-        GameObject cloud = new GameObject("SpawnCloud");
-        cloud.transform.SetParent(pig.transform, false);
+        GameObject cloud = Child("SpawnCloud", pig);
         cloud.AddComponent<ParticleSystem>();
         cloud.AddComponent<AudioSource>();
         cloud.AddComponent<UpdateVolume>();
         mesh.SetActive(true);
-    }
-
-    private static GameObject Inactive(string name)
-    {
-        var go = new GameObject(name);
-        go.SetActive(false);
-        return go;
     }
 
     private static GameObject Placed(string name, Vector3 position)

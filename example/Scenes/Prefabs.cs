@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using static SceneParts;
 
 /// <summary>
 /// The game's prefabs, built in code with blank placeholder art: the level tiles and the block
@@ -73,20 +74,12 @@ public static class Prefabs
     /// <summary>Blocks the drawer places in the shipped level (types 1 and 2).</summary>
     public static GameObject BlockModifier1()
     {
-        GameObject block = Modifier("BlockModifier1");
-        Child("Mesh", block);
-        LevelBlocks.PigPoints(block);
-        BlockRotation.Add(block, false);
-        return block;
+        return Turning("BlockModifier1", false);
     }
 
     public static GameObject BlockModifier2()
     {
-        GameObject block = Modifier("BlockModifier2");
-        Child("Mesh", block);
-        LevelBlocks.PigPoints(block);
-        BlockRotation.Add(block, true);
-        return block;
+        return Turning("BlockModifier2", true);
     }
 
     /// <summary>
@@ -140,7 +133,8 @@ public static class Prefabs
         return tree;
     }
 
-    private static GameObject Prefab(string name)
+    /// <summary>A prefab registered in Resources under its name.</summary>
+    public static GameObject Prefab(string name)
     {
         GameObject prefab = Engine.CreatePrefab(name);
         Resources.Add(name, prefab);
@@ -149,7 +143,7 @@ public static class Prefabs
 
     // A block modifier: tagged "BlockMod" for the level graphs, animated through "BlockAnim". Blocks
     // without the rotation parts still carry a BlockRotationStorage, whose state a pig's ban check reads.
-    private static GameObject Modifier(string name)
+    public static GameObject Modifier(string name)
     {
         GameObject block = Prefab(name);
         block.tag = "BlockMod";
@@ -157,10 +151,13 @@ public static class Prefabs
         return block;
     }
 
-    private static GameObject Child(string name, GameObject parent)
+    // A block the player turns (four ways or two): its mesh, pig points and rotation parts.
+    private static GameObject Turning(string name, bool fourWay)
     {
-        var child = new GameObject(name);
-        child.transform.SetParent(parent.transform, false);
-        return child;
+        GameObject block = Modifier(name);
+        Child("Mesh", block);
+        LevelBlocks.PigPoints(block);
+        BlockRotation.Add(block, fourWay);
+        return block;
     }
 }

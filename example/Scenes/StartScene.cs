@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
+using static SceneParts;
 
 /// <summary>
 /// The first scene: the objects holding the start-up scripts (settings, first unlocks, FPS text)
@@ -40,13 +41,6 @@ public static class StartScene
         fps.SetActive(true);
 
         Localisation.Build();
-    }
-
-    private static GameObject Inactive(string name)
-    {
-        var go = new GameObject(name);
-        go.SetActive(false);
-        return go;
     }
 
     /// <summary>The "UnlockN" keys that are set, as "UnlockN=value".</summary>
