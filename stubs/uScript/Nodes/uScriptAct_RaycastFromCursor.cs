@@ -18,13 +18,6 @@ public class uScriptAct_RaycastFromCursor : uScriptLogic
 
    public void In(Camera Camera, float Distance, LayerMask layerMask, bool include, bool showRay, out GameObject HitObject, out float HitDistance, out Vector3 HitLocation, out Vector3 HitNormal)
    {
-      Ray ray = Camera.ScreenPointToRay(Input.mousePosition);
-      RaycastHit hit;
-      int mask = include ? (int)layerMask : ~(int)layerMask;
-      obstructed = Physics.Raycast(ray.origin, ray.direction, out hit, Distance, mask);
-      HitObject = obstructed ? hit.collider.gameObject : null;
-      HitDistance = hit.distance;
-      HitLocation = hit.point;
-      HitNormal = hit.normal;
+      obstructed = uScriptAct_RaycastFromScreenPoint.Cast(Camera, Input.mousePosition, Distance, layerMask, include, out HitObject, out HitDistance, out HitLocation, out HitNormal);
    }
 }

@@ -18,13 +18,20 @@ public class uScriptAct_RaycastFromScreenPoint : uScriptLogic
 
    public void In(Camera Camera, Vector2 ScreenPosition, float Distance, LayerMask layerMask, bool include, bool showRay, out GameObject HitObject, out float HitDistance, out Vector3 HitLocation, out Vector3 HitNormal)
    {
-      Ray ray = Camera.ScreenPointToRay(new Vector3(ScreenPosition.x, ScreenPosition.y, 0f));
+      obstructed = Cast(Camera, new Vector3(ScreenPosition.x, ScreenPosition.y, 0f), Distance, layerMask, include, out HitObject, out HitDistance, out HitLocation, out HitNormal);
+   }
+
+   /// <summary>Casts the camera's ray through a screen point (shared with uScriptAct_RaycastFromCursor).</summary>
+   internal static bool Cast(Camera Camera, Vector3 screenPoint, float Distance, LayerMask layerMask, bool include, out GameObject HitObject, out float HitDistance, out Vector3 HitLocation, out Vector3 HitNormal)
+   {
+      Ray ray = Camera.ScreenPointToRay(screenPoint);
       RaycastHit hit;
       int mask = include ? (int)layerMask : ~(int)layerMask;
-      obstructed = Physics.Raycast(ray.origin, ray.direction, out hit, Distance, mask);
-      HitObject = obstructed ? hit.collider.gameObject : null;
+      bool hitSomething = Physics.Raycast(ray.origin, ray.direction, out hit, Distance, mask);
+      HitObject = hitSomething ? hit.collider.gameObject : null;
       HitDistance = hit.distance;
       HitLocation = hit.point;
       HitNormal = hit.normal;
+      return hitSomething;
    }
 }
