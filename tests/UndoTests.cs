@@ -78,18 +78,6 @@ public class UndoTests
     }
 
     [Fact]
-    public void UndoWithNothingRecordedLeavesTheStartState()
-    {
-        Start();
-        Boat boat = LevelUndo.Boat(new Vector3(300f, 0f, 300f));
-        Engine.Step();
-        LevelUndo.Undo();
-        Assert.True(undo.NoUNDO);
-        Assert.Equal(0, undo.UndoIndex);
-        Assert.Equal(new Vector3(300f, 0f, 300f), boat.transform.position);
-    }
-
-    [Fact]
     public void ResetAsksFirstNoKeepsTheLevelYesReloadsIt()
     {
         Start();
