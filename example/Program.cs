@@ -15,6 +15,7 @@ public static class Program
         SceneManager.RegisterScene(CampaignScene.SceneName, CampaignScene.Build);
         SceneManager.RegisterScene("PigPen", PigPenScene.Build);
         SceneManager.RegisterScene(LevelScene.SceneName, LevelScene.Build);
+        SceneManager.RegisterScene(EndScene.SceneName, EndScene.Build);
     }
 
     public static void Main(string[] args)
@@ -27,10 +28,12 @@ public static class Program
         StartScene.Print();
         MenuScene.Play();
         CampaignScene.Play();
-        PigPenScene.Play();
-        LevelScene.Play("Base_Level1");
+        LevelScene.Play();
         LevelHud.PlayDrop();
         LevelUndo.Play();
         LevelWin.Play();
+        CampaignScene.PlayAgain();
+        PigPenScene.Play();
+        EndScene.Play();
     }
 }

@@ -8,6 +8,8 @@ public List<Sprite> LanguageGraphics;
 void Start ()
 {
 	LoadTranslation();
+	//Reload whenever the uScript event "UpdateTranslations" is broadcast (GoogleSheets, LanguageSwap)
+	gameObject.AddComponent<uScript_CustomEvent>().OnCustomEvent += (sender, args) => { if (args.EventName == "UpdateTranslations") LoadTranslation(); };
 }
 
 public void LoadTranslation()

@@ -19,6 +19,8 @@ public class TextManager : MonoBehaviour {
 	void Start () 
 	{
 		LoadTranslation();
+		//Reload whenever the uScript event "UpdateTranslations" is broadcast (GoogleSheets, LanguageSwap)
+		gameObject.AddComponent<uScript_CustomEvent> ().OnCustomEvent += (sender, args) => { if (args.EventName == "UpdateTranslations") LoadTranslation (); };
 	}
 
 	/// <summary>

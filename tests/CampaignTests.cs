@@ -124,4 +124,30 @@ public class CampaignTests
         Assert.True(campaign.Icon.GetComponent<Button>().interactable);
         Assert.Equal(CampaignScene.TitleRows[1], campaign.Text.GetComponent<TextManager>().TranslationIndex);
     }
+
+    [Fact]
+    public void ReplayButtonsOpenForCompletedLevelsOnly()
+    {
+        TestScene.Reset();
+        PlayerPrefs.SetInt("Base_Level2Complete", 1);
+        Open();
+        Assert.Equal("open ReplayLevel2; locked ReplayLevel1 ReplayLevel3 ReplayLevel4 ReplayLevel5 ReplayLevel6 ReplayLevel7 ReplayLevel8 ReplayLevel9 ReplayLevel10",
+            CampaignScene.Replays());
+    }
+
+    [Fact]
+    public void NextOnAFinishedCampaignLoadsItsWinSceneWhoseClipCompletesIt()
+    {
+        TestScene.Reset();
+        for (int i = 1; i <= CampaignScene.Lengths[0]; i++) PlayerPrefs.SetInt("Base_Level" + i + "Complete", 1);
+        Open();
+        MenuScene.Click("Icon");
+        Assert.True(CampaignScene.RunUntilLoaded());
+        Assert.Equal(EndScene.SceneName, SceneManager.GetActiveScene().name);
+        Engine.Step();
+
+        EndScene.PlayClip();
+        Assert.Equal(new List<string> { "Unlock32=2", "Base_Progress=11", "Base_Complete=1" }, EndScene.Keys());
+        Assert.All(GameObject.FindGameObjectsWithTag("Pigs"), pig => Assert.True(pig.GetComponent<Animator>().GetBool("Excitement")));
+    }
 }

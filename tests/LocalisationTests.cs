@@ -46,6 +46,7 @@ public class LocalisationTests
         MenuScene.Click("Language_Right");
         Assert.Equal(1, PlayerPrefs.GetInt("CurrentLanguage"));
         Assert.Equal("Text 1", Localisation.TextOf("Title"));
+        Assert.Equal("Flag1", GameObject.Find("LanguageFlag").GetComponent<UnityEngine.UI.Image>().sprite.name);
         MenuScene.Click("Language_Left");
         Assert.Equal(10, PlayerPrefs.GetInt("CurrentLanguage"));
         Assert.Equal("Tekst 2", Localisation.TextOf("Sign"));

@@ -32,4 +32,26 @@ public class StartSceneTests
         Assert.InRange(high, 1, 3);
         Assert.Equal(1, PlayerPrefs.GetInt("Demo_Progress"));
     }
+
+    [Fact]
+    public void DeviceCheckFailsAtTheMinimumsProcessorFirst()
+    {
+        TestScene.Reset();
+        SceneManager.LoadScene("StartScene");
+        Engine.Step();
+        DeviceCheck device = GameObject.Find("SystemCheck").GetComponent<DeviceCheck>();
+
+        device.MinCPUSpeed = SystemInfo.processorFrequency - 1;
+        device.MinRAM = SystemInfo.systemMemorySize - 1;
+        Assert.True(StartScene.CheckDevice());
+        // A machine value equal to its minimum fails, the processor's as the memory's.
+        device.MinCPUSpeed = SystemInfo.processorFrequency;
+        Assert.False(StartScene.CheckDevice());
+        device.MinCPUSpeed = SystemInfo.processorFrequency - 1;
+        device.MinRAM = SystemInfo.systemMemorySize;
+        Assert.False(StartScene.CheckDevice());
+        // Skip passes whatever the machine.
+        device.Skip = true;
+        Assert.True(StartScene.CheckDevice());
+    }
 }

@@ -10,7 +10,8 @@ using static SceneParts;
 /// <summary>
 /// The campaign picker (CampaignScreenAnimation): the campaign icon, title, badge, lock, progress, the
 /// 20 level buttons and the page arrows; the loading mask (SceneLoader with the campaigns' level lists
-/// and level strings), the store object (UnityIAP) and the translation table the title reads.
+/// and level strings), the store object (UnityIAP), the translation table the title reads and the
+/// replay panel (ReplayScreen).
 /// Three campaigns: Base (10 levels, free), DLC1 (6 levels, bought in the store), DLC2 (8, coming soon).
 /// </summary>
 public static class CampaignScene
@@ -129,6 +130,33 @@ public static class CampaignScene
         Button button = open.AddComponent<Button>();
         button.onClick.AddListener(open.GetComponent<UpdateCampaignScreen>().UpdateCampaign);
         button.onClick.AddListener(campaign.ResetLevelIndex);
+
+        ReplayPanel(canvas.transform);
+    }
+
+    /// <summary>
+    /// The replay panel (ReplayScreen) with a container of replay buttons for Base and for DLC1: a button's
+    /// name from character 11 is its level number ("ReplayLevel3"), its child 0 the lock. "Replay_Button"
+    /// sets the panel's "Open" trigger; the open clip's event calls SetReplayButtons("Base").
+    /// </summary>
+    private static void ReplayPanel(Transform canvas)
+    {
+        GameObject panel = Inactive("ReplayPanel", canvas);
+        panel.AddComponent<RectTransform>();
+        Animator animator = panel.AddComponent<Animator>();
+        ReplayScreen replay = panel.AddComponent<ReplayScreen>();
+        replay.BaseReplayButtonContainer = ReplayButtons("BaseReplayButtons", Lengths[0], panel.transform);
+        replay.DLC1ReplayButtonContainer = ReplayButtons("DLC1ReplayButtons", Lengths[1], panel.transform);
+        panel.SetActive(true);
+        ImageButton("Replay_Button", canvas).GetComponent<Button>().onClick.AddListener(() => animator.SetTrigger("Open"));
+    }
+
+    private static Transform ReplayButtons(string name, int length, Transform panel)
+    {
+        GameObject container = UI(name, panel);
+        for (int i = 1; i <= length; i++)
+            UI("Lock", ImageButton("ReplayLevel" + i, container.transform).transform).AddComponent<Image>();
+        return container.transform;
     }
 
     /// <summary>
@@ -197,6 +225,35 @@ public static class CampaignScene
             + ", levels " + string.Join(" ", Levels());
     }
 
+    /// <summary>
+    /// Clicks "Replay_Button"; the panel's "Open" trigger plays the open clip, whose event calls
+    /// SetReplayButtons("Base"). Returns the Base replay buttons that are open and those locked.
+    /// </summary>
+    public static string Replays()
+    {
+        MenuScene.Click("Replay_Button");
+        GameObject panel = GameObject.Find("ReplayPanel");
+        Animator animator = panel.GetComponent<Animator>();
+        if (animator.GetBool("Open"))
+        {
+            animator.SetCurrentState("Open");
+            panel.SendMessage("SetReplayButtons", "Base");
+        }
+        var open = new List<string>();
+        var locked = new List<string>();
+        foreach (Transform button in GameObject.Find("BaseReplayButtons").transform)
+            (button.GetComponent<Button>().interactable && !button.GetChild(0).gameObject.activeSelf ? open : locked).Add(button.name);
+        return "open " + (open.Count > 0 ? string.Join(" ", open) : "none") + "; locked " + (locked.Count > 0 ? string.Join(" ", locked) : "none");
+    }
+
+    /// <summary>Runs frames until SceneLoader has loaded another scene (its mask waits 1.5 s); false if none came.</summary>
+    public static bool RunUntilLoaded()
+    {
+        string shown = SceneManager.GetActiveScene().name;
+        for (int i = 0; i < 600 && SceneManager.GetActiveScene().name == shown; i++) Engine.Step();
+        return SceneManager.GetActiveScene().name != shown;
+    }
+
     public static string Page()
     {
         CampaignScreenAnimation campaign = Campaign();
@@ -205,19 +262,18 @@ public static class CampaignScene
     }
 
     /// <summary>
-    /// Loads the campaign screen with levels 1 and 2 done, opens it, switches through the campaigns,
-    /// pages the level grid to its end and back, and plays the next level from the campaign icon.
+    /// Loads the campaign screen on the save as it stands, opens it and its replay panel, switches through
+    /// the campaigns, pages the level grid to its end and back, and clicks level 1's button, whose
+    /// SceneLoader loads the level's gameplay scene with its string.
     /// </summary>
     public static void Play()
     {
         Console.WriteLine("== Campaign scene ==");
-        // A save where the player has finished the first two base levels.
-        PlayerPrefs.SetInt("Base_Level1Complete", 1);
-        PlayerPrefs.SetInt("Base_Level2Complete", 1);
         SceneManager.LoadScene(SceneName);
         Engine.Run(120);
         MenuScene.Click("Campaign_Button");
         Console.WriteLine("Opened: " + Shown() + "; " + Page());
+        Console.WriteLine("Replay panel (Base): " + Replays());
         for (int i = 0; i < Campaigns.Length; i++)
         {
             MenuScene.Click("Campaign_Right");
@@ -227,9 +283,20 @@ public static class CampaignScene
         Console.WriteLine("Level page right: " + Page());
         MenuScene.Click("Level_Left");
         Console.WriteLine("Level page left: " + Page());
-        MenuScene.Click("Icon");
-        Engine.Run(120);
+        ClickLevel("Base_Level1");
+        RunUntilLoaded();
         string level = PlayerPrefs.GetString("LevelSerialization");
-        Console.WriteLine("Icon loaded scene " + SceneManager.GetActiveScene().name + " with level " + level.Substring(0, level.IndexOf('#')));
+        Console.WriteLine("Level button Base_Level1 loaded scene " + SceneManager.GetActiveScene().name + " with level " + level.Substring(0, level.IndexOf('#')));
+    }
+
+    /// <summary>Back on the campaign screen after the level: the progress the run made and the replay buttons it opened.</summary>
+    public static void PlayAgain()
+    {
+        Console.WriteLine("== Campaign scene after the level ==");
+        SceneManager.LoadScene(SceneName);
+        Engine.Run(120);
+        MenuScene.Click("Campaign_Button");
+        Console.WriteLine("Opened: " + Shown() + "; " + Page());
+        Console.WriteLine("Replay panel (Base): " + Replays());
     }
 }

@@ -210,13 +210,11 @@ public static class LevelScene
         return serializer.SerializedLevelString;
     }
 
-    /// <summary>Stores the level's string as SceneLoader does, loads the gameplay scene and prints the level.</summary>
-    public static void Play(string level)
+    /// <summary>Plays on in the gameplay scene that SceneLoader loaded with the level's string, and prints the level.</summary>
+    public static void Play()
     {
-        Console.WriteLine("== Level scene (" + level + ") ==");
-        string serialization = Serialization(level);
-        PlayerPrefs.SetString("LevelSerialization", serialization);
-        SceneManager.LoadScene(SceneName);
+        string serialization = PlayerPrefs.GetString("LevelSerialization");
+        Console.WriteLine("== Level scene (" + serialization.Substring(0, serialization.IndexOf('#')) + ") ==");
         Engine.Run(90);
         Print();
         Console.WriteLine("Serialized back the same: " + (SerializeBack() == serialization));

@@ -50,7 +50,6 @@ public static class Localisation
         LanguageGraphicSwap graphics = flag.AddComponent<LanguageGraphicSwap>();
         graphics.LanguageGraphics = new List<Sprite>();
         for (int i = 0; i <= 10; i++) graphics.LanguageGraphics.Add(new Sprite { name = "Flag" + i });
-        ReloadOnUpdateTranslations(flag);
         flag.SetActive(true);
 
         GameObject logo = Inactive("Logo");
@@ -75,16 +74,6 @@ public static class Localisation
         text.WorldText = world;
         text.BaseFont = baseFont;
         text.CJKFont = cjkFont;
-        ReloadOnUpdateTranslations(go);
-    }
-
-    // The scene's listener for the "UpdateTranslations" broadcast: the object reloads its translation.
-    private static void ReloadOnUpdateTranslations(GameObject go)
-    {
-        go.AddComponent<uScript_CustomEvent>().OnCustomEvent += (sender, args) =>
-        {
-            if (args.EventName == "UpdateTranslations") go.SendMessage("LoadTranslation");
-        };
     }
 
     private static Button Arrow(string name, Transform parent)

@@ -8,7 +8,8 @@ using static SceneParts;
 
 /// <summary>
 /// The pig pen: three pigs to click, their name card, the costume and favourite cards, and the
-/// code sign with its code panel. The camera graph GP_29_PigPenCam sits on "PigPenCam".
+/// code sign with its code panel, the unlock chest (IAPChest, with its shine) that the camera frames from
+/// "CameraRefChest". The camera graph GP_29_PigPenCam sits on "PigPenCam".
 /// </summary>
 public static class PigPenScene
 {
@@ -93,6 +94,14 @@ public static class PigPenScene
         GameObject codeAnimator = Animated("PigCodeAnimator");
         GameObject closeCode = Pressable("CloseCodeButton").gameObject;
 
+        // The unlock chest: IAPChest opens it (Animator "Open", collider off, shine hidden) once DeluxeActive is set.
+        GameObject chest = Inactive("PigUnlockChest");
+        chest.transform.position = new Vector3(-8f, 0f, 0f);
+        chest.AddComponent<Animator>();
+        chest.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 2f);
+        chest.AddComponent<IAPChest>().ChestShine = Child("ChestShine", chest);
+        chest.SetActive(true);
+
         GameObject camRig = Inactive("PigPenCam");
         camRig.AddComponent<AudioSource>();
         GP_29_PigPenCam_Component pen = camRig.AddComponent<GP_29_PigPenCam_Component>();
@@ -118,6 +127,7 @@ public static class PigPenScene
         graph.Costume_Container = costume;
         graph.Favorite_Container = favorite;
         graph.Pig_Code_Sign = sign;
+        graph.Pig_Unlock_Chest = chest;
         graph.Pig_Code_Animator = codeAnimator;
         graph.Close_Code_Button = closeCode;
         graph.FlyInSound = new AudioClip { name = "FlyIn" };
@@ -295,6 +305,8 @@ public static class PigPenScene
         }
         Press("FavoriteButton");
         Console.WriteLine("Favourite button: " + FavoriteCard());
+        Console.WriteLine("Unlock chest (store " + (GameObject.Find("UnityIAP").GetComponent<IAPDemo>().CheckForPurchase() ? "paid" : "unpaid")
+            + ", DeluxeActive " + PlayerPrefs.GetInt("DeluxeActive") + "): " + Chest());
     }
 
     // What shows ------------------------------------------------------------------------------
@@ -312,6 +324,13 @@ public static class PigPenScene
         SkinnedMeshRenderer pig = GameObject.Find("Piggy" + Pen().Pig_Index).transform.GetChild(0).GetChild(0).GetComponent<SkinnedMeshRenderer>();
         return "costume " + PlayerPrefs.GetInt("Piggy" + Pen().Pig_Index + "_Costume") + " \"" + Text("CostumeTitle") + "\", icon " + SpriteOf("CostumeIcon")
             + (cards.UnlockScaler.activeSelf ? ", unlock prompt" : "") + ", pig wears " + (pig.enabled ? pig.sharedMesh.name : "nothing");
+    }
+
+    public static string Chest()
+    {
+        GameObject chest = GameObject.Find("PigUnlockChest");
+        return "Animator \"Open\" " + chest.GetComponent<Animator>().GetBool("Open") + ", collider " + (chest.GetComponent<BoxCollider>().enabled ? "on" : "off")
+            + ", shine " + (chest.transform.GetChild(0).gameObject.activeSelf ? "shown" : "hidden");
     }
 
     public static string FavoriteCard()

@@ -8,9 +8,15 @@ using static SceneParts;
 /// The first scene: the objects holding the start-up scripts (settings, first unlocks, FPS text)
 /// and the localisation objects (Localisation.Build).
 /// The demo build is the same scene with GPBDDemo's Demoactive ticked.
+/// "SystemCheck" holds DeviceCheck and the Animator whose "SystemCheck" bool it sets; the start clip's
+/// event calls CheckDevice.
 /// </summary>
 public static class StartScene
 {
+    // The scene's minimums: processor MHz and memory MB.
+    public const float MinCPUSpeed = 1000f;
+    public const float MinRAM = 1024f;
+
     public static void Build() { Build(false); }
 
     public static void BuildDemo() { Build(true); }
@@ -40,6 +46,13 @@ public static class StartScene
         fps.AddComponent<FPSCounter>().TargetFPS = 60;
         fps.SetActive(true);
 
+        GameObject check = Inactive("SystemCheck");
+        check.AddComponent<Animator>();
+        DeviceCheck device = check.AddComponent<DeviceCheck>();
+        device.MinCPUSpeed = MinCPUSpeed;
+        device.MinRAM = MinRAM;
+        check.SetActive(true);
+
         Localisation.Build();
     }
 
@@ -57,12 +70,23 @@ public static class StartScene
         return GameObject.Find("FPSCounter").GetComponent<TextMeshProUGUI>().text;
     }
 
+    /// <summary>The start clip's event: CheckDevice on "SystemCheck"; returns the bool it set.</summary>
+    public static bool CheckDevice()
+    {
+        GameObject check = GameObject.Find("SystemCheck");
+        check.SendMessage("CheckDevice");
+        return check.GetComponent<Animator>().GetBool("SystemCheck");
+    }
+
     public static void Print()
     {
         Console.WriteLine("Unlock keys set: " + string.Join(", ", UnlockKeys()));
         Console.WriteLine("Demo_Progress: " + PlayerPrefs.GetInt("Demo_Progress") + ", Editor: " + PlayerPrefs.GetInt("Editor")
             + ", quality level: " + QualitySettings.GetQualityLevel() + ", target frame rate: " + Application.targetFrameRate);
         Console.WriteLine("FPS text: " + FpsText());
+        bool passed = CheckDevice();
+        Console.WriteLine("Device check (minimum " + MinCPUSpeed + " MHz, " + MinRAM + " MB; this machine " + SystemInfo.processorFrequency
+            + " MHz, " + SystemInfo.systemMemorySize + " MB): SystemCheck " + passed);
 
         Localisation.Print();
     }
