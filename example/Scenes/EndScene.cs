@@ -68,8 +68,8 @@ public static class EndScene
     public static void Play()
     {
         Console.WriteLine("== Campaign end (the shipped save Saves/" + FinishedSave + ") ==");
-        string copy = Path.Combine(Path.GetTempPath(), "Base_Finished-" + Guid.NewGuid().ToString("N") + ".txt");
-        File.Copy(Path.Combine(AppContext.BaseDirectory, "Saves", FinishedSave), copy);
+        string copy = Path.Combine(Path.GetTempPath(), FinishedSave);
+        File.Copy(Path.Combine(AppContext.BaseDirectory, "Saves", FinishedSave), copy, true);
         PlayerPrefs.UseFile(copy);
         SceneManager.LoadScene(CampaignScene.SceneName);
         Engine.Run(120);
