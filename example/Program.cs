@@ -15,6 +15,7 @@ public static class Program
         SceneManager.RegisterScene(CampaignScene.SceneName, CampaignScene.Build);
         SceneManager.RegisterScene("PigPen", PigPenScene.Build);
         SceneManager.RegisterScene(LevelScene.SceneName, LevelScene.Build);
+        SceneManager.RegisterScene(Dlc2Scene.SceneName, Dlc2Scene.Build);
     }
 
     public static void Main(string[] args)
@@ -32,5 +33,6 @@ public static class Program
         LevelHud.PlayDrop();
         LevelUndo.Play();
         LevelWin.Play();
+        Dlc2Scene.Play();
     }
 }

@@ -41,6 +41,14 @@ void GetCurrentHint()
 	}
 	}
 
+/// <summary>
+/// The hint button's click: opens the bubble (HintManager reads "DisplayHint") on the current hint.
+/// </summary>
+public void OpenHint()
+	{
+	HintManager.transform.GetComponent<HintManager>().HintBubble.SetBool("DisplayHint", true);
+	GetCurrentHint();
+	}
 public void HintLeft()
 	{
 	CurrentHintNumber --;

@@ -16,6 +16,21 @@ public class WinGuiLogic : MonoBehaviour{
     public string WinLevel;
 
     /// <summary>
+    /// "WinTrigger" (PigCollision.WinCollision) starts the win: the "Win" animation, the time, the
+    /// reward roll and the level time added to the times list under this object.
+    /// </summary>
+    void Start() {
+        gameObject.AddComponent<uScript_CustomEvent>().OnCustomEvent += (sender, args) => {
+            if (args.EventName == "WinTrigger") {
+                gameObject.transform.GetComponent<Animator>().SetTrigger("Win");
+                StartWinSequence();
+                SetNewUnlock();
+                gameObject.transform.GetComponentInChildren<TImerList>().RecordNewTime(BanScript.GetLevelTime());
+                }
+            };
+        }
+
+    /// <summary>
     /// Shows the level time as HH:MM:SS, leaving out a zero hour field. For example, 3725 s gives
     /// 01:02:05 and 125 s gives 02:05. Fractions of a second are dropped.
     /// </summary>

@@ -33,7 +33,7 @@ public class BlockGraphTests
     }
 
     [Fact]
-    public void SceneryBehindTheBoardIsTurnedRaisedWalledAndStockedAndItsModifiersGo()
+    public void TheScenesSceneryIsTurnedRaisedWalledAndStockedByItsModifiersWhichGo()
     {
         Load(Level1, 60 * 7);
         var heights = new List<float> { -5f, 0f, 5f, 7.5f, 2.5f };
@@ -43,7 +43,7 @@ public class BlockGraphTests
             { "water", LevelBlocks.WaterCells }, { "Reeds", new int[0] },
         };
         List<Transform> blocks = LevelBlocks.SceneryBlocks();
-        Assert.Equal(6, blocks.Count);
+        Assert.Equal(LevelBlocks.SceneryCells, blocks.ConvertAll(b => new Vector2(b.position.x, b.position.z)));
         bool stocked = false;
         foreach (Transform block in blocks)
         {

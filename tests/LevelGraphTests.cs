@@ -8,8 +8,9 @@ using Xunit;
 /// <summary>
 /// The level graphs on "LevelStart" in the example's level scene: GP_27_LevelValues (camera bounds,
 /// pads and pre-placed blocks in the build drawer's lists), GP_23_BlockDrawerSet (the drawer buttons),
-/// HUD_02_BuildDrawer (dragging a block onto the board), GP_22_BuildDrawerSwipe (the arrows) and
-/// Anim_12_IconWheel (the buttons following them).
+/// HUD_02_BuildDrawer (dragging a block onto the board, the type from DrawerButton), the placed block's
+/// TagSwap and PlacementFeedbackDelay, GP_22_BuildDrawerSwipe (the arrows) and Anim_12_IconWheel (the
+/// buttons following them).
 /// </summary>
 public class LevelGraphTests
 {
@@ -116,6 +117,33 @@ public class LevelGraphTests
         Assert.Same(block.gameObject, drawer.PlacedObjects.Last());
         Assert.Equal("2", LevelHud.Count(0));
         Assert.False(drawer.Drag_Bool);
+    }
+
+    [Fact]
+    public void ADrawerButtonHandsTheDrawerTheTypeItsIconShows()
+    {
+        Load(WithDrawer("2:1", "1:3"));
+        LevelHud.Drag(0, BuildTile(0).position);
+        Assert.Equal(2, LevelHud.Drawer().block_index);
+        Assert.Equal("BlockModifier2", BuildTile(0).GetChild(0).GetChild(0).name);
+    }
+
+    [Fact]
+    public void APlacedBlockTakesItsTagASecondLaterAndPuffsAfterItsDelay()
+    {
+        Load(Shipped);
+        HUD_02_BuildDrawer_Component drawer = LevelHud.Drawer();
+        LevelHud.Drag(0, BuildTile(0).position, 0);
+        while (drawer.PlacedObjects.Last().name != "BlockModifier1") Engine.Step();
+        GameObject block = drawer.PlacedObjects.Last();
+        Assert.Equal("Untagged", block.tag);
+        Assert.False(block.GetComponent<ParticleSystem>().isPlaying);
+
+        Engine.Run((int)(LevelHud.FeedbackDelay * 60f) + 5);
+        Assert.True(block.GetComponent<ParticleSystem>().isPlaying);
+        Assert.Equal("Untagged", block.tag);
+        Engine.Run(60);
+        Assert.Equal("BlockMod", block.tag);
     }
 
     [Fact]

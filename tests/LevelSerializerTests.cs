@@ -63,4 +63,16 @@ public class LevelSerializerTests
 
         Assert.Equal(level, LevelScene.SerializeBack());
     }
+
+    [Fact]
+    public void ADlc2LevelLoadsTheDlc2SceneWhoseSpawnerPutsSandUnderSand()
+    {
+        TestScene.Reset();
+        Dlc2Scene.Play();
+        Assert.Equal(Dlc2Scene.SceneName, UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+        Transform sand = GameObject.Find("SAND").transform.GetChild(0);
+        Assert.Equal("SandBlock", sand.name);
+        Assert.Equal(new Vector3(90f, 0f, 0f), sand.position);
+        Assert.False(GameObject.Find("SandSpawner").GetComponent<MeshRenderer>().enabled);
+    }
 }

@@ -29,7 +29,7 @@ public class WinLossHintTests
     }
 
     [Fact]
-    public void WinShowsTheTimeAndTheTimesList()
+    public void WinTriggerPlaysTheWinWithItsTimeAndAddsItToTheTimesList()
     {
         TestScene.Reset();
         Load();
@@ -37,7 +37,9 @@ public class WinLossHintTests
         LevelWin.Win(Pig(0));
         Assert.Null(GameObject.Find("PIGS"));
         Assert.Null(GameObject.Find("HUD"));
+        Assert.True(GameObject.Find("WIN").GetComponent<Animator>().GetBool("Win"));
         Assert.Equal("01:02:05", LevelWin.Text("TimeText"));
+        Assert.Equal(new List<string> { "62:05" }, LevelWin.Times());
 
         Ban().LevelTime = 125f;
         GameObject.Find("WIN").SendMessage("StartWinSequence");
@@ -132,6 +134,10 @@ public class WinLossHintTests
         Assert.True(button.GetBool("HintDisplay"));
 
         LevelWin.Click("HintButton");
+        Assert.True(GameObject.Find("HintBubble").GetComponent<Animator>().GetBool("DisplayHint"));
+        Assert.Equal("Hint 1/3", LevelWin.Text("HintNumber"));
+        Engine.Step();
+        Assert.True(button.GetBool("HintOpen"));
         LevelWin.Click("HintArrowRight");
         Assert.Equal("Hint 1/3", LevelWin.Text("HintNumber"));
         Ban().LevelTime = 601f;

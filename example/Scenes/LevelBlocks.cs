@@ -5,11 +5,11 @@ using static SceneParts;
 
 /// <summary>
 /// The level's block parts for two graphs.
-/// Scenery: once LevelSerializer has built the board ("LevelStart"), every free cell behind a board
-/// tile (+z, away from the pads' row) gets a block whose modifier (GP_05_BlockModifierSpawn) dresses it: turns its walls, sets
-/// its height, hides each wall that meets a block of the same height, rolls an obstacle (spawned by
-/// name from Resources), records the obstacle's cells in its GP_08_BlockSelection_Component and
-/// destroys itself.
+/// Scenery: the scene holds a block in every free cell behind the board (+z, away from the pads' row),
+/// whose modifier (GP_05_BlockModifierSpawn) dresses it when uScript starts: turns its walls, sets
+/// its height, hides each wall that meets a block of the same height (its rays look once the board is
+/// built), rolls an obstacle (spawned by name from Resources), records the obstacle's cells in its
+/// GP_08_BlockSelection_Component and destroys itself.
 /// Pig points: a block prefab's "PigPoints", one in each neighbour cell, each with PigPoint and
 /// GP_20_PointUpdate. On "BlockUpdate" a point moves to the edge of a connecting neighbour block of
 /// the right height, or hides.
@@ -28,7 +28,13 @@ public static class LevelBlocks
     public static readonly string[] ConnectingBlocks = { "BlockModifier0", "BlockModifier1", "BlockModifier2", "BlockModifier14", "BlockModifier16" };
     public const float HeightDiff = 2.5f;
 
-    /// <summary>The obstacle prefabs and "SCENERY", which dresses the cells behind the board on "LevelStart".</summary>
+    // Where the scenery blocks stand in the scene (x, z): the free cells behind the shipped board (+z).
+    public static readonly Vector2[] SceneryCells =
+    {
+        new Vector2(75f, 15f), new Vector2(0f, 15f), new Vector2(30f, 15f), new Vector2(45f, 15f), new Vector2(15f, 30f), new Vector2(60f, 15f),
+    };
+
+    /// <summary>The obstacle prefabs and "SCENERY" with its blocks, which their modifiers (GP_05) dress.</summary>
     public static void Scenery()
     {
         foreach (string name in LandObstacles)
@@ -36,26 +42,7 @@ public static class LevelBlocks
         foreach (string name in WaterObstacles) Obstacle(name);
 
         GameObject scenery = new GameObject("SCENERY");
-        scenery.AddComponent<uScript_CustomEvent>().OnCustomEvent += (sender, args) =>
-        {
-            if (args.EventName == "LevelStart") SurroundBoard(scenery.transform);
-        };
-    }
-
-    private static void SurroundBoard(Transform scenery)
-    {
-        var board = new HashSet<Vector2>();
-        foreach (string container in new[] { "WATER BLOCKS", "BUILD BLOCKS", "NO BUILD BLOCKS" })
-            foreach (Transform tile in GameObject.Find(container).transform)
-                board.Add(new Vector2(tile.position.x, tile.position.z));
-
-        var behind = new List<Vector2>();
-        foreach (Vector2 cell in board)
-        {
-            var back = new Vector2(cell.x, cell.y + 15f);
-            if (!board.Contains(back) && !behind.Contains(back)) behind.Add(back);
-        }
-        foreach (Vector2 cell in behind) SceneryBlock(new Vector3(cell.x, 0f, cell.y), scenery);
+        foreach (Vector2 cell in SceneryCells) SceneryBlock(new Vector3(cell.x, 0f, cell.y), scenery.transform);
     }
 
     /// <summary>

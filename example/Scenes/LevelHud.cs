@@ -41,7 +41,8 @@ public static class LevelHud
 
     /// <summary>
     /// "DrawerButtons": 12 buttons, one per AvailableBlocks entry; child 0 holds the icon, child 1 the
-    /// count. The arrows scroll the row (GP_22), every button follows (Anim_12).
+    /// count; DrawerButton hands the pressed one to the drawer. The arrows scroll the row (GP_22), every
+    /// button follows (Anim_12).
     /// </summary>
     private static void DrawerButtons(Transform canvas)
     {
@@ -54,6 +55,7 @@ public static class LevelHud
             button.AddComponent<Image>();
             UI("Icon", UI("IconHolder", button.transform).transform).AddComponent<Image>();
             UI("Number", UI("NumberHolder", button.transform).transform).AddComponent<TextMeshProUGUI>();
+            button.AddComponent<DrawerButton>();
             Anim_12_IconWheel wheel = button.AddComponent<Anim_12_IconWheel_Component>().ExposedVariables;
             wheel.Scroll_Speed = 0.3f;
             wheel.Bounce_Speed = 0.1f;
@@ -127,6 +129,21 @@ public static class LevelHud
         layer.AddComponent<BoxCollider>().size = new Vector3(1f, 0.01f, 10f);
     }
 
+    public const float FeedbackDelay = 0.3f;
+
+    /// <summary>
+    /// A block the drawer places (Prefabs.Turning calls this): untagged when it is dropped, TagSwap gives
+    /// it the level graphs' tag "BlockMod" a second later; its ParticleSystem is the placement puff that
+    /// PlacementFeedbackDelay plays FeedbackDelay seconds after the drop.
+    /// </summary>
+    public static void Placed(GameObject block)
+    {
+        block.tag = "Untagged";
+        block.AddComponent<TagSwap>().Tag = "BlockMod";
+        block.AddComponent<ParticleSystem>();
+        block.AddComponent<PlacementFeedbackDelay>().DelayTime = FeedbackDelay;
+    }
+
     // Playing the drawer -------------------------------------------------------------------------
 
     public static HUD_02_BuildDrawer_Component Drawer()
@@ -135,26 +152,22 @@ public static class LevelHud
     }
 
     /// <summary>
-    /// Presses the drawer button of AvailableBlocks entry `entry` as its pointer-down trigger does (scene
-    /// data, not in the scripts): the button's block type, the button and the drag go to the drawer. A
-    /// button GP_23 removed, or one whose Image takes no pointer hits (its count ran out), gets no press.
+    /// Presses the drawer button of AvailableBlocks entry `entry`: its pointer-down trigger calls
+    /// DrawerButton.Press. A button GP_23 removed, or one whose Image takes no pointer hits (its count ran
+    /// out), gets no press.
     /// </summary>
     public static void Press(int entry)
     {
         GameObject button = GameObject.Find("DrawerButton" + entry);
         if (button == null || !button.GetComponent<Image>().raycastTarget) return;
-        string[] available = GameObject.Find("DrawerSet").GetComponent<GP_23_BlockDrawerSet_Component>().AvailableBlocks;
-        HUD_02_BuildDrawer_Component drawer = Drawer();
-        drawer.block_index = int.Parse(available[entry].Split(':')[0]);
-        drawer.Current_Block = button;
-        drawer.Drag_Bool = true;
+        button.GetComponent<DrawerButton>().Press();
     }
 
     /// <summary>
     /// Drags the block of drawer entry `entry` from the drawer (bottom of the screen) to the screen
     /// point of `target` and lets go there; then waits for the drop to play out.
     /// </summary>
-    public static void Drag(int entry, Vector3 target)
+    public static void Drag(int entry, Vector3 target, int settle = 60)
     {
         Input.SetMousePosition(new Vector3(Screen.width * 0.5f, Screen.height * 0.05f, 0f));
         Input.SetMouseButton(0, true);
@@ -165,7 +178,7 @@ public static class LevelHud
         Input.SetMousePosition(new Vector3(point.x, point.y, 0f));
         Engine.Run(5);
         Input.SetMouseButton(0, false);
-        Engine.Run(60);
+        Engine.Run(settle);
     }
 
     /// <summary>The count text of drawer entry `entry`'s button.</summary>
@@ -184,10 +197,28 @@ public static class LevelHud
         HUD_02_BuildDrawer_Component drawer = Drawer();
         int before = drawer.PlacedBlocks.Length;
         Console.WriteLine("Drag drawer block 0 (" + Count(0) + " left) onto " + tile.name + " at " + tile.position);
-        Drag(0, tile.position);
+        PlayPlacedBlock(0, tile.position);
         for (int i = before; i < drawer.PlacedBlocks.Length; i++)
             Console.WriteLine("Placed " + drawer.PlacedBlocks[i] + " at " + drawer.PlacedBlocksLocations[i] + ", grid "
                 + drawer.PlacedGridLocations[i] + ", under " + drawer.PlacedObjects[i].transform.parent.name);
         Console.WriteLine(Count(0) + " left, undo index " + GameObject.Find("UNDO").GetComponent<UndoManager>().UndoIndex);
+    }
+
+    /// <summary>
+    /// Drags drawer entry `entry` onto `target` and prints the placed block's own scripts: its tag and
+    /// puff at the drop, then TagSwap's tag a second later and PlacementFeedbackDelay's puff.
+    /// </summary>
+    public static void PlayPlacedBlock(int entry, Vector3 target)
+    {
+        HUD_02_BuildDrawer_Component drawer = Drawer();
+        int before = drawer.PlacedObjects.Length;
+        Drag(entry, target, 0);
+        int frames = 0;
+        while (drawer.PlacedObjects.Length == before && frames++ < 60) Engine.Step();
+        GameObject block = drawer.PlacedObjects[drawer.PlacedObjects.Length - 1];
+        ParticleSystem puff = block.GetComponent<ParticleSystem>();
+        Console.Write("Dropped " + block.name + " (drawer button type " + drawer.block_index + "): tag " + block.tag + ", puff " + (puff.isPlaying ? "playing" : "waiting"));
+        Engine.Run(70);
+        Console.WriteLine("; 1 s later: TagSwap tag " + block.tag + ", PlacementFeedbackDelay puff " + (puff.isPlaying ? "played" : "not played"));
     }
 }

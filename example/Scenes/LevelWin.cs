@@ -60,13 +60,13 @@ public static class LevelWin
     }
 
     /// <summary>
-    /// "WIN": its animator plays on "WinTrigger"; the clip's events start the time and the reward roll and
-    /// add the level time to the times list, and tapping the reward card activates the unlock.
+    /// "WIN": WinGuiLogic starts the win on "WinTrigger" (its animator, the time, the reward roll and the
+    /// level time in the times list under it), and tapping the reward card activates the unlock.
     /// </summary>
     private static void WinScreen()
     {
         GameObject win = Inactive("WIN", null);
-        Animator animator = win.AddComponent<Animator>();
+        win.AddComponent<Animator>();
         WinGuiLogic logic = win.AddComponent<WinGuiLogic>();
         logic.BanScript = GameObject.Find("BAN").GetComponent<BanContainer>();
         logic.TimeText = UI("TimeText", win.transform).AddComponent<TextMeshProUGUI>();
@@ -96,15 +96,7 @@ public static class LevelWin
         }
         logic.UnlockScript = unlocks;
 
-        TImerList times = TimesList(win);
-        win.AddComponent<uScript_CustomEvent>().OnCustomEvent += (sender, args) =>
-        {
-            if (args.EventName != "WinTrigger") return;
-            animator.SetTrigger("Win");
-            win.SendMessage("StartWinSequence");
-            win.SendMessage("SetNewUnlock");
-            times.RecordNewTime(logic.BanScript.GetLevelTime());
-        };
+        TimesList(win);
         win.SetActive(true);
     }
 
@@ -126,8 +118,8 @@ public static class LevelWin
     }
 
     /// <summary>
-    /// "HintButton" (HintManager) opens "HintBubble" (GrabHint: the hint's text, "Hint n/N" and the two
-    /// arrows); "HintPig" is the button's picture; "TutorialBubble" is the tutorial's animator.
+    /// "HintButton" (HintManager) opens "HintBubble" through its GrabHint (the hint's text, "Hint n/N" and
+    /// the two arrows); "HintPig" is the button's picture; "TutorialBubble" is the tutorial's animator.
     /// </summary>
     private static void HintHud()
     {
@@ -156,12 +148,7 @@ public static class LevelWin
         hints.HintBubble = bubbleAnimator;
         hints.ComponentCharacter = ':';
         grab.HintManager = button;
-        // Opening the bubble: its animator shows it and the opening clip's event loads the current hint.
-        button.AddComponent<Button>().onClick.AddListener(() =>
-        {
-            bubbleAnimator.SetBool("DisplayHint", true);
-            bubble.SendMessage("GetCurrentHint");
-        });
+        button.AddComponent<Button>().onClick.AddListener(grab.OpenHint);
         button.SetActive(true);
     }
 
@@ -251,6 +238,7 @@ public static class LevelWin
         Animator button = GameObject.Find("HintButton").GetComponent<Animator>();
         Console.WriteLine("Level time " + Mathf.Floor(ban.GetLevelTime()) + " s: hint button " + (button.GetBool("HintDisplay") ? "shown" : "hidden"));
         Click("HintButton");
+        Console.WriteLine("Hint button clicked: bubble DisplayHint " + GameObject.Find("HintBubble").GetComponent<Animator>().GetBool("DisplayHint") + ", " + Text("HintNumber"));
         var pages = new List<string> { Text("HintNumber") };
         Click("HintArrowRight");
         pages.Add(Text("HintNumber"));
@@ -276,7 +264,7 @@ public static class LevelWin
         Console.WriteLine(winner.name + " lands on the end pad");
         Win(winner);
         Animator win = GameObject.Find("WIN").GetComponent<Animator>();
-        Console.WriteLine("Win screen: time " + Text("TimeText") + ", reward " + (win.GetBool("RewardFound")
+        Console.WriteLine("Win screen (\"Win\" " + win.GetBool("Win") + "): time " + Text("TimeText") + ", reward " + (win.GetBool("RewardFound")
             ? GameObject.Find("RewardCard").GetComponent<Image>().sprite.name + " (header row " + GameObject.Find("CardHeader").GetComponent<TextManager>().TranslationIndex + ")"
             : "none") + ", times " + string.Join(" ", Times()));
         string level = GameObject.Find("LevelValues").transform.parent.name;

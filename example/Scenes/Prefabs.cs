@@ -158,6 +158,7 @@ public static class Prefabs
         Child("Mesh", block);
         LevelBlocks.PigPoints(block);
         BlockRotation.Add(block, fourWay);
+        LevelHud.Placed(block);
         return block;
     }
 }
