@@ -217,8 +217,12 @@ public static class LevelHud
         while (drawer.PlacedObjects.Length == before && frames++ < 60) Engine.Step();
         GameObject block = drawer.PlacedObjects[drawer.PlacedObjects.Length - 1];
         ParticleSystem puff = block.GetComponent<ParticleSystem>();
-        Console.Write("Dropped " + block.name + " (drawer button type " + drawer.block_index + "): tag " + block.tag + ", puff " + (puff.isPlaying ? "playing" : "waiting"));
-        Engine.Run(70);
-        Console.WriteLine("; 1 s later: TagSwap tag " + block.tag + ", PlacementFeedbackDelay puff " + (puff.isPlaying ? "played" : "not played"));
+        string tag = block.tag;
+        bool playing = puff.isPlaying;
+        Engine.Run((int)(FeedbackDelay * 60f) + 5);
+        Console.WriteLine("PlacementFeedbackDelay on " + block.name + " (drawer button type " + drawer.block_index + "): puff " + (playing ? "playing" : "waiting")
+            + " at the drop, " + (puff.isPlaying ? "played" : "not played") + " " + FeedbackDelay + " s later");
+        Engine.Run(60);
+        Console.WriteLine("TagSwap on " + block.name + ": tag " + tag + " at the drop, " + block.tag + " 1 s later");
     }
 }
