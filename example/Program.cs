@@ -16,6 +16,7 @@ public static class Program
         SceneManager.RegisterScene("PigPen", PigPenScene.Build);
         SceneManager.RegisterScene(LevelScene.SceneName, LevelScene.Build);
         SceneManager.RegisterScene(EndScene.SceneName, EndScene.Build);
+        SceneManager.RegisterScene(Dlc2Scene.SceneName, Dlc2Scene.Build);
     }
 
     public static void Main(string[] args)
@@ -34,6 +35,7 @@ public static class Program
         LevelWin.Play();
         CampaignScene.PlayAgain();
         PigPenScene.Play();
+        Dlc2Scene.Play();
         EndScene.Play();
     }
 }
