@@ -1313,7 +1313,8 @@ public partial class GP_03_PigChoice : uScriptLogic
    }
 
    /// <summary>
-   /// Sitting with PigSitIndex 3 (a boat): the boat moves the pig, this gate only paces the sit.
+   /// Sitting with PigSitIndex 3 (a boat): every 2 seconds the boat is asked to search for an arc
+   /// onward (BoatPigSearch on Block_Mod, which forwards to Boat.GetViableArc).
    /// </summary>
    private void Relay_In_559()
    {
@@ -1322,6 +1323,14 @@ public partial class GP_03_PigChoice : uScriptLogic
 
    private void Relay_Out_559()
    {
+      //Detox.ScriptEditor.Plug.(BoatPigSearch).Search.
+      {
+          BoatPigSearch targetComponent = (Block_Mod as UnityEngine.GameObject).GetComponent<BoatPigSearch>();
+          if (null != targetComponent)
+          {
+              targetComponent.Search();
+          }
+      }
    }
 
    /// <summary>

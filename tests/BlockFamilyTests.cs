@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// What the net, catapult, bouncy block, button, drawbridge and the boat's search do of their own, in
+/// What the net, catapult, bouncy block, button with its drawbridge and the boat's search do of their own, in
 /// the example's level scene (the catch rule they share with the spring is in FlightTests).
 /// </summary>
 public class BlockFamilyTests
@@ -85,46 +85,39 @@ public class BlockFamilyTests
         Assert.Equal(6f, chain.GetComponent<ArcConstructor>().ArcTime);
     }
 
+    /// <summary>
+    /// A pig coming into the switch's trigger presses the button: the button takes the pig, the linked
+    /// drawbridge comes down (its clip's event, DrawBridgeDown), and the undo puts both back up.
+    /// </summary>
     [Theory]
     [InlineData(true)]
     [InlineData(false)]
-    public void ButtonTakesThePigAndItsUndoSwitchesTheLinkOff(bool grounded)
+    public void PigPressingTheButtonBringsTheDrawbridgeDownUntilUndone(bool grounded)
     {
         Level();
         ButtonBlock button = Object.FindObjectOfType<ButtonBlock>();
-        Animator link = Object.FindObjectOfType<GP_19_Switch_Component>().Linked_Block.GetComponent<Animator>();
+        GP_19_Switch_Component switcher = Object.FindObjectOfType<GP_19_Switch_Component>();
+        DrawBridge bridge = switcher.Linked_Block.GetComponent<DrawBridge>();
         GameObject pig = LevelPigs.Pigs()[0].gameObject;
         BanContainerPersonalStorage bans = GameObject.Find("PersonalBanContainer (" + pig.name.Substring(5) + ")").GetComponent<BanContainerPersonalStorage>();
-        pig.GetComponent<BanContainerPersonal>().RecordNewBan(link.gameObject);
+        pig.GetComponent<BanContainerPersonal>().RecordNewBan(bridge.gameObject);
         if (grounded) pig.GetComponent<Animator>().SetCurrentState("Grounded");
         button.RecordUndo();
-        button.SwapPigs(pig);
-        link.SetBool("BlockAnim", true);
+        switcher.gameObject.SendMessage("OnTriggerEnter", LevelFlight.Body(pig));
         Engine.Step();
 
-        Transform placeholder = Object.FindObjectOfType<GP_19_Switch_Component>().transform.GetChild(0);
+        Transform placeholder = switcher.transform.GetChild(0);
         Assert.True(pig == null);
         Assert.True(button.ButtonState && button.GetComponent<Animator>().GetBool("BlockAnim"));
         Assert.Equal(button.TriggerPigScale, placeholder.localScale);
         Assert.Equal(grounded ? 0 : 1, bans.BanStrings.Count);
+        Assert.True(bridge.Spawnblock.activeSelf);
+        Assert.False(bridge.BuildBlock.GetComponent<BoxCollider>().enabled);
 
         button.RestoreUndo();
+        Engine.Step();
         Assert.False(button.ButtonState || button.GetComponent<Animator>().GetBool("BlockAnim"));
         Assert.Equal(Vector3.zero, placeholder.localScale);
-        Assert.False(link.GetBool("BlockAnim"));
-    }
-
-    [Fact]
-    public void DrawBridgeDownShowsItsBlockOverTheTileItLandsOn()
-    {
-        Level();
-        DrawBridge bridge = Object.FindObjectOfType<GP_19_Switch_Component>().Linked_Block.GetComponent<DrawBridge>();
-        BoxCollider tile = bridge.BuildBlock.GetComponent<BoxCollider>();
-        bridge.DrawBridgeDown();
-
-        Assert.True(bridge.Spawnblock.activeSelf);
-        Assert.False(tile.enabled);
-        bridge.DrawBridgeUp();
         Assert.False(bridge.Spawnblock.activeSelf);
     }
 

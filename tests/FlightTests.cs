@@ -113,22 +113,44 @@ public class FlightTests
         Assert.Equal(gear, pig.GetComponent<GetPigLocation>().LastBlock);
     }
 
-    [Theory]
-    [InlineData(false)]
-    [InlineData(true)]
-    public void BoatCarriesItsPigToTheLastWayPointOrWaitsAtAClosedGate(bool gate)
+    [Fact]
+    public void BoatWaitsAtAClosedGate()
     {
         GameObject pig = PigOnBlock("BlockModifier1", 0f);
         Boat boat = LevelFlight.BoatBlock(new Vector3(0f, 0f, -15f), new Vector3(15f, 0f, -15f), new Vector3(30f, 0f, -15f));
-        if (gate) LevelFlight.GateBlock(new Vector3(15f, 0f, -15f), false);
+        LevelFlight.GateBlock(new Vector3(15f, 0f, -15f), false);
         Engine.Step();
         boat.gameObject.SendMessage("OnTriggerEnter", LevelFlight.Body(pig));
         Engine.Run(120);
 
         Assert.Equal(pig.name, boat.PigString);
-        Assert.Equal(gate, boat.AtGate);
-        Assert.Equal(!gate, boat.BoatFinished);
-        Assert.Equal(gate ? new Vector3(0f, 0f, -15f) : new Vector3(30f, 0f, -15f), boat.transform.position);
+        Assert.True(boat.AtGate);
+        Assert.False(boat.BoatFinished);
+        Assert.Equal(new Vector3(0f, 0f, -15f), boat.transform.position);
+    }
+
+    /// <summary>
+    /// Level 2 from the campaign screen: its boat carries the pig to the last waypoint, where the pig's
+    /// graph (the boat-seat gate) has the boat search, and the boat throws it toward the dock. The other
+    /// pigs go first: their "SetPointNormal" reaches every pig and would stand this one up.
+    /// </summary>
+    [Fact]
+    public void BoatCarriesItsPigToTheLastWayPointWhereItsGraphHasItThrownToTheDock()
+    {
+        TestScene.Reset();
+        LevelBoat.Load(LevelBoat.Level);
+        Boat boat = Object.FindObjectOfType<Boat>();
+        GameObject pig = LevelFlight.PigOn(LevelFlight.Place("BlockModifier1", 15f, 0f));
+        foreach (Transform other in LevelPigs.Pigs()) if (other.gameObject != pig) Object.Destroy(other.gameObject);
+        Engine.Step();
+        Enter(boat, pig);
+        Engine.Run(60 * 4);
+
+        Assert.True(boat.BoatFinished);
+        Assert.Equal(new Vector3(60f, 0f, 0f), boat.BlockMod.transform.position);
+        Assert.Equal("NONE", boat.PigString);
+        Assert.Equal(boat.ChainArcs[0], pig.GetComponent<ArcDriver>().CurrentArc);
+        Assert.False(LevelPigs.Choice(pig.transform).PigSitting);
     }
 
     [Theory]

@@ -23,6 +23,7 @@ public static class Prefabs
             BlockModifier2(),
             BlockModifier14(),
             BlockModifier16(),
+            LevelBoat.BlockModifier18(), LevelBoat.BlockModifier12Dock(), LevelBoat.BoatWayPoint(),
         };
     }
 
@@ -98,6 +99,7 @@ public static class Prefabs
         spawn.AddComponent<BoxCollider>().size = new Vector3(15f, 1f, 15f);
         spawn.SetActive(false);
         block.AddComponent<DrawBridge>().Spawnblock = spawn;
+        block.AddComponent<DrawBridgeClips>();
         LevelBlocks.PigPoints(block);
         return block;
     }
@@ -120,6 +122,7 @@ public static class Prefabs
         body.AddComponent<SkinnedMeshRenderer>();
         Child("CostumeMesh", body).AddComponent<SkinnedMeshRenderer>();
         switcher.AddComponent<GP_19_Switch_Component>().LinkedBlocks = new GameObject[2];
+        LevelButton.SwitchTrigger(switcher);
         block.AddComponent<ButtonBlock>();
         LevelBlocks.PigPoints(block);
         return block;

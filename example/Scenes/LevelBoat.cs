@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using static SceneParts;
+
+/// <summary>
+/// The boat level (example/Levels/Base_Level2.txt, the campaign's level 2): a boat (BlockModifier18) on
+/// the water beside the board, its waypoints along the water, a dock (BlockModifier12) one cell to the
+/// side of its last waypoint. The boat prefab as LevelSerializer reaches it: Boat on child 7/0/2 (with
+/// the trigger a pig enters), BoatPigSearch on the block (the object the pig graph's Block_Mod names),
+/// the seat and, on the block so that they travel with it, two reference points one cell to each side
+/// and a chain arc toward each.
+/// </summary>
+public static class LevelBoat
+{
+    public const string Level = "Base_Level2";
+
+    public static GameObject BlockModifier18()
+    {
+        GameObject block = Prefabs.Modifier("BlockModifier18");
+        block.AddComponent<BlockRotationStorage>().RotationalStateStorage = new List<int>();
+        block.AddComponent<AudioSource>();
+        for (int i = 0; i < 7; i++) Child("Part" + i, block);
+        GameObject armature = Child("Armature", Child("Boat", block));
+        Child("Hull", armature);
+        Child("Deck", armature);
+        GameObject moving = Child("DynamicObject", armature);
+        moving.layer = LevelFlight.IgnoreRaycast;
+        BoxCollider box = moving.AddComponent<BoxCollider>();
+        box.isTrigger = true;
+        box.center = new Vector3(0f, 5f, 0f);
+        box.size = new Vector3(15f, 10f, 15f);
+        block.AddComponent<BoatPigSearch>().BoatScript = moving;
+
+        Boat boat = moving.AddComponent<Boat>();
+        boat.BlockMod = block;
+        boat.BlockAnimator = block.GetComponent<Animator>();
+        boat.BoatSpeed = 2f;
+        boat.WayPoints = new List<Transform>();
+        boat.SitPoint = Child("SitPoint", block, new Vector3(0f, 1f, 0f));
+        boat.LocationReference1 = Child("Reference1", block, new Vector3(0f, 0f, 15f));
+        boat.LocationReference2 = Child("Reference2", block, new Vector3(0f, 0f, -15f));
+        boat.ChainArcs = new List<GameObject>
+        {
+            LevelFlight.Arc("ChainArc0", block.transform, new Vector3(0f, 1f, 0f), new Vector3(0f, 15f, 7.5f), new Vector3(0f, 0.5f, 15f)),
+            LevelFlight.Arc("ChainArc1", block.transform, new Vector3(0f, 1f, 0f), new Vector3(0f, 15f, -7.5f), new Vector3(0f, 0.5f, -15f)),
+        };
+        return block;
+    }
+
+    /// <summary>The dock a boat throws its pig onto (renamed BlockModifier12 when the level is built).</summary>
+    public static GameObject BlockModifier12Dock()
+    {
+        GameObject block = Prefabs.Modifier("BlockModifier12Dock");
+        Child("Mesh", block);
+        LevelBlocks.PigPoints(block);
+        BlockRotation.Add(block, false);
+        return block;
+    }
+
+    public static GameObject BoatWayPoint()
+    {
+        return Prefabs.Prefab("BoatWayPoint");
+    }
+
+    // The host's part ------------------------------------------------------------------------------
+
+    private static readonly List<KeyValuePair<GameObject, Collider>> inside = new List<KeyValuePair<GameObject, Collider>>();
+
+    /// <summary>
+    /// One frame, then the trigger messages of that frame: every pig that has come into an enabled
+    /// trigger's box gets that trigger's OnTriggerEnter raised, once until it leaves the box.
+    /// </summary>
+    public static void Step()
+    {
+        Engine.Step();
+        foreach (Transform pig in LevelPigs.Pigs())
+        {
+            if (pig == null) continue;
+            foreach (BoxCollider trigger in UnityEngine.Object.FindObjectsOfType<BoxCollider>())
+            {
+                var entry = new KeyValuePair<GameObject, Collider>(pig.gameObject, trigger);
+                if (!trigger.isTrigger || !trigger.enabled || !trigger.bounds.Contains(pig.position)) inside.Remove(entry);
+                else if (!inside.Contains(entry))
+                {
+                    inside.Add(entry);
+                    trigger.gameObject.SendMessage("OnTriggerEnter", LevelFlight.Body(pig.gameObject), SendMessageOptions.DontRequireReceiver);
+                }
+            }
+        }
+    }
+
+    /// <summary>The campaign screen, its Base campaign shown, and `level`'s button clicked: SceneLoader loads the level.</summary>
+    public static void Load(string level)
+    {
+        SceneManager.LoadScene(CampaignScene.SceneName);
+        Engine.Run(60);
+        MenuScene.Click("Campaign_Button");
+        Engine.Run(30);
+        CampaignScene.ClickLevel(level);
+        Engine.Run(180);
+    }
+
+    /// <summary>
+    /// Level 2, chosen on the campaign screen: the pigs walk; one walks onto the boat, which carries it to
+    /// its last waypoint, where the pig's graph asks the boat to search and the boat throws the pig to the dock.
+    /// </summary>
+    public static void Play()
+    {
+        Console.WriteLine("== Boat (" + Level + ") ==");
+        Load(Level);
+        Boat boat = UnityEngine.Object.FindObjectOfType<Boat>();
+        Console.WriteLine("Loaded " + SceneManager.GetActiveScene().name + " with " + PlayerPrefs.GetString("LevelSerialization").Split('#')[0]
+            + ": boat at " + Format(boat.BlockMod.transform.position) + ", waypoints " + string.Join(" ", boat.WayPoints.ConvertAll(w => Format(w.position))));
+        string seated = "NONE";
+        for (int frame = 0; frame < 60 * 40 && boat.PigString == seated; frame++)
+        {
+            Step();
+            if (boat.PigString != "NONE" && seated == "NONE")
+            {
+                seated = boat.PigString;
+                Console.WriteLine("Pig " + seated + " walked onto the boat at " + Format(boat.BlockMod.transform.position));
+            }
+        }
+        if (seated == "NONE")
+        {
+            Console.WriteLine("No pig reached the boat");
+            return;
+        }
+        GameObject pig = GameObject.Find(seated);
+        ArcDriver driver = pig.GetComponent<ArcDriver>();
+        for (int frame = 0; frame < 60 * 10 && !driver.PigArching; frame++) Step();
+        Console.WriteLine("Boat at its last waypoint " + Format(boat.BlockMod.transform.position) + " (finished " + boat.BoatFinished
+            + "); the pig's graph had it search: pig on " + (driver.PigArching ? driver.CurrentArc.name : "no arc") + ", boat holds " + boat.PigString);
+        Vector3 end = driver.CurrentArc.transform.GetChild(2).position;
+        for (int frame = 0; frame < 60 * 10 && driver.PigArching && Vector3.Distance(pig.transform.position, end) >= 1.5f; frame++) Step();
+        Console.WriteLine("Pig " + pig.name + " comes down at " + Format(pig.transform.position) + " toward "
+            + pig.GetComponent<GetPigLocation>().LastBlock.name + " at " + Format(pig.GetComponent<GetPigLocation>().LastBlock.transform.position));
+    }
+
+    private static string Format(Vector3 v)
+    {
+        return "(" + Mathf.Round(v.x * 100f) / 100f + ", " + Mathf.Round(v.y * 100f) / 100f + ", " + Mathf.Round(v.z * 100f) / 100f + ")";
+    }
+}

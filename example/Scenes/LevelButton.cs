@@ -1,0 +1,68 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Level 1's button (BlockModifier16) and the drawbridge it links (BlockModifier14). The button's switch
+/// (GP_19_Switch_Component) carries the trigger a pig presses it by; the drawbridge's clips are played by
+/// the host (DrawBridgeClips).
+/// </summary>
+public static class LevelButton
+{
+    /// <summary>The trigger on the button's switch: a cell wide, on the layer rays ignore.</summary>
+    public static void SwitchTrigger(GameObject switcher)
+    {
+        switcher.layer = LevelFlight.IgnoreRaycast;
+        BoxCollider box = switcher.AddComponent<BoxCollider>();
+        box.isTrigger = true;
+        box.center = new Vector3(0f, 2.5f, 0f);
+        box.size = new Vector3(15f, 5f, 15f);
+    }
+
+    /// <summary>
+    /// Level 1, chosen on the campaign screen: a block from the drawer before the button, then the pigs
+    /// walk (the host raising the trigger messages) until one presses the button; the drawbridge comes down.
+    /// </summary>
+    public static void Play()
+    {
+        Console.WriteLine("== Button (Base_Level1) ==");
+        LevelBoat.Load("Base_Level1");
+        ButtonBlock button = UnityEngine.Object.FindObjectOfType<ButtonBlock>();
+        DrawBridge bridge = UnityEngine.Object.FindObjectOfType<DrawBridge>();
+        LevelHud.Drag(0, new Vector3(15f, 0f, 0f));
+        string before = string.Join(" ", LevelPigs.Pigs().ConvertAll(p => p.name));
+        for (int frame = 0; frame < 60 * 60 && !button.ButtonState; frame++) LevelBoat.Step();
+        if (!button.ButtonState)
+        {
+            Console.WriteLine("No pig reached the button");
+            return;
+        }
+        LevelBoat.Step();
+        string pressed = before;
+        foreach (Transform pig in LevelPigs.Pigs()) pressed = pressed.Replace(pig.name, "").Trim();
+        Console.WriteLine("Pig " + pressed + " pressed the button at " + Format(button.transform.position) + ": the button holds it ("
+            + button.GetComponent<Animator>().GetBool("BlockAnim") + "), " + bridge.name + " " + bridge.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Down")
+            + " down, its bridge block shown " + bridge.Spawnblock.activeSelf + " over " + bridge.BuildBlock.name + " (collider on " + bridge.BuildBlock.GetComponent<BoxCollider>().enabled + ")");
+    }
+
+    private static string Format(Vector3 v)
+    {
+        return "(" + Mathf.Round(v.x * 100f) / 100f + ", " + Mathf.Round(v.y * 100f) / 100f + ", " + Mathf.Round(v.z * 100f) / 100f + ")";
+    }
+}
+
+/// <summary>
+/// Unity's part for the drawbridge's Animator (the stand-in plays no clips): "BlockAnim" on takes it to its
+/// "Down" state, whose clip event calls DrawBridge.DrawBridgeDown; off takes it to "Up" (DrawBridgeUp).
+/// </summary>
+public class DrawBridgeClips : MonoBehaviour
+{
+    void Update()
+    {
+        Animator animator = GetComponent<Animator>();
+        bool down = animator.GetBool("BlockAnim");
+        if (down == animator.GetCurrentAnimatorStateInfo(0).IsName("Down")) return;
+        animator.SetCurrentState(down ? "Down" : "Up");
+        if (down) GetComponent<DrawBridge>().DrawBridgeDown();
+        else GetComponent<DrawBridge>().DrawBridgeUp();
+    }
+}
