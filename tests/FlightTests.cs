@@ -140,14 +140,14 @@ public class FlightTests
         TestScene.Reset();
         LevelBoat.Load(LevelBoat.Level);
         Boat boat = Object.FindObjectOfType<Boat>();
-        GameObject pig = LevelFlight.PigOn(LevelFlight.Place("BlockModifier1", 15f, 0f));
+        GameObject pig = LevelFlight.PigOn(LevelFlight.Place("BlockModifier1", 0f, 0f));
         foreach (Transform other in LevelPigs.Pigs()) if (other.gameObject != pig) Object.Destroy(other.gameObject);
         Engine.Step();
         Enter(boat, pig);
         Engine.Run(60 * 4);
 
         Assert.True(boat.BoatFinished);
-        Assert.Equal(new Vector3(60f, 0f, 0f), boat.BlockMod.transform.position);
+        Assert.Equal(new Vector3(-15f, 0f, 30f), boat.BlockMod.transform.position);
         Assert.Equal("NONE", boat.PigString);
         Assert.Equal(boat.ChainArcs[0], pig.GetComponent<ArcDriver>().CurrentArc);
         Assert.False(LevelPigs.Choice(pig.transform).PigSitting);

@@ -32,6 +32,7 @@ public static class LevelBoat
         box.center = new Vector3(0f, 5f, 0f);
         box.size = new Vector3(15f, 10f, 15f);
         block.AddComponent<BoatPigSearch>().BoatScript = moving;
+        Child("PointMesh", LevelSeats.Point(block, "BoatPoints", new Vector3(-4f, 0f, 0f)));
 
         Boat boat = moving.AddComponent<Boat>();
         boat.BlockMod = block;

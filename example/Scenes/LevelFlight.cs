@@ -182,6 +182,7 @@ public static class LevelFlight
     {
         GameObject block = Block(Gear);
         GearBlock gear = block.AddComponent<GearBlock>();
+        LevelSeats.GearCollision(block);
         gear.GearPoints = new[] { Child("Seat0", block, new Vector3(-4f, 2.5f, 0f)), Child("Seat1", block, new Vector3(4f, 2.5f, 0f)) };
         foreach (GameObject seat in gear.GearPoints)
         {

@@ -23,7 +23,7 @@ public static class Prefabs
             BlockModifier2(),
             BlockModifier14(),
             BlockModifier16(),
-            LevelBoat.BlockModifier18(), LevelBoat.BlockModifier12Dock(), LevelBoat.BoatWayPoint(),
+            LevelBoat.BlockModifier18(), LevelBoat.BlockModifier12Dock(), LevelBoat.BoatWayPoint(), LevelSeats.BenchBlock(),
         };
     }
 
