@@ -147,7 +147,7 @@ public class FlightTests
         Engine.Run(60 * 4);
 
         Assert.True(boat.BoatFinished);
-        Assert.Equal(new Vector3(-15f, 0f, 30f), boat.BlockMod.transform.position);
+        Assert.Equal(new Vector3(-15f, 0f, 45f), boat.BlockMod.transform.position);
         Assert.Equal("NONE", boat.PigString);
         Assert.Equal(boat.ChainArcs[0], pig.GetComponent<ArcDriver>().CurrentArc);
         Assert.False(LevelPigs.Choice(pig.transform).PigSitting);

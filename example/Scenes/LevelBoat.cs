@@ -117,27 +117,55 @@ public static class LevelBoat
         string seated = "NONE";
         for (int frame = 0; frame < 60 * 40 && boat.PigString == seated; frame++)
         {
-            Step();
+            Frame();
             if (boat.PigString != "NONE" && seated == "NONE")
             {
                 seated = boat.PigString;
                 Console.WriteLine("Pig " + seated + " walked onto the boat at " + Format(boat.BlockMod.transform.position));
             }
         }
-        if (seated == "NONE")
+        if (seated == "NONE") Console.WriteLine("No pig reached the boat");
+        else
         {
-            Console.WriteLine("No pig reached the boat");
-            return;
+            GameObject pig = GameObject.Find(seated);
+            ArcDriver driver = pig.GetComponent<ArcDriver>();
+            for (int frame = 0; frame < 60 * 10 && !driver.PigArching; frame++) Frame();
+            Console.WriteLine("Boat at " + Format(boat.BlockMod.transform.position) + ", finished " + boat.BoatFinished + "; "
+                + (driver.PigArching ? "its pig's graph had it search: " + pig.name + " thrown along " + driver.CurrentArc.name
+                    : pig.name + " not thrown (sitting " + LevelPigs.Choice(pig.transform).PigSitting + "), boat holds " + boat.PigString));
+            if (driver.PigArching)
+            {
+                Vector3 end = driver.CurrentArc.transform.GetChild(2).position;
+                for (int frame = 0; frame < 60 * 10 && driver.PigArching && Vector3.Distance(pig.transform.position, end) >= 1.5f; frame++) Frame();
+                Console.WriteLine("Pig " + pig.name + " comes down at " + Format(pig.transform.position) + " over the receiving block's cell " + Format(end));
+            }
         }
-        GameObject pig = GameObject.Find(seated);
-        ArcDriver driver = pig.GetComponent<ArcDriver>();
-        for (int frame = 0; frame < 60 * 10 && !driver.PigArching; frame++) Step();
-        Console.WriteLine("Boat at its last waypoint " + Format(boat.BlockMod.transform.position) + " (finished " + boat.BoatFinished
-            + "); the pig's graph had it search: pig on " + (driver.PigArching ? driver.CurrentArc.name : "no arc") + ", boat holds " + boat.PigString);
-        Vector3 end = driver.CurrentArc.transform.GetChild(2).position;
-        for (int frame = 0; frame < 60 * 10 && driver.PigArching && Vector3.Distance(pig.transform.position, end) >= 1.5f; frame++) Step();
-        Console.WriteLine("Pig " + pig.name + " comes down at " + Format(pig.transform.position) + " toward "
-            + pig.GetComponent<GetPigLocation>().LastBlock.name + " at " + Format(pig.GetComponent<GetPigLocation>().LastBlock.transform.position));
+        for (int frame = 0; frame < 60 * 30 && !benchLeft; frame++) Frame();
+        if (benched == null) Console.WriteLine("No pig sat on the bench");
+    }
+
+    private static GP_03_PigChoice_Component benched;
+    private static bool benchLeft;
+
+    // One frame (with its trigger messages), and the bench: the pig that sits on it, and where it goes when it gets up.
+    private static void Frame()
+    {
+        Step();
+        foreach (Transform walker in LevelPigs.Pigs())
+        {
+            GP_03_PigChoice_Component choice = LevelPigs.Choice(walker);
+            if (benched == null && choice.PigSitting && choice.PigSitIndex == 2)
+            {
+                benched = choice;
+                Console.WriteLine("Pig " + walker.name + " sits on the " + choice.Block_Mod.name + " at " + Format(choice.Block_Mod.transform.position) + " (seat " + choice.Target_Child.name + ")");
+            }
+            else if (benched == choice && !benchLeft && !choice.PigSitting)
+            {
+                benchLeft = true;
+                Console.WriteLine("Pig " + walker.name + " looks where the bench points (its SEcondaryPigPoint) and gets up for the point at "
+                    + Format(choice.Current_Target.transform.position) + " on " + choice.Current_Target.GetComponent<PigPoint>().ParentBlock.name);
+            }
+        }
     }
 
     private static string Format(Vector3 v)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -8,14 +9,18 @@ using UnityEngine;
 /// </summary>
 public static class LevelButton
 {
-    /// <summary>The trigger on the button's switch: a cell wide, on the layer rays ignore.</summary>
+    /// <summary>
+    /// The trigger on the button's switch, on the layer rays ignore: it reaches over the button's edges to
+    /// where its pig points stand (12 units out, on the neighbours' edges), so the pig that reaches the
+    /// button presses it.
+    /// </summary>
     public static void SwitchTrigger(GameObject switcher)
     {
         switcher.layer = LevelFlight.IgnoreRaycast;
         BoxCollider box = switcher.AddComponent<BoxCollider>();
         box.isTrigger = true;
         box.center = new Vector3(0f, 2.5f, 0f);
-        box.size = new Vector3(15f, 5f, 15f);
+        box.size = new Vector3(27f, 5f, 27f);
     }
 
     /// <summary>
@@ -28,20 +33,21 @@ public static class LevelButton
         LevelBoat.Load("Base_Level1");
         ButtonBlock button = UnityEngine.Object.FindObjectOfType<ButtonBlock>();
         DrawBridge bridge = UnityEngine.Object.FindObjectOfType<DrawBridge>();
-        LevelHud.Drag(0, new Vector3(15f, 0f, 0f));
-        string before = string.Join(" ", LevelPigs.Pigs().ConvertAll(p => p.name));
+        // The second tile's near edge: its middle is hidden behind the scenery from this camera.
+        LevelHud.Drag(0, new Vector3(0f, 0f, 0f));
+        LevelHud.Drag(0, new Vector3(15f, 0f, -6f));
+        List<Transform> pigs = LevelPigs.Pigs();
         for (int frame = 0; frame < 60 * 60 && !button.ButtonState; frame++) LevelBoat.Step();
         if (!button.ButtonState)
         {
-            Console.WriteLine("No pig reached the button");
+            Console.WriteLine("No pig reached the button in 60 s; pigs at " + string.Join(" ", LevelPigs.Pigs().ConvertAll(p => Format(p.position))));
             return;
         }
         LevelBoat.Step();
-        string pressed = before;
-        foreach (Transform pig in LevelPigs.Pigs()) pressed = pressed.Replace(pig.name, "").Trim();
-        Console.WriteLine("Pig " + pressed + " pressed the button at " + Format(button.transform.position) + ": the button holds it ("
-            + button.GetComponent<Animator>().GetBool("BlockAnim") + "), " + bridge.name + " " + bridge.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Down")
-            + " down, its bridge block shown " + bridge.Spawnblock.activeSelf + " over " + bridge.BuildBlock.name + " (collider on " + bridge.BuildBlock.GetComponent<BoxCollider>().enabled + ")");
+        string presser = pigs.Find(p => p == null)?.name;
+        Console.WriteLine("Pig " + presser + " pressed the button at " + Format(button.transform.position) + " (BlockAnim " + button.GetComponent<Animator>().GetBool("BlockAnim")
+            + ", the pig taken); " + bridge.name + " in its " + (bridge.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Down") ? "Down" : "Up") + " state: bridge block shown "
+            + bridge.Spawnblock.activeSelf + " over " + bridge.BuildBlock.name + ", its collider on " + bridge.BuildBlock.GetComponent<BoxCollider>().enabled);
     }
 
     private static string Format(Vector3 v)

@@ -7,8 +7,8 @@ using static SceneParts;
 /// The level's seats. The gear's mesh carries GearCollision (seats a pig that hops onto it; the host
 /// raises its OnCollisionEnter). "Bench": a block whose seat point (child "SitPoint2", two levels under
 /// the block as the pig graph reads a point's block) seats a pig with PigSitIndex 2; while the pig sits,
-/// its graph asks the bench's SEcondaryPigPoint which cells to look in next (the bench's own and one
-/// cell along +x).
+/// its graph asks the bench's SEcondaryPigPoint which cells to look in next (the bench's own and the
+/// next two along +x).
 /// </summary>
 public static class LevelSeats
 {
@@ -25,7 +25,7 @@ public static class LevelSeats
         block.AddComponent<BlockRotationStorage>().RotationalStateStorage = new List<int>();
         Child("Mesh", block);
         Child("SitPoint2", Point(block, "Seats", new Vector3(-4f, 0f, 0f)));
-        block.AddComponent<SEcondaryPigPoint>().LocationReferences = new List<GameObject> { Child("Look", block, new Vector3(30f, 0f, 0f)) };
+        block.AddComponent<SEcondaryPigPoint>().LocationReferences = new List<GameObject> { Child("Look", block, new Vector3(15f, 0f, 0f)), Child("LookFar", block, new Vector3(30f, 0f, 0f)) };
         return block;
     }
 
