@@ -130,25 +130,22 @@ public class FlightTests
     }
 
     /// <summary>
-    /// Level 2 from the campaign screen: its boat carries the pig to the last waypoint, where the pig's
-    /// graph (the boat-seat gate) has the boat search, and the boat throws it toward the dock. The other
-    /// pigs go first: their "SetPointNormal" reaches every pig and would stand this one up.
+    /// Level 2 from the campaign screen: a pig walks from the start pad onto its boat (the host raising the
+    /// trigger), which carries it to the last waypoint, where the pig's graph (the boat-seat gate) has the
+    /// boat search, and the boat throws it toward the dock.
     /// </summary>
     [Fact]
-    public void BoatCarriesItsPigToTheLastWayPointWhereItsGraphHasItThrownToTheDock()
+    public void PigWalksOntoTheBoatAndIsThrownToTheDockAtTheLastWayPoint()
     {
         TestScene.Reset();
         LevelBoat.Load(LevelBoat.Level);
         Boat boat = Object.FindObjectOfType<Boat>();
-        GameObject pig = LevelFlight.PigOn(LevelFlight.Place("BlockModifier1", 0f, 0f));
-        foreach (Transform other in LevelPigs.Pigs()) if (other.gameObject != pig) Object.Destroy(other.gameObject);
-        Engine.Step();
-        Enter(boat, pig);
-        Engine.Run(60 * 4);
+        for (int i = 0; i < 600 && boat.PigString == "NONE"; i++) LevelBoat.Step();
+        GameObject pig = GameObject.Find(boat.PigString);
+        for (int i = 0; i < 600 && boat.PigString != "NONE"; i++) LevelBoat.Step();
 
         Assert.True(boat.BoatFinished);
         Assert.Equal(new Vector3(-15f, 0f, 45f), boat.BlockMod.transform.position);
-        Assert.Equal("NONE", boat.PigString);
         Assert.Equal(boat.ChainArcs[0], pig.GetComponent<ArcDriver>().CurrentArc);
         Assert.False(LevelPigs.Choice(pig.transform).PigSitting);
     }

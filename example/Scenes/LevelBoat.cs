@@ -30,9 +30,9 @@ public static class LevelBoat
         BoxCollider box = moving.AddComponent<BoxCollider>();
         box.isTrigger = true;
         box.center = new Vector3(0f, 5f, 0f);
-        box.size = new Vector3(15f, 10f, 15f);
+        box.size = new Vector3(14f, 10f, 14f);
         block.AddComponent<BoatPigSearch>().BoatScript = moving;
-        Child("PointMesh", LevelSeats.Point(block, "BoatPoints", new Vector3(-4f, 0f, 0f)));
+        Child("PointMesh", LevelSeats.Point(block, "BoatPoints", new Vector3(-7f, 0f, 0f)));
 
         Boat boat = moving.AddComponent<Boat>();
         boat.BlockMod = block;
@@ -92,7 +92,10 @@ public static class LevelBoat
         }
     }
 
-    /// <summary>The campaign screen, its Base campaign shown, and `level`'s button clicked: SceneLoader loads the level.</summary>
+    /// <summary>
+    /// The campaign screen, its Base campaign shown, and `level`'s button clicked: SceneLoader loads the level;
+    /// runs until its pigs have spawned.
+    /// </summary>
     public static void Load(string level)
     {
         SceneManager.LoadScene(CampaignScene.SceneName);
@@ -100,7 +103,7 @@ public static class LevelBoat
         MenuScene.Click("Campaign_Button");
         Engine.Run(30);
         CampaignScene.ClickLevel(level);
-        Engine.Run(180);
+        for (int frame = 0; frame < 600 && (GameObject.Find("PIGS") == null || LevelPigs.Pigs().Count == 0); frame++) Engine.Step();
     }
 
     /// <summary>
@@ -137,34 +140,30 @@ public static class LevelBoat
             {
                 Vector3 end = driver.CurrentArc.transform.GetChild(2).position;
                 for (int frame = 0; frame < 60 * 10 && driver.PigArching && Vector3.Distance(pig.transform.position, end) >= 1.5f; frame++) Frame();
-                Console.WriteLine("Pig " + pig.name + " comes down at " + Format(pig.transform.position) + " over the receiving block's cell " + Format(end));
+                GameObject dock = GameObject.Find("BlockModifier12");
+                LevelSeats.Hit(pig, dock, Vector3.up);
+                Console.WriteLine("Pig " + pig.name + " comes down on the " + dock.name + " at " + Format(dock.transform.position) + ": at " + Format(pig.transform.position)
+                    + ", hops on " + driver.CurrentArc.name + ", last blocks " + pig.GetComponent<GetPigLocation>().SecondaryBlock.name + ", " + pig.GetComponent<GetPigLocation>().LastBlock.name);
             }
         }
-        for (int frame = 0; frame < 60 * 30 && !benchLeft; frame++) Frame();
+        for (int frame = 0; frame < 60 * 30 && benched == null; frame++) Frame();
         if (benched == null) Console.WriteLine("No pig sat on the bench");
     }
 
     private static GP_03_PigChoice_Component benched;
-    private static bool benchLeft;
 
-    // One frame (with its trigger messages), and the bench: the pig that sits on it, and where it goes when it gets up.
+    // One frame (with its trigger messages), and the bench: the pig that sits on it, and where it goes from there.
     private static void Frame()
     {
         Step();
         foreach (Transform walker in LevelPigs.Pigs())
         {
             GP_03_PigChoice_Component choice = LevelPigs.Choice(walker);
-            if (benched == null && choice.PigSitting && choice.PigSitIndex == 2)
-            {
-                benched = choice;
-                Console.WriteLine("Pig " + walker.name + " sits on the " + choice.Block_Mod.name + " at " + Format(choice.Block_Mod.transform.position) + " (seat " + choice.Target_Child.name + ")");
-            }
-            else if (benched == choice && !benchLeft && !choice.PigSitting)
-            {
-                benchLeft = true;
-                Console.WriteLine("Pig " + walker.name + " looks where the bench points (its SEcondaryPigPoint) and gets up for the point at "
-                    + Format(choice.Current_Target.transform.position) + " on " + choice.Current_Target.GetComponent<PigPoint>().ParentBlock.name);
-            }
+            if (benched != null || choice.PigSitIndex != 2) continue;
+            benched = choice;
+            Transform bench = GameObject.Find(LevelSeats.Bench).transform;
+            Console.WriteLine("Pig " + walker.name + " sat on the " + bench.name + " at " + Format(bench.position) + " (seat " + bench.GetChild(1).GetChild(0).GetChild(0).name
+                + ", PigSitIndex 2), sitting " + choice.PigSitting + ", next point " + Format(choice.Current_Target.transform.position) + " on " + choice.Current_Target.GetComponent<PigPoint>().ParentBlock.name);
         }
     }
 
