@@ -105,13 +105,15 @@ public static class LevelPigs
     }
 
     /// <summary>
-    /// Lets the spawned pigs walk round the start pad for ten seconds (idling now and then), then prints per
-    /// pig the points it reached, in order, and where it stands. Then one pig goes on alone on the level.
+    /// Drops a block from the drawer onto the build tile next to the start pad, lets the spawned pigs
+    /// walk for thirty seconds (idling now and then) and prints per pig the points it reached, in order,
+    /// where it stands and the block of the last pig point it recorded.
     /// </summary>
     public static void Play()
     {
+        LevelHud.Drag(0, Vector3.zero);
         var reached = new Dictionary<Transform, List<Vector3>>();
-        for (int frame = 0; frame < 60 * 10; frame++)
+        for (int frame = 0; frame < 60 * 30; frame++)
         {
             Engine.Step();
             foreach (Transform pig in Pigs())
@@ -124,20 +126,11 @@ public static class LevelPigs
             }
         }
         foreach (Transform pig in Pigs())
+        {
+            PigPoint recorded = Array.Find(UnityEngine.Object.FindObjectsOfType<PigPoint>(), p => p.InputPig == pig.gameObject);
             Console.WriteLine("Pig " + pig.name + " walked to " + (reached[pig].Count == 0 ? "no point" : string.Join(", ", reached[pig].ConvertAll(Format)))
-                + "; now at " + Format(pig.position));
-
-        // Once blocks with pig points stand on the level, a pig's "SetPointPriority" reaches every pig, and
-        // one with no priority point in reach throws in GetClosestPoint. One pig alone, set down on block 0,
-        // walks to the point of the drawbridge next to it and records it.
-        Transform alone = Pigs()[0];
-        foreach (Transform other in Pigs().GetRange(1, Pigs().Count - 1)) UnityEngine.Object.Destroy(other.gameObject);
-        alone.position = new Vector3(45f, 0f, 0f);
-        uScriptCustomEvent.SendCustomEventDown("StopMovement", null, alone.gameObject);
-        Engine.Run(60);
-        PigPoint recorded = Array.Find(UnityEngine.Object.FindObjectsOfType<PigPoint>(), p => p.InputPig == alone.gameObject);
-        Console.WriteLine("Pig " + alone.name + " alone from (45, 0, 0): now at " + Format(alone.position)
-            + (recorded == null ? ", no point recorded" : ", recorded the point at " + Format(recorded.transform.position) + " on " + recorded.ParentBlock.name));
+                + "; now at " + Format(pig.position) + (recorded == null ? "" : ", recorded the point on " + recorded.ParentBlock.name + " " + Format(recorded.ParentBlock.transform.position)));
+        }
     }
 
     private static string Format(Vector3 v)

@@ -69,7 +69,16 @@ public static class uScriptCustomEvent
       {
          if (receiver == null || !receiver.gameObject.activeInHierarchy) continue;
          if (!receiver.Accepts(eventData) || !reaches(receiver)) continue;
-         receiver.Receive(eventName, eventData, sender);
+         // The runtime delivers through Unity's SendMessage: an exception in a receiver is logged
+         // there and the sender and the other receivers go on.
+         try
+         {
+            receiver.Receive(eventName, eventData, sender);
+         }
+         catch (System.Exception e)
+         {
+            Debug.LogException(e);
+         }
       }
    }
 }
