@@ -59,7 +59,7 @@ public class PigTests
 
         Engine.Run(12);
         Assert.Equal(point.gameObject, LevelPigs.Choice(pig).Current_Target);
-        Engine.Run(12);
+        Engine.Run(20);
         Assert.True(pig.position.x >= 48f);
         Assert.Equal(pig.gameObject, point.InputPig);
         Assert.True(point.PointLock);
@@ -110,6 +110,25 @@ public class PigTests
         location.transform.position = new Vector3(45f, 3f, 0f);
         Assert.Empty(location.CullbyLocation(points, new Vector2(45f, 0f)));
         Assert.Equal(near, location.GetClosestPoint(points));
+    }
+
+    [Fact]
+    public void AWalkClipGivesTheGraphTheSpeedOfTheDefaultOrAnUnlockedWalk()
+    {
+        TestScene.Reset();
+        PlayerPrefs.SetInt("Unlock15", 1);
+        TestScene.LoadLevel();
+        Engine.Run(33);
+        Transform pig = OnePig(new Vector3(45f, 0f, 0f));
+        PigAnimationRandomizer randomizer = pig.GetComponent<PigAnimationRandomizer>();
+        var walks = new System.Collections.Generic.HashSet<int>();
+        for (int i = 0; i < 20; i++)
+        {
+            randomizer.SetWalk();
+            walks.Add(randomizer.WalkIndex);
+            Assert.Equal(randomizer.WalkSpeeds[randomizer.WalkIndex] * 10f, LevelPigs.Choice(pig).WalkSpeed);
+        }
+        Assert.Equal(new[] { 1, 2 }, walks.OrderBy(w => w));
     }
 
     private static GameObject LevelBlocksChild(GameObject block)

@@ -52,7 +52,8 @@ public static class LevelPigs
     /// <summary>
     /// The pig prefab (tag "Pigs"): "PigMesh" with its costume mesh, "Trails" (three trails, switched on by
     /// PigCollision), "AI" with the GP_03_PigChoice graph, whose Parent_Pig is the pig. PigCollision's ground
-    /// ray sees the default layer (tiles, pads).
+    /// ray sees the default layer (tiles, pads), as does PigUpright's. PigAnimationRandomizer draws the idles and
+    /// walks (walk 2 and idle 4 once "Unlock15" / "Unlock10" are set); PigAnimation plays the animator.
     /// </summary>
     public static GameObject Pig()
     {
@@ -72,7 +73,14 @@ public static class LevelPigs
         // record taken before the first walk has a rotate target.
         pig.AddComponent<RotateTowards>().target = mesh.transform;
         pig.AddComponent<SendEvent>();
-        pig.AddComponent<PigIdleAnimation>();
+        pig.AddComponent<PigAnimation>();
+        PigAnimationRandomizer randomizer = pig.AddComponent<PigAnimationRandomizer>();
+        randomizer.AnimationKeys = new List<string> { "Unlock10" };
+        randomizer.AnimationIndex = new List<int> { 4 };
+        randomizer.WalkUnlockKeys = new List<string> { "Unlock15" };
+        randomizer.WalkSpeeds = new List<float> { 0f, 0.8f, 1.2f };
+        randomizer.WalkIndexKeys = new List<int>();
+        pig.AddComponent<PigUpright>().ExcludedLayers = 1;
         pig.AddComponent<BanContainerPersonal>();
         pig.AddComponent<ArcDriver>().TrailManager = trails;
         PigCollision collision = pig.AddComponent<PigCollision>();
@@ -107,7 +115,8 @@ public static class LevelPigs
     /// <summary>
     /// Drops a block from the drawer onto the build tile next to the start pad, lets the spawned pigs
     /// walk for thirty seconds (idling now and then) and prints per pig the points it reached, in order,
-    /// where it stands and the block of the last pig point it recorded.
+    /// where it stands, the block of the last pig point it recorded and the walk speed its last walk
+    /// clip's SetWalk gave the graph.
     /// </summary>
     public static void Play()
     {
@@ -129,7 +138,8 @@ public static class LevelPigs
         {
             PigPoint recorded = Array.Find(UnityEngine.Object.FindObjectsOfType<PigPoint>(), p => p.InputPig == pig.gameObject);
             Console.WriteLine("Pig " + pig.name + " walked to " + (reached[pig].Count == 0 ? "no point" : string.Join(", ", reached[pig].ConvertAll(Format)))
-                + "; now at " + Format(pig.position) + (recorded == null ? "" : ", recorded the point on " + recorded.ParentBlock.name + " " + Format(recorded.ParentBlock.transform.position)));
+                + "; now at " + Format(pig.position) + (recorded == null ? "" : ", recorded the point on " + recorded.ParentBlock.name + " " + Format(recorded.ParentBlock.transform.position))
+                + "; walk " + pig.GetComponent<PigAnimationRandomizer>().WalkIndex + " gives GP_03 walk speed " + Choice(pig).WalkSpeed);
         }
     }
 
@@ -140,27 +150,40 @@ public static class LevelPigs
 }
 
 /// <summary>
-/// Unity's part for a pig's animator (the stand-in plays no clips): "PlayRandomIdle" plays a random idle,
-/// whose clip ends with the animation event SendEvent.Send (the graph has set its EventName, "StopMovement").
-/// A trigger fired while an idle plays waits for the idle's end, as a trigger no transition takes.
+/// Unity's part for a pig's animator (the stand-in plays no clips). The default idle clip's event is
+/// PigAnimationRandomizer.SetIdle (it picks "IdleIndex"); "PlayRandomIdle" plays that random idle, whose
+/// clip ends with the events PigAnimationRandomizer.ResetIdle and SendEvent.Send (the graph has set its
+/// EventName, "StopMovement"); a trigger fired while an idle plays waits for the idle's end. When the
+/// graph sets "Forward" above 0 the walk clip starts, and its first event is PigAnimationRandomizer.SetWalk.
 /// </summary>
-public class PigIdleAnimation : MonoBehaviour
+public class PigAnimation : MonoBehaviour
 {
     public float ClipLength = 2f;
     private float clipLeft;
+    private float defaultLeft;
+    private bool walking;
 
     void Update()
     {
         Animator animator = GetComponent<Animator>();
+        bool walk = animator.GetFloat("Forward") > 0f;
+        if (walk && !walking) GetComponent<PigAnimationRandomizer>().SetWalk();
+        walking = walk;
         if (clipLeft <= 0f && animator.GetBool("PlayRandomIdle"))
         {
-            animator.ResetTrigger("PlayRandomIdle");
             clipLeft = ClipLength;
         }
         else if (clipLeft > 0f)
         {
             clipLeft -= Time.deltaTime;
-            if (clipLeft <= 0f) GetComponent<SendEvent>().Send();
+            if (clipLeft > 0f) return;
+            GetComponent<PigAnimationRandomizer>().ResetIdle();
+            GetComponent<SendEvent>().Send();
+        }
+        else if (!walking && (defaultLeft -= Time.deltaTime) <= 0f)
+        {
+            defaultLeft = ClipLength;
+            GetComponent<PigAnimationRandomizer>().SetIdle();
         }
     }
 }
