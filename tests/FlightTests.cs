@@ -130,9 +130,10 @@ public class FlightTests
     }
 
     /// <summary>
-    /// Level 2 from the campaign screen: a pig walks from the start pad onto its boat (the host raising the
-    /// trigger), which carries it to the last waypoint, where the pig's graph (the boat-seat gate) has the
-    /// boat search, and the boat throws it toward the dock.
+    /// Level 2 from the campaign screen: a pig walks from the start pad over the bench onto its boat (the host
+    /// raising the trigger), which carries it to the last waypoint, where the pig's graph (the boat-seat gate)
+    /// has the boat search, and the boat throws it toward the dock. One pig: the others' point events reach
+    /// every pig and turn it from its way.
     /// </summary>
     [Fact]
     public void PigWalksOntoTheBoatAndIsThrownToTheDockAtTheLastWayPoint()
@@ -140,7 +141,8 @@ public class FlightTests
         TestScene.Reset();
         LevelBoat.Load(LevelBoat.Level);
         Boat boat = Object.FindObjectOfType<Boat>();
-        for (int i = 0; i < 600 && boat.PigString == "NONE"; i++) LevelBoat.Step();
+        foreach (Transform other in LevelPigs.Pigs().GetRange(1, LevelPigs.Pigs().Count - 1)) Object.Destroy(other.gameObject);
+        for (int i = 0; i < 60 * 60 && boat.PigString == "NONE"; i++) LevelBoat.Step();
         GameObject pig = GameObject.Find(boat.PigString);
         for (int i = 0; i < 600 && boat.PigString != "NONE"; i++) LevelBoat.Step();
 

@@ -117,8 +117,11 @@ public static class LevelBoat
         Boat boat = UnityEngine.Object.FindObjectOfType<Boat>();
         Console.WriteLine("Loaded " + SceneManager.GetActiveScene().name + " with " + PlayerPrefs.GetString("LevelSerialization").Split('#')[0]
             + ": boat at " + Format(boat.BlockMod.transform.position) + ", waypoints " + string.Join(" ", boat.WayPoints.ConvertAll(w => Format(w.position))));
+        // The player drops a block from the drawer (on the first build tile's near edge, which the camera sees):
+        // the drawer's "CallPriority" has the pigs look for priority points.
+        LevelHud.Drag(0, new Vector3(0f, 0f, -6f));
         string seated = "NONE";
-        for (int frame = 0; frame < 60 * 40 && boat.PigString == seated; frame++)
+        for (int frame = 0; frame < 60 * 90 && boat.PigString == seated; frame++)
         {
             Frame();
             if (boat.PigString != "NONE" && seated == "NONE")

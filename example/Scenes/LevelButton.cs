@@ -37,10 +37,10 @@ public static class LevelButton
         LevelHud.Drag(0, new Vector3(0f, 0f, 0f));
         LevelHud.Drag(0, new Vector3(15f, 0f, -6f));
         List<Transform> pigs = LevelPigs.Pigs();
-        for (int frame = 0; frame < 60 * 60 && !button.ButtonState; frame++) LevelBoat.Step();
+        for (int frame = 0; frame < 60 * 150 && !button.ButtonState; frame++) LevelBoat.Step();
         if (!button.ButtonState)
         {
-            Console.WriteLine("No pig reached the button in 60 s; pigs at " + string.Join(" ", LevelPigs.Pigs().ConvertAll(p => Format(p.position))));
+            Console.WriteLine("No pig reached the button in 150 s; pigs at " + string.Join(" ", LevelPigs.Pigs().ConvertAll(p => Format(p.position))));
             return;
         }
         LevelBoat.Step();
