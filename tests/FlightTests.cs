@@ -113,22 +113,43 @@ public class FlightTests
         Assert.Equal(gear, pig.GetComponent<GetPigLocation>().LastBlock);
     }
 
-    [Theory]
-    [InlineData(false)]
-    [InlineData(true)]
-    public void BoatCarriesItsPigToTheLastWayPointOrWaitsAtAClosedGate(bool gate)
+    [Fact]
+    public void BoatWaitsAtAClosedGate()
     {
         GameObject pig = PigOnBlock("BlockModifier1", 0f);
         Boat boat = LevelFlight.BoatBlock(new Vector3(0f, 0f, -15f), new Vector3(15f, 0f, -15f), new Vector3(30f, 0f, -15f));
-        if (gate) LevelFlight.GateBlock(new Vector3(15f, 0f, -15f), false);
+        LevelFlight.GateBlock(new Vector3(15f, 0f, -15f), false);
         Engine.Step();
         boat.gameObject.SendMessage("OnTriggerEnter", LevelFlight.Body(pig));
         Engine.Run(120);
 
         Assert.Equal(pig.name, boat.PigString);
-        Assert.Equal(gate, boat.AtGate);
-        Assert.Equal(!gate, boat.BoatFinished);
-        Assert.Equal(gate ? new Vector3(0f, 0f, -15f) : new Vector3(30f, 0f, -15f), boat.transform.position);
+        Assert.True(boat.AtGate);
+        Assert.False(boat.BoatFinished);
+        Assert.Equal(new Vector3(0f, 0f, -15f), boat.transform.position);
+    }
+
+    /// <summary>
+    /// Level 2 from the campaign screen: a pig walks from the start pad over the bench onto its boat (the host
+    /// raising the trigger), which carries it to the last waypoint, where the pig's graph (the boat-seat gate)
+    /// has the boat search, and the boat throws it toward the dock. One pig: the others' point events reach
+    /// every pig and turn it from its way.
+    /// </summary>
+    [Fact]
+    public void PigWalksOntoTheBoatAndIsThrownToTheDockAtTheLastWayPoint()
+    {
+        TestScene.Reset();
+        LevelBoat.Load(LevelBoat.Level);
+        Boat boat = Object.FindObjectOfType<Boat>();
+        foreach (Transform other in LevelPigs.Pigs().GetRange(1, LevelPigs.Pigs().Count - 1)) Object.Destroy(other.gameObject);
+        for (int i = 0; i < 60 * 60 && boat.PigString == "NONE"; i++) LevelBoat.Step();
+        GameObject pig = GameObject.Find(boat.PigString);
+        for (int i = 0; i < 600 && boat.PigString != "NONE"; i++) LevelBoat.Step();
+
+        Assert.True(boat.BoatFinished);
+        Assert.Equal(new Vector3(-15f, 0f, 45f), boat.BlockMod.transform.position);
+        Assert.Equal(boat.ChainArcs[0], pig.GetComponent<ArcDriver>().CurrentArc);
+        Assert.False(LevelPigs.Choice(pig.transform).PigSitting);
     }
 
     [Theory]

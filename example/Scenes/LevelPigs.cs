@@ -52,7 +52,8 @@ public static class LevelPigs
     /// <summary>
     /// The pig prefab (tag "Pigs"): "PigMesh" with its costume mesh, "Trails" (three trails, switched on by
     /// PigCollision), "AI" with the GP_03_PigChoice graph, whose Parent_Pig is the pig. PigCollision's ground
-    /// ray sees the default layer (tiles, pads).
+    /// ray sees the default layer (tiles, pads), as does PigUpright's. PigAnimationRandomizer draws the idles and
+    /// walks (walk 2 and idle 4 once "Unlock15" / "Unlock10" are set); PigAnimation plays the animator.
     /// </summary>
     public static GameObject Pig()
     {
@@ -72,7 +73,14 @@ public static class LevelPigs
         // record taken before the first walk has a rotate target.
         pig.AddComponent<RotateTowards>().target = mesh.transform;
         pig.AddComponent<SendEvent>();
-        pig.AddComponent<PigIdleAnimation>();
+        pig.AddComponent<PigAnimation>();
+        PigAnimationRandomizer randomizer = pig.AddComponent<PigAnimationRandomizer>();
+        randomizer.AnimationKeys = new List<string> { "Unlock10" };
+        randomizer.AnimationIndex = new List<int> { 4 };
+        randomizer.WalkUnlockKeys = new List<string> { "Unlock15" };
+        randomizer.WalkSpeeds = new List<float> { 0f, 0.8f, 1.2f };
+        randomizer.WalkIndexKeys = new List<int>();
+        pig.AddComponent<PigUpright>().ExcludedLayers = 1;
         pig.AddComponent<BanContainerPersonal>();
         pig.AddComponent<ArcDriver>().TrailManager = trails;
         PigCollision collision = pig.AddComponent<PigCollision>();
@@ -105,13 +113,16 @@ public static class LevelPigs
     }
 
     /// <summary>
-    /// Lets the spawned pigs walk round the start pad for ten seconds (idling now and then), then prints per
-    /// pig the points it reached, in order, and where it stands. Then one pig goes on alone on the level.
+    /// Drops a block from the drawer onto the build tile next to the start pad, lets the spawned pigs
+    /// walk for thirty seconds (idling now and then) and prints per pig the points it reached, in order,
+    /// where it stands, the block of the last pig point it recorded and the walk speed its last walk
+    /// clip's SetWalk gave the graph.
     /// </summary>
     public static void Play()
     {
+        LevelHud.Drag(0, Vector3.zero);
         var reached = new Dictionary<Transform, List<Vector3>>();
-        for (int frame = 0; frame < 60 * 10; frame++)
+        for (int frame = 0; frame < 60 * 30; frame++)
         {
             Engine.Step();
             foreach (Transform pig in Pigs())
@@ -124,20 +135,12 @@ public static class LevelPigs
             }
         }
         foreach (Transform pig in Pigs())
+        {
+            PigPoint recorded = Array.Find(UnityEngine.Object.FindObjectsOfType<PigPoint>(), p => p.InputPig == pig.gameObject);
             Console.WriteLine("Pig " + pig.name + " walked to " + (reached[pig].Count == 0 ? "no point" : string.Join(", ", reached[pig].ConvertAll(Format)))
-                + "; now at " + Format(pig.position));
-
-        // Once blocks with pig points stand on the level, a pig's "SetPointPriority" reaches every pig, and
-        // one with no priority point in reach throws in GetClosestPoint. One pig alone, set down on block 0,
-        // walks to the point of the drawbridge next to it and records it.
-        Transform alone = Pigs()[0];
-        foreach (Transform other in Pigs().GetRange(1, Pigs().Count - 1)) UnityEngine.Object.Destroy(other.gameObject);
-        alone.position = new Vector3(45f, 0f, 0f);
-        uScriptCustomEvent.SendCustomEventDown("StopMovement", null, alone.gameObject);
-        Engine.Run(60);
-        PigPoint recorded = Array.Find(UnityEngine.Object.FindObjectsOfType<PigPoint>(), p => p.InputPig == alone.gameObject);
-        Console.WriteLine("Pig " + alone.name + " alone from (45, 0, 0): now at " + Format(alone.position)
-            + (recorded == null ? ", no point recorded" : ", recorded the point at " + Format(recorded.transform.position) + " on " + recorded.ParentBlock.name));
+                + "; now at " + Format(pig.position) + (recorded == null ? "" : ", recorded the point on " + recorded.ParentBlock.name + " " + Format(recorded.ParentBlock.transform.position))
+                + "; walk " + pig.GetComponent<PigAnimationRandomizer>().WalkIndex + " gives GP_03 walk speed " + Choice(pig).WalkSpeed);
+        }
     }
 
     private static string Format(Vector3 v)
@@ -147,27 +150,40 @@ public static class LevelPigs
 }
 
 /// <summary>
-/// Unity's part for a pig's animator (the stand-in plays no clips): "PlayRandomIdle" plays a random idle,
-/// whose clip ends with the animation event SendEvent.Send (the graph has set its EventName, "StopMovement").
-/// A trigger fired while an idle plays waits for the idle's end, as a trigger no transition takes.
+/// Unity's part for a pig's animator (the stand-in plays no clips). The default idle clip's event is
+/// PigAnimationRandomizer.SetIdle (it picks "IdleIndex"); "PlayRandomIdle" plays that random idle, whose
+/// clip ends with the events PigAnimationRandomizer.ResetIdle and SendEvent.Send (the graph has set its
+/// EventName, "StopMovement"); a trigger fired while an idle plays waits for the idle's end. When the
+/// graph sets "Forward" above 0 the walk clip starts, and its first event is PigAnimationRandomizer.SetWalk.
 /// </summary>
-public class PigIdleAnimation : MonoBehaviour
+public class PigAnimation : MonoBehaviour
 {
     public float ClipLength = 2f;
     private float clipLeft;
+    private float defaultLeft;
+    private bool walking;
 
     void Update()
     {
         Animator animator = GetComponent<Animator>();
+        bool walk = animator.GetFloat("Forward") > 0f;
+        if (walk && !walking) GetComponent<PigAnimationRandomizer>().SetWalk();
+        walking = walk;
         if (clipLeft <= 0f && animator.GetBool("PlayRandomIdle"))
         {
-            animator.ResetTrigger("PlayRandomIdle");
             clipLeft = ClipLength;
         }
         else if (clipLeft > 0f)
         {
             clipLeft -= Time.deltaTime;
-            if (clipLeft <= 0f) GetComponent<SendEvent>().Send();
+            if (clipLeft > 0f) return;
+            GetComponent<PigAnimationRandomizer>().ResetIdle();
+            GetComponent<SendEvent>().Send();
+        }
+        else if (!walking && (defaultLeft -= Time.deltaTime) <= 0f)
+        {
+            defaultLeft = ClipLength;
+            GetComponent<PigAnimationRandomizer>().SetIdle();
         }
     }
 }
