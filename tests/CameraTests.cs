@@ -3,7 +3,7 @@ using Xunit;
 
 /// <summary>
 /// The camera in the example's level scene (Base_Level1): GP_07_CameraMovement pans "CameraRail"
-/// (which starts at (60, 0, 60)) through BoundPosition, whose limits GP_27 sets (x 0..105, z -15..30),
+/// (which starts at (60, 0, 60)) through BoundPosition, whose limits GP_27 sets (x 0..105, z -30..30),
 /// and sends "BlockRotate" on a tap on a block; PinchZoomWork zooms "Main Camera" with the wheel.
 /// </summary>
 public class CameraTests
@@ -48,7 +48,7 @@ public class CameraTests
         Mouse(1500f, 700f, true);
         for (int i = 1; i <= 20; i++) Mouse(1500f + 100f * i, 700f + 100f * i);
         Mouse(3500f, 2700f, false);
-        At(105f, 0f, -15f, Rail);
+        At(105f, 0f, -30f, Rail);
     }
 
     [Fact]
@@ -113,6 +113,6 @@ public class CameraTests
             Input.SetMouseScrollDelta(new Vector2(0f, -1f));
             Engine.Step();
         }
-        At(82.5f, 52.5f, 7.5f, cam);
+        At(82.5f, 52.5f, 0f, cam);
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -38,6 +39,32 @@ public class FlightTests
     private static void Enter(MonoBehaviour catcher, GameObject pig)
     {
         catcher.gameObject.SendMessage("OnTriggerEnter", LevelFlight.Body(pig));
+    }
+
+    [Fact]
+    public void APigAtTheBlastPointOfADrawerPlacedPigapultIsLaunchedAlongItsArcAndTheArmSwings()
+    {
+        TestScene.Level(60);
+        LevelHud.Drag(LevelFlight.LauncherEntry, new Vector3(0f, 0f, -15f));
+        GameObject launcher = GameObject.Find(LevelFlight.Launcher);
+        GameObject arc = launcher.GetComponentInChildren<Anim_06_Pigapult_Component>().gameObject;
+        Transform arm = launcher.GetComponentInChildren<Anim_06_Pigapult_Component>().ExposedVariables.LauncherPivot.transform;
+        // A pig set down on the start pad's cell beside the pigapult looks for points again.
+        GameObject pig = LevelPigs.Pigs()[0].gameObject;
+        pig.transform.position = new Vector3(-19f, 0f, -11f);
+        uScriptCustomEvent.SendCustomEventDown("StopMovement", null, pig);
+        float swing = 0f;
+        for (int frame = 0; frame < 600 && swing < 56f; frame++)
+        {
+            Engine.Step();
+            swing = Mathf.Max(swing, arm.localEulerAngles.x);
+        }
+
+        // The pig that walked to a blast point; every pig hears its "StartPigArc" and takes the arc.
+        GameObject walker = LevelPigs.Pigs().Select(p => p.gameObject).Single(p => p.GetComponent<GetPigLocation>().CurrentPoint?.GetComponent<PigPoint>()?.ParentBlock == launcher);
+        Assert.Equal(arc, walker.GetComponent<ArcDriver>().CurrentArc);
+        Assert.All(LevelPigs.Pigs(), p => Assert.Equal(arc, p.GetComponent<ArcDriver>().CurrentArc));
+        Assert.Equal(56f, swing, 0);
     }
 
     [Fact]
@@ -113,22 +140,21 @@ public class FlightTests
         Assert.Equal(gear, pig.GetComponent<GetPigLocation>().LastBlock);
     }
 
-    [Theory]
-    [InlineData(false)]
-    [InlineData(true)]
-    public void BoatCarriesItsPigToTheLastWayPointOrWaitsAtAClosedGate(bool gate)
+    // The boat without a gate reaching its last waypoint is BlockFamilyTests' finished-boat rows.
+    [Fact]
+    public void BoatWaitsAtAClosedGate()
     {
         GameObject pig = PigOnBlock("BlockModifier1", 0f);
         Boat boat = LevelFlight.BoatBlock(new Vector3(0f, 0f, -15f), new Vector3(15f, 0f, -15f), new Vector3(30f, 0f, -15f));
-        if (gate) LevelFlight.GateBlock(new Vector3(15f, 0f, -15f), false);
+        LevelFlight.GateBlock(new Vector3(15f, 0f, -15f), false);
         Engine.Step();
         boat.gameObject.SendMessage("OnTriggerEnter", LevelFlight.Body(pig));
         Engine.Run(120);
 
         Assert.Equal(pig.name, boat.PigString);
-        Assert.Equal(gate, boat.AtGate);
-        Assert.Equal(!gate, boat.BoatFinished);
-        Assert.Equal(gate ? new Vector3(0f, 0f, -15f) : new Vector3(30f, 0f, -15f), boat.transform.position);
+        Assert.True(boat.AtGate);
+        Assert.False(boat.BoatFinished);
+        Assert.Equal(new Vector3(0f, 0f, -15f), boat.transform.position);
     }
 
     [Theory]

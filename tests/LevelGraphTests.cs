@@ -41,9 +41,9 @@ public class LevelGraphTests
     {
         List<string> events = Load(Shipped);
 
-        // The serializer's camera bounds come from the tiles (x 0..75 + 30, z 0..15 widened by 15); GP_27 hands them on.
+        // The serializer's camera bounds come from the tiles (x 0..75 + 30, z -15..15 widened by 15); GP_27 hands them on.
         BoundPosition bounds = GameObject.Find("CameraRail").GetComponent<BoundPosition>();
-        Assert.Equal(new[] { 0f, 105f, -15f, 30f }, new[] { bounds.Xmin, bounds.Xmax, bounds.Zmin, bounds.Zmax });
+        Assert.Equal(new[] { 0f, 105f, -30f, 30f }, new[] { bounds.Xmin, bounds.Xmax, bounds.Zmin, bounds.Zmax });
 
         HUD_02_BuildDrawer_Component drawer = LevelHud.Drawer();
         string[] objects = drawer.PlacedObjects.Select(o => o.name).ToArray();
@@ -66,12 +66,12 @@ public class LevelGraphTests
         Load(Shipped);
 
         Transform row = GameObject.Find("DrawerButtons").transform;
-        Assert.Equal(2, row.childCount);
+        Assert.Equal(5, row.childCount);
         RectTransform first = (RectTransform)row.GetChild(0), second = (RectTransform)row.GetChild(1);
-        Assert.Equal(new[] { "Block1", "Block2" }, new[] { first, second }.Select(b => b.GetChild(0).GetChild(0).GetComponent<Image>().sprite.name));
-        Assert.Equal(new[] { "3", "1" }, new[] { LevelHud.Count(0), LevelHud.Count(1) });
+        Assert.Equal(new[] { "Block1", "Block2", "Block17", "Block3", "Block7" }, row.Cast<Transform>().Select(b => b.GetChild(0).GetChild(0).GetComponent<Image>().sprite.name));
+        Assert.Equal(new[] { "3", "1", "1", "1", "2" }, Enumerable.Range(0, 5).Select(LevelHud.Count));
         Assert.True(first.anchorMax.x <= second.anchorMin.x && first.anchorMin.x < second.anchorMin.x);
-        Assert.Equal(new Vector3(1.29f, 1f, 0.019f), GameObject.Find("DrawerSelectionLayer").transform.localScale);
+        Assert.Equal(new Vector3(3f, 1f, 0.019f), GameObject.Find("DrawerSelectionLayer").transform.localScale);
     }
 
     [Fact]

@@ -31,6 +31,7 @@ public static class LevelFlight
     public const string Net = "BlockModifier8";
     public const string Catapult = "BlockModifier6";
     public const string Bouncy = "BlockModifier13";
+    public const string Launcher = "BlockModifier17";
 
     public static void Build()
     {
@@ -40,8 +41,6 @@ public static class LevelFlight
         landing.AddComponent<ParticleSystem>();
         landing.AddComponent<AudioSource>();
         landing.AddComponent<UpdateVolume>();
-        SpringBlock();
-        BalloonBlock();
         FanBlock();
         CannonBlock();
         GearBlock();
@@ -242,6 +241,34 @@ public static class LevelFlight
         return gate;
     }
 
+    /// <summary>
+    /// The pigapult (the drawer's type 17): each of its pig points has "BlastPoint" as its first child,
+    /// whose child "Arc0" names the arc (index 0 under the block's "ARCS") the pig graph launches a pig
+    /// along, here two cells along +x over the spring's cell. Anim_06_Pigapult on that arc swings the
+    /// block's "Arm" when the pig graph sends "StartPigArc" with the arc; "CATAPULT" plays its sound.
+    /// </summary>
+    public static GameObject LauncherBlock()
+    {
+        GameObject block = Block(Launcher);
+        foreach (Transform point in block.transform.GetChild(1))
+        {
+            Transform first = point.GetChild(0);
+            first.name = "BlastPoint";
+            Child("Arc0", first.gameObject);
+        }
+        GameObject arm = Child("Arm", block, new Vector3(0f, 2.5f, 0f));
+        Child("CATAPULT", block, Vector3.zero).AddComponent<AudioSource>();
+        GameObject arc = Arc("Arc0", Child("ARCS", block, Vector3.zero).transform, new Vector3(0f, 2.5f, 0f), new Vector3(7.5f, 15f, 0f), new Vector3(15f, 2.5f, 0f));
+        arc.SetActive(false);
+        Anim_06_Pigapult swing = arc.AddComponent<Anim_06_Pigapult_Component>().ExposedVariables;
+        swing.LauncherPivot = arm;
+        swing.LaunchTime = 0.5f;
+        swing.ResetTime = 0.5f;
+        swing.VolumeScaling = 0.5f;
+        arc.SetActive(true);
+        return block;
+    }
+
     // The host's part ------------------------------------------------------------------------------
 
     /// <summary>Drops a block from Resources on the build tile at (x, z), as the drawer places one under its tile.</summary>
@@ -332,45 +359,123 @@ public static class LevelFlight
         return pig;
     }
 
+    // Drawer entries of the shipped level: 0 plain blocks, 2 the pigapult, 3 the spring, 4 the balloon.
+    public const int PlainEntry = 0, LauncherEntry = 2, SpringEntry = 3, BalloonEntry = 4;
+
     /// <summary>
-    /// Drops a plain block, a spring and a balloon on the three build tiles; a pig launched from the
-    /// first block lands on it again after its hop; launched onto the spring, it is relaunched along the
-    /// spring's chain arc into the balloon, which relaunches it along its own. The blocks go again after.
+    /// Drops the spring, the balloon after it and a plain block where the balloon's arc comes down, then
+    /// the pigapult beside the start pad, all from the drawer, on the row z -15. From the pigapult's
+    /// drop on, each frame raises OnTriggerEnter for every trigger a flying pig comes into and
+    /// OnCollisionEnter when it comes down on a placed block, until a pig that walked to a blast point
+    /// has been launched by its graph and every pig is down; prints the launch, the arm's swing, each
+    /// relaunch and where the pigs come down.
     /// </summary>
     public static void Play()
     {
-        GameObject plain = Place("BlockModifier1", 0f, 0f);
-        GameObject spring = Place(Spring, 15f, 0f);
-        GameObject balloon = Place(Balloon, 30f, 0f);
+        LevelHud.Drag(SpringEntry, new Vector3(15f, 0f, -15f));
+        LevelHud.Drag(BalloonEntry, new Vector3(30f, 0f, -15f));
+        LevelHud.Drag(PlainEntry, new Vector3(45f, 0f, -15f));
+
+        // LevelHud.Drag's press, drag and release, with this frame loop.
+        Input.SetMousePosition(new Vector3(Screen.width * 0.5f, Screen.height * 0.05f, 0f));
+        Input.SetMouseButton(0, true);
+        LevelHud.Press(LauncherEntry);
+        Step();
+        Vector3 point = GameObject.Find("Main Camera").GetComponent<Camera>().WorldToScreenPoint(new Vector3(0f, 0f, -15f));
+        Input.SetMousePosition(new Vector3(point.x, point.y, 0f));
+        for (int i = 0; i < 5; i++) Step();
+        Input.SetMouseButton(0, false);
+        for (int i = 0; i < 60; i++) Step();
+
+        var placed = new List<GameObject>(LevelHud.Drawer().PlacedObjects);
+        launcher = placed.Find(b => b != null && b.name == Launcher);
+        Console.WriteLine("Dropped from the drawer: " + string.Join(", ", placed.FindAll(b => b != null && b.transform.position.z == -15f).ConvertAll(b => b.name + " " + Format(b.transform.position))));
+        if (launcher == null) return;
+        for (int frame = 0; frame < 60 * 60 && (arcs.Count == 0 || flying > 0); frame++) Step();
+        Console.WriteLine("Pigapult arm swung to " + Mathf.Round(swing) + " degrees, now at " + Mathf.Round(Arm().localEulerAngles.x)
+            + (arcs.Count == 0 ? "; no pig reached a blast point" : ""));
+        foreach (GameObject pig in arcs.Keys)
+            Console.WriteLine("Pig " + (pig == null ? "lost" : pig.name + " stands at " + Format(pig.transform.position) + (pig.GetComponent<ArcDriver>().PigArching ? ", still flying" : "")));
+    }
+
+    private static GameObject launcher;
+    private static float swing;
+    private static int flying;
+    private static readonly Dictionary<GameObject, GameObject> arcs = new Dictionary<GameObject, GameObject>();
+
+    private static Transform Arm()
+    {
+        return launcher.GetComponentInChildren<Anim_06_Pigapult_Component>().ExposedVariables.LauncherPivot.transform;
+    }
+
+    // A frame, and what physics would raise for the flying pigs in it.
+    private static void Step()
+    {
         Engine.Step();
-
-        GameObject pig = PigOn(plain);
-        pig.transform.position += new Vector3(0f, 0f, -15f);
-        GameObject arc = Launch(pig, plain.transform.position, 15f);
-        Console.WriteLine("Pig " + pig.name + " launched from " + Format(arc.transform.GetChild(0).position) + " over "
-            + Format(arc.transform.GetChild(1).position) + " to " + Format(arc.transform.GetChild(2).position));
-        Fly(pig, 300, arc.transform.GetChild(2).position);
-        Hit(pig, plain, Vector3.up);
-        Console.WriteLine("Lands on " + plain.name + " at " + Format(pig.transform.position) + ", hops on "
-            + pig.GetComponent<ArcDriver>().CurrentArc.name + ", banned: " + pig.GetComponent<BanContainerPersonal>().GetLastBanName());
-        Fly(pig, 120);
-
-        PigOn(plain);
-        ArcDriver driver = pig.GetComponent<ArcDriver>();
-        GameObject current = Launch(pig, plain.transform.position + new Vector3(15f, 0f, 0f), 15f);
-        for (int i = 0; i < 600 && Vector3.Distance(pig.transform.position, current.transform.GetChild(2).position) >= 1.5f; i++)
+        if (launcher != null) swing = Mathf.Max(swing, Arm().localEulerAngles.x);
+        flying = 0;
+        foreach (Transform pig in LevelPigs.Pigs())
         {
-            Fly(pig, 1);
-            if (driver.CurrentArc == current) continue;
-            current = driver.CurrentArc;
-            Console.WriteLine("Relaunched by " + current.transform.parent.name + " at " + Format(current.transform.GetChild(0).position)
-                + " along its " + current.name + " over " + Format(current.transform.GetChild(1).position) + " to " + Format(current.transform.GetChild(2).position)
-                + "; last blocks " + pig.GetComponent<GetPigLocation>().SecondaryBlock.name + ", " + pig.GetComponent<GetPigLocation>().LastBlock.name);
+            ArcDriver driver = pig.GetComponent<ArcDriver>();
+            if (!driver.PigArching) continue;
+            flying++;
+            if (!arcs.ContainsKey(pig.gameObject) || arcs[pig.gameObject] != driver.CurrentArc) Launched(pig.gameObject, driver.CurrentArc, arcs);
+            Triggers(pig.gameObject);
+            Landing(pig.gameObject, driver);
         }
-        Console.WriteLine("Pig " + pig.name + " comes down at " + Format(pig.transform.position));
-        pig.GetComponent<ArcDriver>().StopArc(false);
-        foreach (GameObject block in new[] { plain, spring, balloon }) UnityEngine.Object.Destroy(block);
-        Engine.Step();
+    }
+
+    // A pig on a new arc: the blast point's launch or a block's relaunch.
+    private static void Launched(GameObject pig, GameObject arc, Dictionary<GameObject, GameObject> arcs)
+    {
+        arcs[pig] = arc;
+        if (arc.name == "BounceArc") return;
+        GameObject point = pig.GetComponent<GetPigLocation>().CurrentPoint;
+        string by = arc.name != "Arc0" ? "Relaunched by " + arc.transform.parent.name
+            : (point != null && point.GetComponent<PigPoint>() != null && point.GetComponent<PigPoint>().ParentBlock == launcher ? "walked to the blast point of " : "hears \"StartPigArc\" from the blast point of ")
+              + arc.transform.parent.parent.name + ", launched by its graph";
+        Console.WriteLine("Pig " + pig.name + ": " + by + " along " + arc.name + " from " + Format(arc.transform.GetChild(0).position)
+            + " over " + Format(arc.transform.GetChild(1).position) + " to " + Format(arc.transform.GetChild(2).position));
+    }
+
+    // The triggers the pig is inside (it enters one when it comes into its box).
+    private static readonly Dictionary<GameObject, List<Collider>> insideOf = new Dictionary<GameObject, List<Collider>>();
+
+    private static void Triggers(GameObject pig)
+    {
+        if (!insideOf.ContainsKey(pig)) insideOf[pig] = new List<Collider>();
+        List<Collider> inside = insideOf[pig];
+        foreach (BoxCollider trigger in UnityEngine.Object.FindObjectsOfType<BoxCollider>())
+        {
+            if (!trigger.isTrigger || !trigger.enabled) continue;
+            if (!trigger.bounds.Contains(pig.transform.position)) inside.Remove(trigger);
+            else if (!inside.Contains(trigger))
+            {
+                inside.Add(trigger);
+                trigger.gameObject.SendMessage("OnTriggerEnter", Body(pig), SendMessageOptions.DontRequireReceiver);
+            }
+        }
+    }
+
+    // The block each pig came down on.
+    private static readonly Dictionary<GameObject, GameObject> landedOn = new Dictionary<GameObject, GameObject>();
+
+    // Past the top of its arc, a pig that comes within 1.5 of the arc's end over a placed block's top meets its mesh.
+    private static void Landing(GameObject pig, ArcDriver driver)
+    {
+        Transform arc = driver.CurrentArc.transform;
+        float length = Vector3.Distance(arc.GetChild(0).position, arc.GetChild(1).position) + Vector3.Distance(arc.GetChild(1).position, arc.GetChild(2).position);
+        if (driver.ArcProgress < length / 2f || Vector3.Distance(pig.transform.position, arc.GetChild(2).position) >= 1.5f) return;
+        foreach (GameObject block in LevelHud.Drawer().PlacedObjects)
+        {
+            if (block == null || block.transform.childCount == 0 || block.transform.GetChild(0).childCount == 0 || block.transform.GetChild(0).GetChild(0).name != "BlockMesh") continue;
+            Vector3 top = block.transform.position + new Vector3(0f, 0.5f, 0f);
+            if (Mathf.Abs(pig.transform.position.x - top.x) >= 7.5f || Mathf.Abs(pig.transform.position.z - top.z) >= 7.5f || Mathf.Abs(pig.transform.position.y - top.y) >= 1.5f) continue;
+            if (!landedOn.ContainsKey(pig)) Console.WriteLine("Pig " + pig.name + " comes down on " + block.name + " " + Format(block.transform.position) + " at " + Format(pig.transform.position));
+            landedOn[pig] = block;
+            Hit(pig, block, Vector3.up);
+            return;
+        }
     }
 
     private static string Format(Vector3 v)

@@ -23,6 +23,9 @@ public static class Prefabs
             BlockModifier2(),
             BlockModifier14(),
             BlockModifier16(),
+            LevelFlight.LauncherBlock(),
+            LevelFlight.SpringBlock(),
+            LevelFlight.BalloonBlock(),
         };
     }
 
