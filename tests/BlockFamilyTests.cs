@@ -17,9 +17,9 @@ public class BlockFamilyTests
     {
         Level();
         prefab?.Invoke();
-        GameObject placed = LevelFlight.Place(block, x, 0f);
+        GameObject placed = FlightTests.Place(block, x, 0f);
         Engine.Step();
-        return LevelFlight.PigOn(placed);
+        return FlightTests.PigOn(placed);
     }
 
     // The pig on "LaunchArc" from `start` to `end`, `progress` along, at `at`, entering `catcher`'s trigger.
@@ -135,7 +135,7 @@ public class BlockFamilyTests
     public void FinishedBoatLaunchesItsPigOnlyTowardAReceivingBlock(string receiver, bool finished, bool launched)
     {
         GameObject pig = PigOnBlock("BlockModifier1", 0f);
-        LevelFlight.Place("BlockModifier1", 30f, 0f).name = receiver;
+        FlightTests.Place("BlockModifier1", 30f, 0f).name = receiver;
         Boat boat = LevelFlight.BoatBlock(new Vector3(0f, 0f, -15f), new Vector3(15f, 0f, -15f), new Vector3(30f, 0f, -15f));
         Engine.Step();
         boat.gameObject.SendMessage("OnTriggerEnter", LevelFlight.Body(pig));

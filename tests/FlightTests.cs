@@ -9,13 +9,47 @@ using Xunit;
 /// </summary>
 public class FlightTests
 {
+    // Test set-ups past the game's own paths (the run drops blocks from the drawer and the pig graph launches):
+    // a block from Resources on the build tile at (x, z); a pig on "LaunchArc" toward `target`; a pig set on a block.
+    public static GameObject Place(string name, float x, float z)
+    {
+        foreach (Transform tile in GameObject.Find("BUILD BLOCKS").transform)
+        {
+            if (tile.position.x != x || tile.position.z != z) continue;
+            GameObject block = UnityEngine.Object.Instantiate((GameObject)Resources.Load(name), tile);
+            block.name = name;
+            return block;
+        }
+        return null;
+    }
+
+    public static GameObject Launch(GameObject pig, Vector3 target, float height)
+    {
+        GameObject arc = GameObject.Find("LaunchArc");
+        arc.transform.GetChild(0).position = pig.transform.position;
+        arc.transform.GetChild(1).position = (pig.transform.position + target) / 2f + Vector3.up * height;
+        arc.transform.GetChild(2).position = target;
+        arc.GetComponent<ArcConstructor>().CalculateNewArc(arc, true, true);
+        pig.GetComponent<ArcDriver>().StartArc(arc);
+        return arc;
+    }
+
+    public static GameObject PigOn(GameObject block)
+    {
+        GameObject pig = LevelPigs.Pigs()[0].gameObject;
+        GameObject point = block.GetComponentInChildren<PigPoint>().gameObject;
+        pig.transform.position = block.transform.position;
+        pig.GetComponent<GetPigLocation>().RecordBlock(point);
+        return pig;
+    }
+
     // The shipped level with its pigs spawned; a pig standing on a block dropped on build tile (x, 0).
     private static GameObject PigOnBlock(string block, float x)
     {
         TestScene.Level(60);
-        GameObject placed = LevelFlight.Place(block, x, 0f);
+        GameObject placed = Place(block, x, 0f);
         Engine.Step();
-        return LevelFlight.PigOn(placed);
+        return PigOn(placed);
     }
 
     private static GameObject Block(string name)
@@ -71,7 +105,7 @@ public class FlightTests
     public void ArcIsGroundedAndPassesThroughStartMidAndEnd()
     {
         GameObject pig = PigOnBlock("BlockModifier1", 0f);
-        GameObject arc = LevelFlight.Launch(pig, new Vector3(31f, 9f, 0f), 15f);
+        GameObject arc = Launch(pig, new Vector3(31f, 9f, 0f), 15f);
         ArcConstructor constructor = arc.GetComponent<ArcConstructor>();
         Vector3[] points = constructor.GetTrajectoryCoordinates();
 
@@ -129,7 +163,7 @@ public class FlightTests
     {
         GameObject pig = PigOnBlock(LevelFlight.Gear, 15f);
         GameObject gear = Block(LevelFlight.Gear);
-        GameObject arc = LevelFlight.Launch(pig, new Vector3(30f, 0f, 0f), 15f);
+        GameObject arc = Launch(pig, new Vector3(30f, 0f, 0f), 15f);
         LevelFlight.Fly(pig, 300, arc.transform.GetChild(2).position);
         LevelFlight.Hit(pig, gear, Vector3.up);
 
@@ -164,7 +198,7 @@ public class FlightTests
     {
         GameObject pig = PigOnBlock("BlockModifier1", 0f);
         GameObject block = Block("BlockModifier1");
-        GameObject arc = LevelFlight.Launch(pig, new Vector3(15f, 0f, 0f), 15f);
+        GameObject arc = Launch(pig, new Vector3(15f, 0f, 0f), 15f);
         LevelFlight.Fly(pig, 300, arc.transform.GetChild(2).position);
         LevelFlight.Hit(pig, block, Quaternion.Euler(0f, 0f, degrees) * Vector3.up);
         Engine.Step();

@@ -64,33 +64,29 @@ public class MenuGraphTests
     }
 
     [Fact]
-    public void PigapultSwingsOnlyForItsOwnGameObjectEvent()
+    public void PigapultSwingsOnlyForItsOwnArc()
     {
         TestScene.Reset();
         PlayerPrefs.SetFloat("SFX_Volume", 0.8f);
-        AudioSource sound = new GameObject("CATAPULT").AddComponent<AudioSource>();
-        GameObject owner = new GameObject("Pigapult");
-        owner.SetActive(false);
-        GameObject pivot = new GameObject("LauncherPivot");
-        pivot.transform.SetParent(owner.transform, false);
-        Anim_06_Pigapult graph = owner.AddComponent<Anim_06_Pigapult_Component>().ExposedVariables;
-        graph.LauncherPivot = pivot;
-        graph.LaunchTime = 0.5f;
-        graph.ResetTime = 0.5f;
-        owner.SetActive(true);
-        Engine.Step();
-
-        uScriptCustomEvent.BroadcastCustomEvent("Launch", sound.gameObject, owner);
+        TestScene.LoadLevel();
         Engine.Run(60);
-        Assert.Equal(0f, pivot.transform.localEulerAngles.x, 3);
+        LevelHud.Drag(LevelFlight.LauncherEntry, new Vector3(0f, 0f, -15f));
+        GameObject launcher = GameObject.Find(LevelFlight.Launcher);
+        Anim_06_Pigapult_Component swing = launcher.GetComponentInChildren<Anim_06_Pigapult_Component>();
+        Transform pivot = swing.ExposedVariables.LauncherPivot.transform;
+        AudioSource sound = GameObject.Find("CATAPULT").GetComponent<AudioSource>();
+
+        uScriptCustomEvent.BroadcastCustomEvent("StartPigArc", launcher, launcher);
+        Engine.Run(60);
+        Assert.Equal(0f, pivot.localEulerAngles.x, 3);
 
         // 0.2 s delay, then 0 -> 56 degrees over LaunchTime, then back over ResetTime.
-        uScriptCustomEvent.BroadcastCustomEvent("Launch", owner, owner);
+        uScriptCustomEvent.BroadcastCustomEvent("StartPigArc", swing.gameObject, launcher);
         Engine.Run(42);
-        Assert.Equal(56f, pivot.transform.localEulerAngles.x, 0);
+        Assert.Equal(56f, pivot.localEulerAngles.x, 0);
         Assert.Equal(0.4f, sound.volume, 3);
         Engine.Run(35);
-        Assert.Equal(0f, pivot.transform.localEulerAngles.x, 0);
+        Assert.Equal(0f, pivot.localEulerAngles.x, 0);
     }
 
     [Fact]

@@ -271,19 +271,6 @@ public static class LevelFlight
 
     // The host's part ------------------------------------------------------------------------------
 
-    /// <summary>Drops a block from Resources on the build tile at (x, z), as the drawer places one under its tile.</summary>
-    public static GameObject Place(string name, float x, float z)
-    {
-        foreach (Transform tile in GameObject.Find("BUILD BLOCKS").transform)
-        {
-            if (tile.position.x != x || tile.position.z != z) continue;
-            GameObject block = UnityEngine.Object.Instantiate((GameObject)Resources.Load(name), tile);
-            block.name = name;
-            return block;
-        }
-        return null;
-    }
-
     /// <summary>The pig's body collider (pig layer), which the host hands to the triggers it enters.</summary>
     public static Collider Body(GameObject pig)
     {
@@ -295,21 +282,6 @@ public static class LevelFlight
             pig.layer = LevelWin.PigLayer;
         }
         return body;
-    }
-
-    /// <summary>
-    /// Shapes "LaunchArc" from the pig to `target` (`height` above the middle), grounded and snapped by
-    /// ArcConstructor, and starts the pig on it, as the pig graph does at a "BlastPoint".
-    /// </summary>
-    public static GameObject Launch(GameObject pig, Vector3 target, float height)
-    {
-        GameObject arc = GameObject.Find("LaunchArc");
-        arc.transform.GetChild(0).position = pig.transform.position;
-        arc.transform.GetChild(1).position = (pig.transform.position + target) / 2f + Vector3.up * height;
-        arc.transform.GetChild(2).position = target;
-        arc.GetComponent<ArcConstructor>().CalculateNewArc(arc, true, true);
-        pig.GetComponent<ArcDriver>().StartArc(arc);
-        return arc;
     }
 
     // The triggers the pig is inside (it enters one when it comes into its box).
@@ -344,19 +316,6 @@ public static class LevelFlight
     {
         GameObject mesh = block.transform.GetChild(0).GetChild(0).gameObject;
         pig.SendMessage("OnCollisionEnter", new Collision(mesh, new ContactPoint(pig.transform.position, normal)));
-    }
-
-    /// <summary>
-    /// A spawned pig, moved onto `block`'s first pig point as if it had walked there (the pig graph
-    /// records the block and the point).
-    /// </summary>
-    public static GameObject PigOn(GameObject block)
-    {
-        GameObject pig = LevelPigs.Pigs()[0].gameObject;
-        GameObject point = block.GetComponentInChildren<PigPoint>().gameObject;
-        pig.transform.position = block.transform.position;
-        pig.GetComponent<GetPigLocation>().RecordBlock(point);
-        return pig;
     }
 
     // Drawer entries of the shipped level: 0 plain blocks, 2 the pigapult, 3 the spring, 4 the balloon.
