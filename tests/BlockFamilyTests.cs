@@ -146,4 +146,16 @@ public class BlockFamilyTests
         Assert.Equal(launched ? "NONE" : pig.name, boat.PigString);
         Assert.Equal(launched, pig.GetComponent<ArcDriver>().CurrentArc == boat.ChainArcs[0]);
     }
+
+    [Fact]
+    public void ABombDroppedFromTheDrawerIsRemovedByItsExplosionClipsEndEvent()
+    {
+        Level();
+        Assert.Equal(GameObject.Find("DrawerSet").GetComponent<GP_23_BlockDrawerSet_Component>().ExposedVariables.BombBlock, Resources.Load(LevelFlight.Bomb));
+        LevelHud.Drag(LevelFlight.BombEntry, new Vector3(60f, 0f, -15f));
+
+        HUD_02_BuildDrawer_Component drawer = LevelHud.Drawer();
+        Assert.Equal(LevelFlight.Bomb, drawer.PlacedBlocks[drawer.PlacedBlocks.Length - 1]);
+        Assert.True(drawer.PlacedObjects[drawer.PlacedObjects.Length - 1] == null);
+    }
 }

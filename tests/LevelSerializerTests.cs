@@ -23,7 +23,7 @@ public class LevelSerializerTests
 
         Assert.Equal("Base_Level1", LevelScene.Serializer().name);
         Assert.Equal(new List<string> { "BotWaterGrassBuild(Clone) (75, -5, 0)" }, LevelScene.Tiles("WATER BLOCKS"));
-        Assert.Equal(8, GameObject.Find("BUILD BLOCKS").transform.childCount);
+        Assert.Equal(9, GameObject.Find("BUILD BLOCKS").transform.childCount);
         Assert.Equal(new List<string>
         {
             "GrassNoBuild(Clone) (45, 0, 0): BlockModifier0",

@@ -32,6 +32,7 @@ public static class LevelFlight
     public const string Catapult = "BlockModifier6";
     public const string Bouncy = "BlockModifier13";
     public const string Launcher = "BlockModifier17";
+    public const string Bomb = "BlockModifier9";
 
     public static void Build()
     {
@@ -44,6 +45,7 @@ public static class LevelFlight
         FanBlock();
         CannonBlock();
         GearBlock();
+        GameObject.Find("DrawerSet").GetComponent<GP_23_BlockDrawerSet_Component>().ExposedVariables.BombBlock = (GameObject)Resources.Load(Bomb);
     }
 
     /// <summary>An arc at local positions under `parent` (the scene when null).</summary>
@@ -269,6 +271,32 @@ public static class LevelFlight
         return block;
     }
 
+    /// <summary>
+    /// The bomb (the drawer's type 9, GP_23's BombBlock): its "Explosion" plays when the bomb is placed
+    /// (BombExplosion, the host's clip), and the clip's end event is BombDelete.DestroyBlock, whose Block
+    /// is the bomb.
+    /// </summary>
+    public static GameObject BombBlock()
+    {
+        GameObject block = Prefabs.Modifier(Bomb);
+        Child("Mesh", block, Vector3.zero);
+        GameObject explosion = Child("Explosion", block, Vector3.zero);
+        explosion.AddComponent<ParticleSystem>();
+        explosion.AddComponent<BombDelete>().Block = block;
+        explosion.AddComponent<BombExplosion>();
+        return block;
+    }
+
+    /// <summary>Drops the bomb from the drawer on the build tile at (x, z) and prints what its explosion clip's end leaves.</summary>
+    public static void PlayBomb(float x, float z)
+    {
+        LevelHud.Drag(BombEntry, new Vector3(x, 0f, z));
+        GameObject[] placed = LevelHud.Drawer().PlacedObjects;
+        int index = Array.FindLastIndex(LevelHud.Drawer().PlacedBlocks, b => b == Bomb);
+        Console.WriteLine(index < 0 ? "The bomb was not placed" : "Bomb dropped from the drawer on (" + x + ", " + z + "); after its explosion clip (BombDelete.DestroyBlock) the bomb block is "
+            + (placed[index] == null ? "gone" : "still there"));
+    }
+
     // The host's part ------------------------------------------------------------------------------
 
     /// <summary>The pig's body collider (pig layer), which the host hands to the triggers it enters.</summary>
@@ -318,11 +346,11 @@ public static class LevelFlight
         pig.SendMessage("OnCollisionEnter", new Collision(mesh, new ContactPoint(pig.transform.position, normal)));
     }
 
-    // Drawer entries of the shipped level: 0 plain blocks, 2 the pigapult, 3 the spring, 4 the balloon.
-    public const int PlainEntry = 0, LauncherEntry = 2, SpringEntry = 3, BalloonEntry = 4;
+    // Drawer entries of the shipped level: 0 plain blocks, 2 the bomb, 3 the pigapult, 4 the spring, 5 the balloon.
+    public const int PlainEntry = 0, BombEntry = 2, LauncherEntry = 3, SpringEntry = 4, BalloonEntry = 5;
 
     /// <summary>
-    /// Drops the spring, the balloon after it and a plain block where the balloon's arc comes down, then
+    /// Drops the bomb first (PlayBomb). Then drops the spring, the balloon after it and a plain block where the balloon's arc comes down, then
     /// the pigapult beside the start pad, all from the drawer, on the row z -15. From the pigapult's
     /// drop on, each frame raises OnTriggerEnter for every trigger a flying pig comes into and
     /// OnCollisionEnter when it comes down on a placed block, until a pig that walked to a blast point
@@ -331,6 +359,7 @@ public static class LevelFlight
     /// </summary>
     public static void Play()
     {
+        PlayBomb(60f, -15f);
         LevelHud.Drag(SpringEntry, new Vector3(15f, 0f, -15f));
         LevelHud.Drag(BalloonEntry, new Vector3(30f, 0f, -15f));
         LevelHud.Drag(PlainEntry, new Vector3(45f, 0f, -15f));
@@ -440,5 +469,24 @@ public static class LevelFlight
     private static string Format(Vector3 v)
     {
         return "(" + Mathf.Round(v.x * 100f) / 100f + ", " + Mathf.Round(v.y * 100f) / 100f + ", " + Mathf.Round(v.z * 100f) / 100f + ")";
+    }
+}
+
+/// <summary>
+/// Unity's part for the bomb's explosion (the stand-in plays no clips): the clip plays from the bomb's
+/// start and its end event is BombDelete.DestroyBlock.
+/// </summary>
+public class BombExplosion : MonoBehaviour
+{
+    public float ClipLength = 0.5f;
+
+    void Update()
+    {
+        ClipLength -= Time.deltaTime;
+        if (ClipLength <= 0f && enabled)
+        {
+            enabled = false;
+            GetComponent<BombDelete>().DestroyBlock();
+        }
     }
 }

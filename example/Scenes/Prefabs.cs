@@ -26,6 +26,7 @@ public static class Prefabs
             LevelFlight.LauncherBlock(),
             LevelFlight.SpringBlock(),
             LevelFlight.BalloonBlock(),
+            LevelFlight.BombBlock(),
         };
     }
 
