@@ -90,31 +90,18 @@ public class MenuGraphTests
     }
 
     [Fact]
-    public void GpigLostGrowsFadesThenDestroysItsGrandparent()
+    public void ALossShowsTheLostPigPopupWhichGrowsFadesThenRemovesItself()
     {
-        TestScene.Reset();
-        GameObject popup = new GameObject("Popup");
-        GameObject holder = new GameObject("Holder");
-        holder.transform.SetParent(popup.transform, false);
-        GameObject owner = new GameObject("GpigLost");
-        owner.SetActive(false);
-        owner.transform.SetParent(holder.transform, false);
-        GameObject sound = new GameObject("Sound");
-        sound.transform.SetParent(owner.transform, false);
-        sound.AddComponent<AudioSource>();
-        Image image = owner.AddComponent<Image>();
-        Anim_11_GpigLost graph = owner.AddComponent<Anim_11_GpigLost_Component>().ExposedVariables;
-        graph.Max_Value = 2f;
-        graph.Size_Time = 0.5f;
-        graph.Fade_Delay = 0.5f;
-        graph.Fade_Time = 0.5f;
-        graph.Destroy_Delay = 0.5f;
-        owner.SetActive(true);
+        TestScene.Level(60);
+        GameObject popup = GameObject.Find("LOSE").transform.GetChild(0).gameObject;
+        Assert.False(popup.activeSelf);
+        LevelWin.Lose(LevelPigs.Pigs()[0].gameObject, GameObject.Find("WATER BLOCKS").transform.GetChild(0).gameObject);
+        GameObject owner = GameObject.Find("GpigLost");
 
         Engine.Run(40);
         Assert.Equal(new Vector3(2f, 2f, 2f), owner.transform.localScale);
         Engine.Run(40);
-        Assert.Equal(0f, image.color.a);
+        Assert.Equal(0f, owner.GetComponent<Image>().color.a);
         Assert.True(popup != null);
         Engine.Run(40);
         Assert.True(popup == null);

@@ -35,7 +35,30 @@ public static class LevelWin
     {
         Effect("Splash", SplashScaling);
         Effect("DestroyPigCloud", 1f);
-        new GameObject("LOSE").AddComponent<Animator>();
+        GameObject lose = new GameObject("LOSE");
+        lose.AddComponent<Animator>();
+        LostPopup(lose);
+        lose.AddComponent<LoseAnimation>();
+    }
+
+    /// <summary>
+    /// The lost-pig pop-up under "LOSE" (hidden until LOSE's "Lose" clip shows it): "LostPopup" /
+    /// "PopupHolder" / "GpigLost" (an Image with Anim_11_GpigLost, which grows and fades it, then removes
+    /// its grandparent "LostPopup") with its "Sound".
+    /// </summary>
+    private static void LostPopup(GameObject lose)
+    {
+        GameObject popup = Inactive("LostPopup", lose.transform);
+        GameObject owner = UI("GpigLost", UI("PopupHolder", popup.transform).transform);
+        UI("Sound", owner.transform).AddComponent<AudioSource>();
+        owner.AddComponent<Image>();
+        Anim_11_GpigLost graph = owner.AddComponent<Anim_11_GpigLost_Component>().ExposedVariables;
+        graph.Max_Value = 2f;
+        graph.Size_Time = 0.5f;
+        graph.Fade_Delay = 0.5f;
+        graph.Fade_Time = 0.5f;
+        graph.Destroy_Delay = 0.5f;
+        graph.VolumeScaling = 0.5f;
     }
 
     private static void Effect(string name, float scaling)
@@ -271,6 +294,7 @@ public static class LevelWin
         GameObject splash = GameObject.Find("Splash");
         Console.WriteLine(lostName + " lost in the water: splash " + (splash.GetComponent<ParticleSystem>().isPlaying ? "played" : "not played")
             + " at volume " + splash.GetComponent<AudioSource>().volume + ", lose trigger " + GameObject.Find("LOSE").GetComponent<Animator>().GetBool("Lose"));
+        PlayLostPopup();
 
         GameObject winner = pigs.GetChild(pigs.childCount - 1).gameObject;
         Console.WriteLine(winner.name + " lands on the end pad");
@@ -288,6 +312,23 @@ public static class LevelWin
         Console.WriteLine(level + "Complete = " + PlayerPrefs.GetInt(level + "Complete", 0) + ", continue to " + GameObject.Find("ContinueButton").GetComponent<LoadButtonLogic>().Level);
     }
 
+    /// <summary>Follows the lost-pig pop-up that LOSE's "Lose" clip showed: grown, faded, removed.</summary>
+    public static void PlayLostPopup()
+    {
+        GameObject owner = GameObject.Find("GpigLost");
+        if (owner == null)
+        {
+            Console.WriteLine("No lost-pig pop-up shown");
+            return;
+        }
+        Engine.Run(40);
+        string grown = "" + owner.transform.localScale.x;
+        Engine.Run(40);
+        string alpha = "" + owner.GetComponent<Image>().color.a;
+        Engine.Run(40);
+        Console.WriteLine("Lost-pig pop-up (Anim_11_GpigLost): grown to " + grown + "x, faded to alpha " + alpha + ", removed: " + (GameObject.Find("LostPopup") == null));
+    }
+
     /// <summary>The times list's entries.</summary>
     public static List<string> Times()
     {
@@ -295,5 +336,22 @@ public static class LevelWin
         Transform content = GameObject.Find("TimesList").transform.GetChild(0);
         for (int i = 1; i < content.childCount; i++) times.Add(content.GetChild(i).GetChild(0).GetComponent<TextMeshProUGUI>().text);
         return times;
+    }
+}
+
+/// <summary>
+/// Unity's part for "LOSE"'s animator (the stand-in plays no clips): the "Lose" trigger plays the lose
+/// clip, which shows the lost-pig pop-up ("LostPopup") while it is there.
+/// </summary>
+public class LoseAnimation : MonoBehaviour
+{
+    public bool Played;
+
+    void Update()
+    {
+        Animator animator = GetComponent<Animator>();
+        if (Played || !animator.GetBool("Lose")) return;
+        Played = true;
+        if (transform.childCount > 0) transform.GetChild(0).gameObject.SetActive(true);
     }
 }
