@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -8,13 +9,47 @@ using Xunit;
 /// </summary>
 public class FlightTests
 {
+    // Test set-ups past the game's own paths (the run drops blocks from the drawer and the pig graph launches):
+    // a block from Resources on the build tile at (x, z); a pig on "LaunchArc" toward `target`; a pig set on a block.
+    public static GameObject Place(string name, float x, float z)
+    {
+        foreach (Transform tile in GameObject.Find("BUILD BLOCKS").transform)
+        {
+            if (tile.position.x != x || tile.position.z != z) continue;
+            GameObject block = UnityEngine.Object.Instantiate((GameObject)Resources.Load(name), tile);
+            block.name = name;
+            return block;
+        }
+        return null;
+    }
+
+    public static GameObject Launch(GameObject pig, Vector3 target, float height)
+    {
+        GameObject arc = GameObject.Find("LaunchArc");
+        arc.transform.GetChild(0).position = pig.transform.position;
+        arc.transform.GetChild(1).position = (pig.transform.position + target) / 2f + Vector3.up * height;
+        arc.transform.GetChild(2).position = target;
+        arc.GetComponent<ArcConstructor>().CalculateNewArc(arc, true, true);
+        pig.GetComponent<ArcDriver>().StartArc(arc);
+        return arc;
+    }
+
+    public static GameObject PigOn(GameObject block)
+    {
+        GameObject pig = LevelPigs.Pigs()[0].gameObject;
+        GameObject point = block.GetComponentInChildren<PigPoint>().gameObject;
+        pig.transform.position = block.transform.position;
+        pig.GetComponent<GetPigLocation>().RecordBlock(point);
+        return pig;
+    }
+
     // The shipped level with its pigs spawned; a pig standing on a block dropped on build tile (x, 0).
     private static GameObject PigOnBlock(string block, float x)
     {
         TestScene.Level(60);
-        GameObject placed = LevelFlight.Place(block, x, 0f);
+        GameObject placed = Place(block, x, 0f);
         Engine.Step();
-        return LevelFlight.PigOn(placed);
+        return PigOn(placed);
     }
 
     private static GameObject Block(string name)
@@ -41,10 +76,36 @@ public class FlightTests
     }
 
     [Fact]
+    public void APigAtTheBlastPointOfADrawerPlacedPigapultIsLaunchedAlongItsArcAndTheArmSwings()
+    {
+        TestScene.Level(60);
+        LevelHud.Drag(LevelFlight.LauncherEntry, new Vector3(0f, 0f, -15f));
+        GameObject launcher = GameObject.Find(LevelFlight.Launcher);
+        GameObject arc = launcher.GetComponentInChildren<Anim_06_Pigapult_Component>().gameObject;
+        Transform arm = launcher.GetComponentInChildren<Anim_06_Pigapult_Component>().ExposedVariables.LauncherPivot.transform;
+        // A pig set down on the start pad's cell beside the pigapult looks for points again.
+        GameObject pig = LevelPigs.Pigs()[0].gameObject;
+        pig.transform.position = new Vector3(-19f, 0f, -11f);
+        uScriptCustomEvent.SendCustomEventDown("StopMovement", null, pig);
+        float swing = 0f;
+        for (int frame = 0; frame < 600 && swing < 56f; frame++)
+        {
+            Engine.Step();
+            swing = Mathf.Max(swing, arm.localEulerAngles.x);
+        }
+
+        // The pig that walked to a blast point; every pig hears its "StartPigArc" and takes the arc.
+        GameObject walker = LevelPigs.Pigs().Select(p => p.gameObject).Single(p => p.GetComponent<GetPigLocation>().CurrentPoint?.GetComponent<PigPoint>()?.ParentBlock == launcher);
+        Assert.Equal(arc, walker.GetComponent<ArcDriver>().CurrentArc);
+        Assert.All(LevelPigs.Pigs(), p => Assert.Equal(arc, p.GetComponent<ArcDriver>().CurrentArc));
+        Assert.Equal(56f, swing, 0);
+    }
+
+    [Fact]
     public void ArcIsGroundedAndPassesThroughStartMidAndEnd()
     {
         GameObject pig = PigOnBlock("BlockModifier1", 0f);
-        GameObject arc = LevelFlight.Launch(pig, new Vector3(31f, 9f, 0f), 15f);
+        GameObject arc = Launch(pig, new Vector3(31f, 9f, 0f), 15f);
         ArcConstructor constructor = arc.GetComponent<ArcConstructor>();
         Vector3[] points = constructor.GetTrajectoryCoordinates();
 
@@ -102,7 +163,7 @@ public class FlightTests
     {
         GameObject pig = PigOnBlock(LevelFlight.Gear, 15f);
         GameObject gear = Block(LevelFlight.Gear);
-        GameObject arc = LevelFlight.Launch(pig, new Vector3(30f, 0f, 0f), 15f);
+        GameObject arc = Launch(pig, new Vector3(30f, 0f, 0f), 15f);
         LevelFlight.Fly(pig, 300, arc.transform.GetChild(2).position);
         LevelFlight.Hit(pig, gear, Vector3.up);
 
@@ -159,7 +220,7 @@ public class FlightTests
     {
         GameObject pig = PigOnBlock("BlockModifier1", 0f);
         GameObject block = Block("BlockModifier1");
-        GameObject arc = LevelFlight.Launch(pig, new Vector3(15f, 0f, 0f), 15f);
+        GameObject arc = Launch(pig, new Vector3(15f, 0f, 0f), 15f);
         LevelFlight.Fly(pig, 300, arc.transform.GetChild(2).position);
         LevelFlight.Hit(pig, block, Quaternion.Euler(0f, 0f, degrees) * Vector3.up);
         Engine.Step();

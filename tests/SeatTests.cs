@@ -12,7 +12,7 @@ public class SeatTests
     private static Transform OnePigOn(string block, float x)
     {
         TestScene.Level(33);
-        LevelFlight.Place(block, x, 0f);
+        FlightTests.Place(block, x, 0f);
         Engine.Step();
         Transform pig = LevelPigs.Pigs()[0];
         foreach (Transform other in LevelPigs.Pigs().Skip(1)) Object.Destroy(other.gameObject);
@@ -43,7 +43,7 @@ public class SeatTests
     public void PigOnTheBenchLooksWhereTheBenchPointsAndWalksOn()
     {
         Transform pig = OnePigOn("BlockModifier1", 15f);
-        GameObject bench = LevelFlight.Place(LevelSeats.Bench, 30f, 0f);
+        GameObject bench = FlightTests.Place(LevelSeats.Bench, 30f, 0f);
         uScriptCustomEvent.SendCustomEventDown("StopMovement", null, pig.gameObject);
         GP_03_PigChoice_Component choice = LevelPigs.Choice(pig);
         for (int i = 0; i < 300 && !choice.PigSitting; i++) Engine.Step();

@@ -24,6 +24,10 @@ public static class Prefabs
             BlockModifier14(),
             BlockModifier16(),
             LevelBoat.BlockModifier18(), LevelBoat.BlockModifier12Dock(), LevelBoat.BoatWayPoint(), LevelSeats.BenchBlock(),
+            LevelFlight.LauncherBlock(),
+            LevelFlight.SpringBlock(),
+            LevelFlight.BalloonBlock(),
+            LevelFlight.BombBlock(),
         };
     }
 
