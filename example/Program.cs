@@ -33,6 +33,8 @@ public static class Program
         LevelHud.PlayDrop();
         LevelUndo.Play();
         LevelWin.Play();
+        LevelButton.Play();
+        LevelBoat.Play();
         CampaignScene.PlayAgain();
         PigPenScene.Play();
         Dlc2Scene.Play();

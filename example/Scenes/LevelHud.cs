@@ -197,7 +197,8 @@ public static class LevelHud
         HUD_02_BuildDrawer_Component drawer = Drawer();
         int before = drawer.PlacedBlocks.Length;
         Console.WriteLine("Drag drawer block 0 (" + Count(0) + " left) onto " + tile.name + " at " + tile.position);
-        PlayPlacedBlock(0, tile.position);
+        // The tile's near edge: its middle may stand behind the scenery from this camera.
+        PlayPlacedBlock(0, tile.position + new Vector3(0f, 0f, -6f));
         for (int i = before; i < drawer.PlacedBlocks.Length; i++)
             Console.WriteLine("Placed " + drawer.PlacedBlocks[i] + " at " + drawer.PlacedBlocksLocations[i] + ", grid "
                 + drawer.PlacedGridLocations[i] + ", under " + drawer.PlacedObjects[i].transform.parent.name);
