@@ -48,7 +48,7 @@ public class CameraTests
         Mouse(1500f, 700f, true);
         for (int i = 1; i <= 20; i++) Mouse(1500f + 100f * i, 700f + 100f * i);
         Mouse(3500f, 2700f, false);
-        At(105f, 0f, -30f, Rail);
+        At(105f, 0f, -45f, Rail);
     }
 
     [Fact]
@@ -96,23 +96,23 @@ public class CameraTests
         Transform cam = GameObject.Find("Main Camera").transform;
         At(100f, 50f, 60f, cam);
 
-        // In: half the way to the point under the pointer (kept in X 30..135, Z 0..15) at height 70.
+        // In: half the way to the point under the pointer (kept in X 15..135, Z -15..15) at height 70.
         Input.SetMousePosition(new Vector3(960f, 540f, 0f));
         for (int i = 0; i < 20; i++)
         {
             Input.SetMouseScrollDelta(new Vector2(0f, 1f));
             Engine.Step();
         }
-        Assert.InRange(cam.position.x, 30f, 135f);
-        Assert.InRange(cam.position.z, 0f, 15f);
+        Assert.InRange(cam.position.x, 15f, 135f);
+        Assert.InRange(cam.position.z, -15f, 15f);
         Assert.Equal(70f, cam.position.y, 3);
 
-        // Out: towards the map centre at MaxHeight, half the larger span (52.5).
+        // Out: towards the map centre at MaxHeight, half the larger span (60).
         for (int i = 0; i < 20; i++)
         {
             Input.SetMouseScrollDelta(new Vector2(0f, -1f));
             Engine.Step();
         }
-        At(82.5f, 52.5f, 0f, cam);
+        At(75f, 60f, -7.5f, cam);
     }
 }

@@ -101,6 +101,21 @@ public class FlightTests
         Assert.Equal(56f, swing, 0);
     }
 
+    // The host raises the landing past the arc's end on what lies below: the water loses the pigs, the end pad wins.
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void LaunchedPigsComingDownInTheWaterAreLostAndOnTheEndPadWin(bool endPad)
+    {
+        TestScene.Level(60);
+        if (endPad) LevelFlight.Play();
+        else LevelFlight.PlayLaunch(new Vector3(-15f, 0f, -30f));
+
+        Assert.Equal(!endPad, GameObject.Find("LOSE").GetComponent<Animator>().GetBool("Lose"));
+        Assert.Equal(endPad, GameObject.Find("WIN").GetComponent<Animator>().GetBool("Win"));
+        Assert.True(endPad ? GameObject.Find("PIGS") == null : LevelPigs.Pigs().Count == 0);
+    }
+
     [Fact]
     public void ArcIsGroundedAndPassesThroughStartMidAndEnd()
     {

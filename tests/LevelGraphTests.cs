@@ -42,9 +42,9 @@ public class LevelGraphTests
     {
         List<string> events = Load(Shipped);
 
-        // The serializer's camera bounds come from the tiles (x 0..75 + 30, z -15..15 widened by 15); GP_27 hands them on.
+        // The serializer's camera bounds come from the tiles (x -15..75 + 30, z -30..15 widened by 15); GP_27 hands them on.
         BoundPosition bounds = GameObject.Find("CameraRail").GetComponent<BoundPosition>();
-        Assert.Equal(new[] { 0f, 105f, -30f, 30f }, new[] { bounds.Xmin, bounds.Xmax, bounds.Zmin, bounds.Zmax });
+        Assert.Equal(new[] { -15f, 105f, -45f, 30f }, new[] { bounds.Xmin, bounds.Xmax, bounds.Zmin, bounds.Zmax });
 
         HUD_02_BuildDrawer_Component drawer = LevelHud.Drawer();
         string[] objects = drawer.PlacedObjects.Select(o => o.name).ToArray();

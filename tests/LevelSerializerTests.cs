@@ -22,7 +22,7 @@ public class LevelSerializerTests
         Assert.Single(Load(level), "LevelStart");
 
         Assert.Equal("Base_Level1", LevelScene.Serializer().name);
-        Assert.Equal(new List<string> { "BotWaterGrassBuild(Clone) (75, -5, 0)" }, LevelScene.Tiles("WATER BLOCKS"));
+        Assert.Equal(new List<string> { "BotWaterGrassBuild(Clone) (75, -5, 0)", "BotWaterGrassBuild(Clone) (0, -5, -30)" }, LevelScene.Tiles("WATER BLOCKS"));
         Assert.Equal(9, GameObject.Find("BUILD BLOCKS").transform.childCount);
         Assert.Equal(new List<string>
         {

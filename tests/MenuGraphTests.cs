@@ -95,7 +95,7 @@ public class MenuGraphTests
         TestScene.Level(60);
         GameObject popup = GameObject.Find("LOSE").transform.GetChild(0).gameObject;
         Assert.False(popup.activeSelf);
-        LevelWin.Lose(LevelPigs.Pigs()[0].gameObject, GameObject.Find("WATER BLOCKS").transform.GetChild(0).gameObject);
+        WinLossHintTests.Lose(LevelPigs.Pigs()[0].gameObject, GameObject.Find("WATER BLOCKS").transform.GetChild(0).gameObject);
         GameObject owner = GameObject.Find("GpigLost");
 
         Engine.Run(40);

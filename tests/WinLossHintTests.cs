@@ -18,6 +18,27 @@ public class WinLossHintTests
         Engine.Run(60);
     }
 
+    /// <summary>
+    /// Test set-up: a pig that took off (its flight clears PigImmortal, which the spawn area sets) comes down on `ground`:
+    /// the contact with a water (layer 4) or land (layer 11) block is a loss.
+    /// </summary>
+    public static void Lose(GameObject pig, GameObject ground)
+    {
+        pig.GetComponent<PigCollision>().PigImmortal = false;
+        pig.transform.position = ground.transform.position + new Vector3(0f, 0.5f, 0f);
+        LevelWin.Touch(pig, ground, ground.transform.position);
+        Engine.Step();
+    }
+
+    /// <summary>Test set-up: a pig set down on the end pad: the contact, then its ground ray finds "EndPad" below it.</summary>
+    public static void Win(GameObject pig)
+    {
+        GameObject pad = GameObject.Find("EndPad");
+        pig.transform.position = pad.transform.position + new Vector3(0f, 1f, 0f);
+        LevelWin.Touch(pig, pad, pad.transform.position);
+        Engine.Run(2);
+    }
+
     private static GameObject Pig(int index)
     {
         return LevelPigs.Pigs()[index].gameObject;
@@ -34,7 +55,7 @@ public class WinLossHintTests
         TestScene.Reset();
         Load();
         Ban().LevelTime = 3725f;
-        LevelWin.Win(Pig(0));
+        Win(Pig(0));
         Assert.Null(GameObject.Find("PIGS"));
         Assert.Null(GameObject.Find("HUD"));
         Assert.True(GameObject.Find("WIN").GetComponent<Animator>().GetBool("Win"));
@@ -54,7 +75,7 @@ public class WinLossHintTests
     {
         TestScene.Reset();
         Load();
-        LevelWin.Win(Pig(0));
+        Win(Pig(0));
         Assert.True(GameObject.Find("WIN").GetComponent<Animator>().GetBool("RewardFound"));
         string card = GameObject.Find("RewardCard").GetComponent<Image>().sprite.name;
         string unlock = "Unlock" + card.Substring(4);
@@ -67,7 +88,7 @@ public class WinLossHintTests
         Assert.Equal(1, PlayerPrefs.GetInt("Base_Level1Complete"));
 
         Load();
-        LevelWin.Win(Pig(0));
+        Win(Pig(0));
         Assert.False(GameObject.Find("WIN").GetComponent<Animator>().GetBool("RewardFound"));
         Assert.Equal("PigPen", GameObject.Find("ContinueButton").GetComponent<LoadButtonLogic>().Level);
     }
@@ -79,7 +100,7 @@ public class WinLossHintTests
         for (int n = 1; n < LevelWin.Unlocks; n++) PlayerPrefs.SetInt("Unlock" + n, 1);
         Load();
         Assert.Equal("NO UNLOCKS FOUND", GameObject.Find("UnlockCheck").GetComponent<PigUnlockCheck>().GetNewUnlock());
-        LevelWin.Win(Pig(0));
+        Win(Pig(0));
         Assert.False(GameObject.Find("WIN").GetComponent<Animator>().GetBool("RewardFound"));
         Assert.Equal("NEXT", GameObject.Find("ContinueButton").GetComponent<LoadButtonLogic>().Level);
         Assert.Equal(1, PlayerPrefs.GetInt("Base_Level1Complete"));
@@ -93,7 +114,7 @@ public class WinLossHintTests
         Load();
         GameObject pig = Pig(0);
         Vector3 at = GameObject.Find("WATER BLOCKS").transform.GetChild(0).position + new Vector3(0f, 0.5f, 0f);
-        LevelWin.Lose(pig, GameObject.Find("WATER BLOCKS").transform.GetChild(0).gameObject);
+        Lose(pig, GameObject.Find("WATER BLOCKS").transform.GetChild(0).gameObject);
         GameObject splash = GameObject.Find("Splash");
         Assert.True(splash.GetComponent<ParticleSystem>().isPlaying);
         Assert.Equal(at, splash.transform.position);
@@ -102,7 +123,7 @@ public class WinLossHintTests
         Assert.True(pig == null);
         Assert.False(GameObject.Find("DestroyPigCloud").GetComponent<ParticleSystem>().isPlaying);
 
-        LevelWin.Lose(Pig(0), GameObject.Find("Land_Block"));
+        Lose(Pig(0), GameObject.Find("Land_Block"));
         Assert.True(GameObject.Find("DestroyPigCloud").GetComponent<ParticleSystem>().isPlaying);
     }
 

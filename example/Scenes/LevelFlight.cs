@@ -351,26 +351,37 @@ public static class LevelFlight
     public const int PlainEntry = 0, BombEntry = 2, LauncherEntry = 3, SpringEntry = 4, BalloonEntry = 5;
 
     /// <summary>
-    /// Drops the bomb first (PlayBomb). Then drops the spring, the balloon after it and a plain block where the balloon's arc comes down, then
-    /// the pigapult beside the start pad, all from the drawer, on the row z -15. From the pigapult's
-    /// drop on, each frame raises OnTriggerEnter for every trigger a flying pig comes into and
-    /// OnCollisionEnter when it comes down on a placed block, until a pig that walked to a blast point
-    /// has been launched by its graph and every pig is down; prints the launch, the arm's swing, each
-    /// relaunch and where the pigs come down.
+    /// Drops the spring and the balloon after it on the row z -15, the balloon's arc coming down on the end
+    /// pad, then the pigapult beside the start pad (PlayLaunch).
     /// </summary>
     public static void Play()
     {
-        PlayBomb(60f, -15f);
         LevelHud.Drag(SpringEntry, new Vector3(15f, 0f, -15f));
         LevelHud.Drag(BalloonEntry, new Vector3(30f, 0f, -15f));
-        LevelHud.Drag(PlainEntry, new Vector3(45f, 0f, -15f));
+        PlayLaunch(new Vector3(0f, 0f, -15f));
+    }
 
+    /// <summary>
+    /// Drops the pigapult from the drawer on the build tile at `at`. From its drop on, each frame raises
+    /// OnTriggerEnter for every trigger a flying pig comes into and OnCollisionEnter when it comes down (on
+    /// a placed block, or past its arc's end on what lies below it: land, water or a pad), until a pig that
+    /// walked to a blast point has been launched by its graph and every pig is down; prints the launch, the
+    /// arm's swing, each relaunch and where the pigs come down.
+    /// </summary>
+    public static void PlayLaunch(Vector3 at)
+    {
+        // A block beside the start pad first, as the player builds a way off it.
+        if (GameObject.Find("BUILD BLOCKS").transform.GetChild(0).GetChild(0).GetComponent<Collider>().enabled) LevelHud.Drag(PlainEntry, Vector3.zero);
+        arcs.Clear();
+        landedOn.Clear();
+        insideOf.Clear();
+        swing = 0f;
         // LevelHud.Drag's press, drag and release, with this frame loop.
         Input.SetMousePosition(new Vector3(Screen.width * 0.5f, Screen.height * 0.05f, 0f));
         Input.SetMouseButton(0, true);
         LevelHud.Press(LauncherEntry);
         Step();
-        Vector3 point = GameObject.Find("Main Camera").GetComponent<Camera>().WorldToScreenPoint(new Vector3(0f, 0f, -15f));
+        Vector3 point = GameObject.Find("Main Camera").GetComponent<Camera>().WorldToScreenPoint(at);
         Input.SetMousePosition(new Vector3(point.x, point.y, 0f));
         for (int i = 0; i < 5; i++) Step();
         Input.SetMouseButton(0, false);
@@ -378,13 +389,13 @@ public static class LevelFlight
 
         var placed = new List<GameObject>(LevelHud.Drawer().PlacedObjects);
         launcher = placed.Find(b => b != null && b.name == Launcher);
-        Console.WriteLine("Dropped from the drawer: " + string.Join(", ", placed.FindAll(b => b != null && b.transform.position.z == -15f).ConvertAll(b => b.name + " " + Format(b.transform.position))));
+        Console.WriteLine("Dropped from the drawer: " + string.Join(", ", placed.FindAll(b => b != null).ConvertAll(b => b.name + " " + Format(b.transform.position))));
         if (launcher == null) return;
-        for (int frame = 0; frame < 60 * 60 && (arcs.Count == 0 || flying > 0); frame++) Step();
-        Console.WriteLine("Pigapult arm swung to " + Mathf.Round(swing) + " degrees, now at " + Mathf.Round(Arm().localEulerAngles.x)
+        for (int frame = 0; frame < 60 * 150 && (arcs.Count == 0 || flying > 0); frame++) Step();
+        Console.WriteLine("Pigapult arm swung to " + Mathf.Round(swing) + " degrees"
             + (arcs.Count == 0 ? "; no pig reached a blast point" : ""));
         foreach (GameObject pig in arcs.Keys)
-            Console.WriteLine("Pig " + (pig == null ? "lost" : pig.name + " stands at " + Format(pig.transform.position) + (pig.GetComponent<ArcDriver>().PigArching ? ", still flying" : "")));
+            if (pig != null) Console.WriteLine("Pig " + pig.name + " stands at " + Format(pig.transform.position) + (pig.GetComponent<ArcDriver>().PigArching ? ", still flying" : ""));
     }
 
     private static GameObject launcher;
@@ -403,6 +414,7 @@ public static class LevelFlight
         Engine.Step();
         if (launcher != null) swing = Mathf.Max(swing, Arm().localEulerAngles.x);
         flying = 0;
+        if (GameObject.Find("PIGS") == null) return;
         foreach (Transform pig in LevelPigs.Pigs())
         {
             ArcDriver driver = pig.GetComponent<ArcDriver>();
@@ -454,8 +466,8 @@ public static class LevelFlight
     {
         Transform arc = driver.CurrentArc.transform;
         float length = Vector3.Distance(arc.GetChild(0).position, arc.GetChild(1).position) + Vector3.Distance(arc.GetChild(1).position, arc.GetChild(2).position);
-        if (driver.ArcProgress < length / 2f || Vector3.Distance(pig.transform.position, arc.GetChild(2).position) >= 1.5f) return;
-        foreach (GameObject block in LevelHud.Drawer().PlacedObjects)
+        if (driver.ArcProgress < length / 2f) return;
+        foreach (GameObject block in Vector3.Distance(pig.transform.position, arc.GetChild(2).position) < 1.5f ? LevelHud.Drawer().PlacedObjects : new GameObject[0])
         {
             if (block == null || block.transform.childCount == 0 || block.transform.GetChild(0).childCount == 0 || block.transform.GetChild(0).GetChild(0).name != "BlockMesh") continue;
             Vector3 top = block.transform.position + new Vector3(0f, 0.5f, 0f);
@@ -465,6 +477,12 @@ public static class LevelFlight
             Hit(pig, block, Vector3.up);
             return;
         }
+        // Past its arc's end with no block under it, it meets what lies below: land, water or a pad.
+        RaycastHit below;
+        if (driver.ArcProgress < length || landedOn.ContainsKey(pig) || !Physics.Raycast(pig.transform.position + Vector3.up, Vector3.down, out below, 10f, RayLayers | 1 << 11)) return;
+        landedOn[pig] = below.collider.gameObject;
+        Console.WriteLine("Pig " + pig.name + " comes down on " + below.collider.name + " at " + Format(pig.transform.position));
+        pig.SendMessage("OnCollisionEnter", new Collision(below.collider.gameObject, new ContactPoint(below.point, Vector3.up)));
     }
 
     private static string Format(Vector3 v)

@@ -222,7 +222,7 @@ public static class LevelScene
         BlockRotation.Play();
         LevelPigs.Play();
         LevelBlocks.Play();
-        LevelFlight.Play();
+        LevelFlight.PlayBomb(60f, -15f);
     }
 
     public static void Print()

@@ -231,27 +231,6 @@ public static class LevelWin
         pig.SendMessage("OnCollisionEnter", new Collision(other, new ContactPoint(point, Vector3.up)));
     }
 
-    /// <summary>
-    /// A pig that took off (its flight clears PigImmortal, which the spawn area sets) comes down on `ground`:
-    /// the contact with a water (layer 4) or land (layer 11) block is a loss.
-    /// </summary>
-    public static void Lose(GameObject pig, GameObject ground)
-    {
-        pig.GetComponent<PigCollision>().PigImmortal = false;
-        pig.transform.position = ground.transform.position + new Vector3(0f, 0.5f, 0f);
-        Touch(pig, ground, ground.transform.position);
-        Engine.Step();
-    }
-
-    /// <summary>A pig landing on the end pad: the contact, then its ground ray finds "EndPad" below it.</summary>
-    public static void Win(GameObject pig)
-    {
-        GameObject pad = GameObject.Find("EndPad");
-        pig.transform.position = pad.transform.position + new Vector3(0f, 1f, 0f);
-        Touch(pig, pad, pad.transform.position);
-        Engine.Run(2);
-    }
-
     /// <summary>The hint button after the level time passes `seconds`: whether it shows and, opened and paged right, its hints.</summary>
     public static void PlayHints(float seconds)
     {
@@ -270,23 +249,25 @@ public static class LevelWin
         Console.WriteLine("Hint pages: " + string.Join(", ", pages) + "; hint text row " + GameObject.Find("HintText").GetComponent<TextManager>().TranslationIndex);
     }
 
-    /// <summary>Loses the first pig in the water, lands the next on the end pad and prints the win screen.</summary>
+    /// <summary>
+    /// The hints after level time; then the pigapult dropped beside the start pad with only water at its arc's
+    /// end: the pigs it launches are lost; the reset button; then the flight onto the end pad and the win screen.
+    /// </summary>
     public static void Play()
     {
         PlayHints(605f);
-        Transform pigs = GameObject.Find("PIGS").transform;
-        GameObject water = GameObject.Find("WATER BLOCKS").transform.GetChild(0).gameObject;
-        GameObject lost = pigs.GetChild(0).gameObject;
-        string lostName = lost.name;
-        Lose(lost, water);
+        Console.WriteLine("== Loss: the pigapult beside the start pad, water at its arc's end ==");
+        LevelFlight.PlayLaunch(new Vector3(-15f, 0f, -30f));
         GameObject splash = GameObject.Find("Splash");
-        Console.WriteLine(lostName + " lost in the water: splash " + (splash.GetComponent<ParticleSystem>().isPlaying ? "played" : "not played")
+        Console.WriteLine("Pigs left " + LevelPigs.Pigs().Count + ": splash " + (splash.GetComponent<ParticleSystem>().isPlaying ? "played" : "not played")
             + " at volume " + splash.GetComponent<AudioSource>().volume + ", lose trigger " + GameObject.Find("LOSE").GetComponent<Animator>().GetBool("Lose"));
         PlayLostPopup();
 
-        GameObject winner = pigs.GetChild(pigs.childCount - 1).gameObject;
-        Console.WriteLine(winner.name + " lands on the end pad");
-        Win(winner);
+        Console.WriteLine("== Win: reset, then the spring, the balloon and the pigapult onto the end pad ==");
+        LevelUndo.Reset(true);
+        Engine.Run(90);
+        LevelFlight.Play();
+        Engine.Run(10);
         Animator win = GameObject.Find("WIN").GetComponent<Animator>();
         Console.WriteLine("Win screen (\"Win\" " + win.GetBool("Win") + "): time " + Text("TimeText") + ", reward " + (win.GetBool("RewardFound")
             ? GameObject.Find("RewardCard").GetComponent<Image>().sprite.name + " (header row " + GameObject.Find("CardHeader").GetComponent<TextManager>().TranslationIndex + ")"
