@@ -391,7 +391,7 @@ public static class LevelFlight
         launcher = placed.Find(b => b != null && b.name == Launcher);
         Console.WriteLine("Dropped from the drawer: " + string.Join(", ", placed.FindAll(b => b != null).ConvertAll(b => b.name + " " + Format(b.transform.position))));
         if (launcher == null) return;
-        for (int frame = 0; frame < 60 * 150 && (arcs.Count == 0 || flying > 0); frame++) Step();
+        for (int frame = 0; frame < 60 * 300 && (arcs.Count == 0 || flying > 0); frame++) Step();
         Console.WriteLine("Pigapult arm swung to " + Mathf.Round(swing) + " degrees"
             + (arcs.Count == 0 ? "; no pig reached a blast point" : ""));
         foreach (GameObject pig in arcs.Keys)
