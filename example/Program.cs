@@ -35,6 +35,7 @@ public static class Program
         LevelWin.Play();
         LevelButton.Play();
         LevelBoat.Play();
+        LevelSpout.Play();
         CampaignScene.PlayAgain();
         PigPenScene.Play();
         Dlc2Scene.Play();

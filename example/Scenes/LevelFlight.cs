@@ -44,7 +44,6 @@ public static class LevelFlight
         landing.AddComponent<UpdateVolume>();
         FanBlock();
         CannonBlock();
-        GearBlock();
         GameObject.Find("DrawerSet").GetComponent<GP_23_BlockDrawerSet_Component>().ExposedVariables.BombBlock = (GameObject)Resources.Load(Bomb);
     }
 
@@ -66,7 +65,7 @@ public static class LevelFlight
 
     // A block prefab: tagged "BlockMod", its Animator ("BlockAnim") and sound, "Mesh" (with BlockRotation's
     // "BlockMesh", the collider a pig lands on), its pig points.
-    private static GameObject Block(string name)
+    public static GameObject Block(string name)
     {
         GameObject block = Prefabs.Modifier(name);
         block.AddComponent<AudioSource>();
@@ -77,7 +76,7 @@ public static class LevelFlight
     }
 
     // The block's catching trigger (a cell wide, 10 high, on the layer rays ignore) under a child carrying the catch sound.
-    private static GameObject Trigger(GameObject block)
+    public static GameObject Trigger(GameObject block)
     {
         GameObject holder = Child("Catch", block, Vector3.zero);
         holder.AddComponent<AudioSource>();
