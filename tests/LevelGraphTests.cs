@@ -69,7 +69,7 @@ public class LevelGraphTests
         Transform row = GameObject.Find("DrawerButtons").transform;
         Assert.Equal(8, row.childCount);
         RectTransform first = (RectTransform)row.GetChild(0), second = (RectTransform)row.GetChild(1);
-        Assert.Equal(new[] { "Block1", "Block2", "Block9", "Block17", "Block3", "Block7", "Block5", "Block4" }, row.Cast<Transform>().Select(b => b.GetChild(0).GetChild(0).GetComponent<Image>().sprite.name));
+        Assert.Equal(new[] { "Block1", "Block2", "Block9", "Block17", "Block3", "Block7", "Block4", "Block5" }, row.Cast<Transform>().Select(b => b.GetChild(0).GetChild(0).GetComponent<Image>().sprite.name));
         Assert.Equal(new[] { "3", "1", "1", "1", "1", "2", "1", "1" }, Enumerable.Range(0, 8).Select(LevelHud.Count));
         Assert.True(first.anchorMax.x <= second.anchorMin.x && first.anchorMin.x < second.anchorMin.x);
         Assert.Equal(new Vector3(3f, 1f, 0.019f), GameObject.Find("DrawerSelectionLayer").transform.localScale);

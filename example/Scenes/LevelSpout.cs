@@ -5,13 +5,13 @@ using UnityEngine;
 /// <summary>
 /// The water spout (BlockModifier5, the drawer's type 5: a land block that catches a flying pig, as the
 /// boat's targets and the no-animation and ban-keeping lists name it) and the gear (BlockModifier4) in
-/// level 1's drawer (entries 6 and 7). The spout catches a flying pig in its trigger and relaunches it
+/// level 1's drawer (entries 6, the gear, and 7, the spout). The spout catches a flying pig in its trigger and relaunches it
 /// along its "ChainArc", one cell along +x; GearCollision sits on the gear's mesh.
 /// </summary>
 public static class LevelSpout
 {
     public const string WaterSpout = "BlockModifier5";
-    public const int SpoutEntry = 6, GearEntry = 7;
+    public const int GearEntry = 6, SpoutEntry = 7;
 
     public static GameObject WaterSpoutBlock()
     {
