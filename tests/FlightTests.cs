@@ -147,23 +147,21 @@ public class FlightTests
         Assert.Equal(caught ? spring.GetComponentInChildren<Spring>().ChainArc : GameObject.Find("LaunchArc"), driver.CurrentArc);
     }
 
-    [Theory]
-    [InlineData(30f, 0.3f, true)]
-    [InlineData(90f, 0.3f, false)]
-    [InlineData(30f, 0.2f, false)]
-    public void WaterSpoutRelaunchesShortArcsPastAQuarterFromTheCatchPoint(float span, float progress, bool caught)
+    // The spout's catch rules are the spring's (SpringCatchesShortArcsPastAQuarter); its own part: the relaunch from the catch point.
+    [Fact]
+    public void WaterSpoutRelaunchesACaughtPigFromTheCatchPoint()
     {
         GameObject pig = PigOnBlock(LevelSpout.WaterSpout, 15f);
         GameObject spout = Block(LevelSpout.WaterSpout);
         WaterSpout catcher = spout.GetComponentInChildren<WaterSpout>();
-        ArcDriver driver = StartOn(pig, new Vector3(15f - span, 5f, 0f), new Vector3(15f, 5f, 0f));
-        driver.ArcProgress = progress;
+        ArcDriver driver = StartOn(pig, new Vector3(-15f, 5f, 0f), new Vector3(15f, 5f, 0f));
+        driver.ArcProgress = 0.3f;
         Vector3 at = pig.transform.position;
         Enter(catcher, pig);
 
-        Assert.Equal(caught ? catcher.ChainArc : GameObject.Find("LaunchArc"), driver.CurrentArc);
-        Assert.Equal(caught, spout.GetComponent<Animator>().GetBool("BlockAnim"));
-        if (caught) Assert.Equal(at, catcher.ChainArc.transform.GetChild(0).position);
+        Assert.Equal(catcher.ChainArc, driver.CurrentArc);
+        Assert.True(spout.GetComponent<Animator>().GetBool("BlockAnim"));
+        Assert.Equal(at, catcher.ChainArc.transform.GetChild(0).position);
     }
 
     [Fact]
