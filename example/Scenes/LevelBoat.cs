@@ -67,8 +67,6 @@ public static class LevelBoat
 
     // The host's part ------------------------------------------------------------------------------
 
-    private static readonly List<KeyValuePair<GameObject, Collider>> inside = new List<KeyValuePair<GameObject, Collider>>();
-
     /// <summary>
     /// One frame, then the trigger messages of that frame: every pig that has come into an enabled
     /// trigger's box gets that trigger's OnTriggerEnter raised, once until it leaves the box.
@@ -77,19 +75,7 @@ public static class LevelBoat
     {
         Engine.Step();
         foreach (Transform pig in LevelPigs.Pigs())
-        {
-            if (pig == null) continue;
-            foreach (BoxCollider trigger in UnityEngine.Object.FindObjectsOfType<BoxCollider>())
-            {
-                var entry = new KeyValuePair<GameObject, Collider>(pig.gameObject, trigger);
-                if (!trigger.isTrigger || !trigger.enabled || !trigger.bounds.Contains(pig.position)) inside.Remove(entry);
-                else if (!inside.Contains(entry))
-                {
-                    inside.Add(entry);
-                    trigger.gameObject.SendMessage("OnTriggerEnter", LevelFlight.Body(pig.gameObject), SendMessageOptions.DontRequireReceiver);
-                }
-            }
-        }
+            if (pig != null) LevelFlight.Triggers(pig.gameObject);
     }
 
     /// <summary>

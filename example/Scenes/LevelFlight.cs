@@ -312,30 +312,18 @@ public static class LevelFlight
         return body;
     }
 
-    // The triggers the pig is inside (it enters one when it comes into its box).
-    private static readonly List<Collider> inside = new List<Collider>();
-
     /// <summary>
     /// Runs frames while the pig flies (at most `frames`, or until it comes within 1.5 units of `until`),
     /// raising OnTriggerEnter on each trigger whose box the pig comes into.
     /// </summary>
     public static void Fly(GameObject pig, int frames, Vector3? until = null)
     {
-        Collider body = Body(pig);
+        Body(pig);
         for (int i = 0; i < frames && pig != null; i++)
         {
             Engine.Step();
             if (pig == null || until.HasValue && Vector3.Distance(pig.transform.position, until.Value) < 1.5f) return;
-            foreach (BoxCollider trigger in UnityEngine.Object.FindObjectsOfType<BoxCollider>())
-            {
-                if (!trigger.isTrigger || !trigger.enabled) continue;
-                if (!trigger.bounds.Contains(pig.transform.position)) inside.Remove(trigger);
-                else if (!inside.Contains(trigger))
-                {
-                    inside.Add(trigger);
-                    trigger.gameObject.SendMessage("OnTriggerEnter", body, SendMessageOptions.DontRequireReceiver);
-                }
-            }
+            Triggers(pig);
         }
     }
 
@@ -438,17 +426,21 @@ public static class LevelFlight
             + " over " + Format(arc.transform.GetChild(1).position) + " to " + Format(arc.transform.GetChild(2).position));
     }
 
-    // The triggers the pig is inside (it enters one when it comes into its box).
+    // The triggers each pig is inside (it enters one when it comes into its box).
     private static readonly Dictionary<GameObject, List<Collider>> insideOf = new Dictionary<GameObject, List<Collider>>();
 
-    private static void Triggers(GameObject pig)
+    /// <summary>
+    /// What physics raises for the pig this frame: OnTriggerEnter on each enabled trigger whose box it has
+    /// come into, once until it leaves the box (a disabled trigger counts as left, as in Unity).
+    /// </summary>
+    public static void Triggers(GameObject pig)
     {
         if (!insideOf.ContainsKey(pig)) insideOf[pig] = new List<Collider>();
         List<Collider> inside = insideOf[pig];
         foreach (BoxCollider trigger in UnityEngine.Object.FindObjectsOfType<BoxCollider>())
         {
-            if (!trigger.isTrigger || !trigger.enabled) continue;
-            if (!trigger.bounds.Contains(pig.transform.position)) inside.Remove(trigger);
+            if (!trigger.isTrigger) continue;
+            if (!trigger.enabled || !trigger.bounds.Contains(pig.transform.position)) inside.Remove(trigger);
             else if (!inside.Contains(trigger))
             {
                 inside.Add(trigger);
@@ -466,9 +458,10 @@ public static class LevelFlight
         Transform arc = driver.CurrentArc.transform;
         float length = Vector3.Distance(arc.GetChild(0).position, arc.GetChild(1).position) + Vector3.Distance(arc.GetChild(1).position, arc.GetChild(2).position);
         if (driver.ArcProgress < length / 2f) return;
-        foreach (GameObject block in Vector3.Distance(pig.transform.position, arc.GetChild(2).position) < 1.5f ? LevelHud.Drawer().PlacedObjects : new GameObject[0])
+        bool nearEnd = Vector3.Distance(pig.transform.position, arc.GetChild(2).position) < 1.5f;
+        foreach (GameObject block in LevelHud.Drawer().PlacedObjects)
         {
-            if (block == null || block.transform.childCount == 0 || block.transform.GetChild(0).childCount == 0 || block.transform.GetChild(0).GetChild(0).name != "BlockMesh") continue;
+            if (!nearEnd || block == null || block.transform.childCount == 0 || block.transform.GetChild(0).childCount == 0 || block.transform.GetChild(0).GetChild(0).name != "BlockMesh") continue;
             Vector3 top = block.transform.position + new Vector3(0f, 0.5f, 0f);
             if (Mathf.Abs(pig.transform.position.x - top.x) >= 7.5f || Mathf.Abs(pig.transform.position.z - top.z) >= 7.5f || Mathf.Abs(pig.transform.position.y - top.y) >= 1.5f) continue;
             if (!landedOn.ContainsKey(pig)) Console.WriteLine("Pig " + pig.name + " comes down on " + block.name + " " + Format(block.transform.position) + " at " + Format(pig.transform.position));
@@ -481,7 +474,7 @@ public static class LevelFlight
         if (driver.ArcProgress < length || landedOn.ContainsKey(pig) || !Physics.Raycast(pig.transform.position + Vector3.up, Vector3.down, out below, 10f, RayLayers | 1 << 11)) return;
         landedOn[pig] = below.collider.gameObject;
         Console.WriteLine("Pig " + pig.name + " comes down on " + below.collider.name + " at " + Format(pig.transform.position));
-        pig.SendMessage("OnCollisionEnter", new Collision(below.collider.gameObject, new ContactPoint(below.point, Vector3.up)));
+        LevelWin.Touch(pig, below.collider.gameObject, below.point);
     }
 
     private static string Format(Vector3 v)
