@@ -36,6 +36,7 @@ public static class Program
         LevelButton.Play();
         LevelBoat.Play();
         LevelSpout.Play();
+        LevelFlight.PlayFan();
         CampaignScene.PlayAgain();
         PigPenScene.Play();
         Dlc2Scene.Play();

@@ -117,6 +117,19 @@ public class FlightTests
     }
 
     [Fact]
+    public void TheDrawersFanRelaunchesLaunchedPigsOntoTheBalloonAndTheEndPad()
+    {
+        TestScene.Level(60);
+        LevelHud.Drag(LevelFlight.FanEntry, new Vector3(15f, 0f, -15f));
+        LevelHud.Drag(LevelFlight.BalloonEntry, new Vector3(30f, 0f, -15f));
+        GameObject fan = GameObject.Find(LevelFlight.Fan);
+        Assert.True(LevelFlight.PlayLaunch(new Vector3(0f, 0f, -15f)));
+
+        Assert.True(fan.GetComponent<Animator>().GetBool("BlockAnim"));
+        Assert.True(GameObject.Find("WIN").GetComponent<Animator>().GetBool("Win"));
+    }
+
+    [Fact]
     public void ArcIsGroundedAndPassesThroughStartMidAndEnd()
     {
         GameObject pig = PigOnBlock("BlockModifier1", 0f);

@@ -64,11 +64,7 @@ public static class BlockRotation
         Console.Write("Placed " + block.name + " at " + block.transform.position + ", rotation state " + State(block));
         for (int tap = 0; tap < 2; tap++)
         {
-            Vector3 point = camera.WorldToScreenPoint(block.transform.position);
-            Input.SetMousePosition(new Vector3(point.x, point.y, 0f));
-            Input.SetMouseButton(0, true);
-            Engine.Step();
-            Input.SetMouseButton(0, false);
+            Tap(block);
             Engine.Run(60);
             Console.Write("; tapped: " + State(block));
         }
@@ -76,6 +72,16 @@ public static class BlockRotation
             if (Mathf.Abs(pig.position.x - block.transform.position.x) <= 7.5f && Mathf.Abs(pig.position.z - block.transform.position.z) <= 7.5f)
                 Console.Write(" (" + pig.name + " stands on it: the turn is refused)");
         Console.WriteLine();
+    }
+
+    /// <summary>A tap on the placed block (press and release over it): it turns, and the block menu calls the pigs' priority.</summary>
+    public static void Tap(GameObject block)
+    {
+        Vector3 point = GameObject.Find("Main Camera").GetComponent<Camera>().WorldToScreenPoint(block.transform.position);
+        Input.SetMousePosition(new Vector3(point.x, point.y, 0f));
+        Input.SetMouseButton(0, true);
+        Engine.Step();
+        Input.SetMouseButton(0, false);
     }
 
     private static string State(GameObject block)

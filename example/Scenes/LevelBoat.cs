@@ -99,47 +99,62 @@ public static class LevelBoat
     public static void Play()
     {
         Console.WriteLine("== Boat (" + Level + ") ==");
+        benched = false;
         Load(Level);
         Boat boat = UnityEngine.Object.FindObjectOfType<Boat>();
         Console.WriteLine("Loaded " + SceneManager.GetActiveScene().name + " with " + PlayerPrefs.GetString("LevelSerialization").Split('#')[0]
             + ": boat at " + Format(boat.BlockMod.transform.position) + ", waypoints " + string.Join(" ", boat.WayPoints.ConvertAll(w => Format(w.position))));
-        // The player drops a block from the drawer (on the first build tile's near edge, which the camera sees):
-        // the drawer's "CallPriority" has the pigs look for priority points.
-        LevelHud.Drag(0, new Vector3(0f, 0f, -6f));
+        LevelWin.Retry(Ride);
+        for (int frame = 0; frame < 60 * 30 && !benched; frame++) Frame();
+        if (!benched) Console.WriteLine("No pig sat on the bench");
+    }
+
+    /// <summary>
+    /// The player drops a block from the drawer (on the build tile beside the start pad and the boat, at its near edge, which the camera sees) and
+    /// taps it every 5 s: the drawer's and the block menu's "CallPriority" have the pigs look for priority points.
+    /// A pig that walks onto the boat rides it; false when none does in 90 s.
+    /// </summary>
+    private static bool Ride()
+    {
+        Boat boat = UnityEngine.Object.FindObjectOfType<Boat>();
+        LevelHud.Drag(0, new Vector3(-15f, 0f, -6f));
+        GameObject[] placed = LevelHud.Drawer().PlacedObjects;
+        GameObject block = placed[placed.Length - 1];
         string seated = "NONE";
         for (int frame = 0; frame < 60 * 90 && boat.PigString == seated; frame++)
         {
-            Frame();
+            if (frame % 300 == 299) BlockRotation.Tap(block);
+            else Frame();
             if (boat.PigString != "NONE" && seated == "NONE")
             {
                 seated = boat.PigString;
                 Console.WriteLine("Pig " + seated + " walked onto the boat at " + Format(boat.BlockMod.transform.position));
             }
         }
-        if (seated == "NONE") Console.WriteLine("No pig reached the boat");
-        else
+        if (seated == "NONE")
         {
-            GameObject pig = GameObject.Find(seated);
-            ArcDriver driver = pig.GetComponent<ArcDriver>();
-            for (int frame = 0; frame < 60 * 10 && !driver.PigArching; frame++) Frame();
-            Console.WriteLine("Boat at " + Format(boat.BlockMod.transform.position) + ", finished " + boat.BoatFinished + "; "
-                + (driver.PigArching ? "its pig's graph had it search: " + pig.name + " thrown along " + driver.CurrentArc.name
-                    : pig.name + " not thrown (sitting " + LevelPigs.Choice(pig.transform).PigSitting + "), boat holds " + boat.PigString));
-            if (driver.PigArching)
-            {
-                Vector3 end = driver.CurrentArc.transform.GetChild(2).position;
-                for (int frame = 0; frame < 60 * 10 && driver.PigArching && Vector3.Distance(pig.transform.position, end) >= 1.5f; frame++) Frame();
-                GameObject dock = GameObject.Find("BlockModifier12");
-                LevelSeats.Hit(pig, dock, Vector3.up);
-                Console.WriteLine("Pig " + pig.name + " comes down on the " + dock.name + " at " + Format(dock.transform.position) + ": at " + Format(pig.transform.position)
-                    + ", hops on " + driver.CurrentArc.name + ", last blocks " + pig.GetComponent<GetPigLocation>().SecondaryBlock.name + ", " + pig.GetComponent<GetPigLocation>().LastBlock.name);
-            }
+            Console.WriteLine("No pig reached the boat in 90 s");
+            return false;
         }
-        for (int frame = 0; frame < 60 * 30 && benched == null; frame++) Frame();
-        if (benched == null) Console.WriteLine("No pig sat on the bench");
+        GameObject pig = GameObject.Find(seated);
+        ArcDriver driver = pig.GetComponent<ArcDriver>();
+        for (int frame = 0; frame < 60 * 10 && !driver.PigArching; frame++) Frame();
+        Console.WriteLine("Boat at " + Format(boat.BlockMod.transform.position) + ", finished " + boat.BoatFinished + "; "
+            + (driver.PigArching ? "its pig's graph had it search: " + pig.name + " thrown along " + driver.CurrentArc.name
+                : pig.name + " not thrown (sitting " + LevelPigs.Choice(pig.transform).PigSitting + "), boat holds " + boat.PigString));
+        if (driver.PigArching)
+        {
+            Vector3 end = driver.CurrentArc.transform.GetChild(2).position;
+            for (int frame = 0; frame < 60 * 10 && driver.PigArching && Vector3.Distance(pig.transform.position, end) >= 1.5f; frame++) Frame();
+            GameObject dock = GameObject.Find("BlockModifier12");
+            LevelSeats.Hit(pig, dock, Vector3.up);
+            Console.WriteLine("Pig " + pig.name + " comes down on the " + dock.name + " at " + Format(dock.transform.position) + ": at " + Format(pig.transform.position)
+                + ", hops on " + driver.CurrentArc.name + ", last blocks " + pig.GetComponent<GetPigLocation>().SecondaryBlock.name + ", " + pig.GetComponent<GetPigLocation>().LastBlock.name);
+        }
+        return true;
     }
 
-    private static GP_03_PigChoice_Component benched;
+    private static bool benched;
 
     // One frame (with its trigger messages), and the bench: the pig that sits on it, and where it goes from there.
     private static void Frame()
@@ -148,8 +163,8 @@ public static class LevelBoat
         foreach (Transform walker in LevelPigs.Pigs())
         {
             GP_03_PigChoice_Component choice = LevelPigs.Choice(walker);
-            if (benched != null || choice.PigSitIndex != 2) continue;
-            benched = choice;
+            if (benched || choice.PigSitIndex != 2 || choice.Current_Target == null) continue;
+            benched = true;
             Transform bench = GameObject.Find(LevelSeats.Bench).transform;
             Console.WriteLine("Pig " + walker.name + " sat on the " + bench.name + " at " + Format(bench.position) + " (seat " + bench.GetChild(1).GetChild(0).GetChild(0).name
                 + ", PigSitIndex 2), sitting " + choice.PigSitting + ", next point " + Format(choice.Current_Target.transform.position) + " on " + choice.Current_Target.GetComponent<PigPoint>().ParentBlock.name);

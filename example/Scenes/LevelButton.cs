@@ -31,6 +31,12 @@ public static class LevelButton
     {
         Console.WriteLine("== Button (Base_Level1) ==");
         LevelBoat.Load("Base_Level1");
+        LevelWin.Retry(Press);
+    }
+
+    // The blocks from the drawer, then frames until a pig presses the button; false when none does in 150 s.
+    private static bool Press()
+    {
         ButtonBlock button = UnityEngine.Object.FindObjectOfType<ButtonBlock>();
         DrawBridge bridge = UnityEngine.Object.FindObjectOfType<DrawBridge>();
         // The second tile's near edge: its middle is hidden behind the scenery from this camera.
@@ -41,13 +47,14 @@ public static class LevelButton
         if (!button.ButtonState)
         {
             Console.WriteLine("No pig reached the button in 150 s; pigs at " + string.Join(" ", LevelPigs.Pigs().ConvertAll(p => Format(p.position))));
-            return;
+            return false;
         }
         LevelBoat.Step();
         string presser = pigs.Find(p => p == null)?.name;
         Console.WriteLine("Pig " + presser + " pressed the button at " + Format(button.transform.position) + " (BlockAnim " + button.GetComponent<Animator>().GetBool("BlockAnim")
             + ", the pig taken); " + bridge.name + " in its " + (bridge.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Down") ? "Down" : "Up") + " state: bridge block shown "
             + bridge.Spawnblock.activeSelf + " over " + bridge.BuildBlock.name + ", its collider on " + bridge.BuildBlock.GetComponent<BoxCollider>().enabled);
+        return true;
     }
 
     private static string Format(Vector3 v)

@@ -42,7 +42,6 @@ public static class LevelFlight
         landing.AddComponent<ParticleSystem>();
         landing.AddComponent<AudioSource>();
         landing.AddComponent<UpdateVolume>();
-        FanBlock();
         CannonBlock();
         GameObject.Find("DrawerSet").GetComponent<GP_23_BlockDrawerSet_Component>().ExposedVariables.BombBlock = (GameObject)Resources.Load(Bomb);
     }
@@ -334,18 +333,35 @@ public static class LevelFlight
         pig.SendMessage("OnCollisionEnter", new Collision(mesh, new ContactPoint(pig.transform.position, normal)));
     }
 
-    // Drawer entries of the shipped level: 0 plain blocks, 2 the bomb, 3 the pigapult, 4 the spring, 5 the balloon.
-    public const int PlainEntry = 0, BombEntry = 2, LauncherEntry = 3, SpringEntry = 4, BalloonEntry = 5;
+    // Drawer entries of the shipped level: 0 plain blocks, 2 the bomb, 3 the pigapult, 4 the spring, 5 the balloon, 8 the fan.
+    public const int PlainEntry = 0, BombEntry = 2, LauncherEntry = 3, SpringEntry = 4, BalloonEntry = 5, FanEntry = 8;
 
     /// <summary>
     /// Drops the spring and the balloon after it on the row z -15, the balloon's arc coming down on the end
-    /// pad, then the pigapult beside the start pad (PlayLaunch).
+    /// pad, then the pigapult beside the start pad (PlayLaunch). False when no pig reached its blast point.
     /// </summary>
-    public static void Play()
+    public static bool Play()
     {
         LevelHud.Drag(SpringEntry, new Vector3(15f, 0f, -15f));
         LevelHud.Drag(BalloonEntry, new Vector3(30f, 0f, -15f));
-        PlayLaunch(new Vector3(0f, 0f, -15f));
+        return PlayLaunch(new Vector3(0f, 0f, -15f));
+    }
+
+    /// <summary>
+    /// Level 1 again, chosen on the campaign screen: the fan (the drawer's type 10) and the balloon after it on
+    /// the row z -15, then the pigapult: the fan relaunches the launched pigs onto the balloon, which throws them
+    /// onto the end pad.
+    /// </summary>
+    public static void PlayFan()
+    {
+        Console.WriteLine("== Fan (Base_Level1) ==");
+        LevelBoat.Load("Base_Level1");
+        LevelWin.Retry(() =>
+        {
+            LevelHud.Drag(FanEntry, new Vector3(15f, 0f, -15f));
+            LevelHud.Drag(BalloonEntry, new Vector3(30f, 0f, -15f));
+            return PlayLaunch(new Vector3(0f, 0f, -15f));
+        });
     }
 
     /// <summary>
@@ -353,9 +369,10 @@ public static class LevelFlight
     /// OnTriggerEnter for every trigger a flying pig comes into and OnCollisionEnter when it comes down (on
     /// a placed block, or past its arc's end on what lies below it: land, water or a pad), until a pig that
     /// walked to a blast point has been launched by its graph and every pig is down; prints the launch, the
-    /// arm's swing, each relaunch and where the pigs come down.
+    /// arm's swing, each relaunch and where the pigs come down. False when no pig reached a blast point in
+    /// `seconds`.
     /// </summary>
-    public static void PlayLaunch(Vector3 at)
+    public static bool PlayLaunch(Vector3 at, int seconds = 150)
     {
         // A block beside the start pad first, as the player builds a way off it.
         if (GameObject.Find("BUILD BLOCKS").transform.GetChild(0).GetChild(0).GetComponent<Collider>().enabled) LevelHud.Drag(PlainEntry, Vector3.zero);
@@ -377,12 +394,13 @@ public static class LevelFlight
         var placed = new List<GameObject>(LevelHud.Drawer().PlacedObjects);
         launcher = placed.Find(b => b != null && b.name == Launcher);
         Console.WriteLine("Dropped from the drawer: " + string.Join(", ", placed.FindAll(b => b != null).ConvertAll(b => b.name + " " + Format(b.transform.position))));
-        if (launcher == null) return;
-        for (int frame = 0; frame < 60 * 300 && (arcs.Count == 0 || flying > 0); frame++) Step();
+        if (launcher == null) return false;
+        for (int frame = 0; frame < 60 * seconds && (arcs.Count == 0 || flying > 0); frame++) Step();
         Console.WriteLine("Pigapult arm swung to " + Mathf.Round(swing) + " degrees"
             + (arcs.Count == 0 ? "; no pig reached a blast point" : ""));
         foreach (GameObject pig in arcs.Keys)
             if (pig != null) Console.WriteLine("Pig " + pig.name + " stands at " + Format(pig.transform.position) + (pig.GetComponent<ArcDriver>().PigArching ? ", still flying" : ""));
+        return arcs.Count > 0;
     }
 
     private static GameObject launcher;

@@ -32,6 +32,12 @@ public static class LevelSpout
     {
         Console.WriteLine("== Water spout and gear (Base_Level1) ==");
         LevelBoat.Load("Base_Level1");
+        LevelWin.Retry(Spout);
+    }
+
+    // The blocks from the drawer, then up to 120 s of frames; false when the water spout caught no pig.
+    private static bool Spout()
+    {
         // A plain block beside the start pad, from which the pigs reach the pigapult's points.
         LevelHud.Drag(LevelFlight.PlainEntry, new Vector3(0f, 0f, 0f));
         LevelHud.Drag(SpoutEntry, new Vector3(15f, 0f, -15f));
@@ -43,7 +49,7 @@ public static class LevelSpout
         if (spoutBlock == null || gear == null)
         {
             Console.WriteLine("Not placed from the drawer: " + (spoutBlock == null ? "water spout " : "") + (gear == null ? "gear" : ""));
-            return;
+            return true;
         }
         WaterSpout spout = spoutBlock.GetComponentInChildren<WaterSpout>();
         string spoutLine = null, gearLine = null;
@@ -85,6 +91,7 @@ public static class LevelSpout
             : "WaterSpout on " + WaterSpout + " " + Format(spoutBlock.transform.position) + " caught " + string.Join(", ", caught) + " and relaunched them along its ChainArc from " + Format(chain.GetChild(0).position)
                 + " over " + Format(chain.GetChild(1).position) + " to " + Format(chain.GetChild(2).position) + (spoutLine ?? "; for none it got past the pig's current point"));
         Console.WriteLine(gearLine ?? "No pig met the gear's mesh");
+        return caught.Count > 0;
     }
 
     private static string Format(Vector3 v)

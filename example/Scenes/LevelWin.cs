@@ -257,7 +257,7 @@ public static class LevelWin
     {
         PlayHints(605f);
         Console.WriteLine("== Loss: the pigapult beside the start pad, water at its arc's end ==");
-        LevelFlight.PlayLaunch(new Vector3(-15f, 0f, -30f));
+        Retry(() => LevelFlight.PlayLaunch(new Vector3(-15f, 0f, -30f)));
         GameObject splash = GameObject.Find("Splash");
         Console.WriteLine("Pigs left " + LevelPigs.Pigs().Count + ": splash " + (splash.GetComponent<ParticleSystem>().isPlaying ? "played" : "not played")
             + " at volume " + splash.GetComponent<AudioSource>().volume + ", lose trigger " + GameObject.Find("LOSE").GetComponent<Animator>().GetBool("Lose"));
@@ -266,7 +266,7 @@ public static class LevelWin
         Console.WriteLine("== Win: reset, then the spring, the balloon and the pigapult onto the end pad ==");
         LevelUndo.Reset(true);
         Engine.Run(90);
-        LevelFlight.Play();
+        Retry(LevelFlight.Play);
         Engine.Run(10);
         Animator win = GameObject.Find("WIN").GetComponent<Animator>();
         Console.WriteLine("Win screen (\"Win\" " + win.GetBool("Win") + "): time " + Text("TimeText") + ", reward " + (win.GetBool("RewardFound")
@@ -279,6 +279,20 @@ public static class LevelWin
             Console.WriteLine("Reward card tapped: " + GameObject.Find("RewardCard").GetComponent<Image>().sprite.name + " unlocked");
         }
         Console.WriteLine(level + "Complete = " + PlayerPrefs.GetInt(level + "Complete", 0) + ", continue to " + GameObject.Find("ContinueButton").GetComponent<LoadButtonLogic>().Level);
+    }
+
+    // How often the player builds the level again when no pig has walked to the block the try needs.
+    public const int Attempts = 3;
+
+    /// <summary>Plays `attempt` until it reports success, the player resetting the level ("Yes") before each new try.</summary>
+    public static void Retry(Func<bool> attempt)
+    {
+        for (int tries = 1; !attempt() && tries < Attempts; tries++)
+        {
+            Console.WriteLine("The player resets the level (\"Yes\") and builds again");
+            LevelUndo.Reset(true);
+            Engine.Run(90);
+        }
     }
 
     /// <summary>Follows the lost-pig pop-up that LOSE's "Lose" clip showed: grown, faded, removed.</summary>
