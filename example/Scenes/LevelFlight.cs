@@ -395,7 +395,9 @@ public static class LevelFlight
         launcher = placed.Find(b => b != null && b.name == Launcher);
         Console.WriteLine("Dropped from the drawer: " + string.Join(", ", placed.FindAll(b => b != null).ConvertAll(b => b.name + " " + Format(b.transform.position))));
         if (launcher == null) return false;
-        for (int frame = 0; frame < 60 * seconds && (arcs.Count == 0 || flying > 0); frame++) Step();
+        for (int frame = 0; frame < 60 * seconds && arcs.Count == 0; frame++) Step();
+        // The launched pigs fly on until they are down.
+        for (int frame = 0; frame < 60 * 60 && flying > 0; frame++) Step();
         Console.WriteLine("Pigapult arm swung to " + Mathf.Round(swing) + " degrees"
             + (arcs.Count == 0 ? "; no pig reached a blast point" : ""));
         foreach (GameObject pig in arcs.Keys)
