@@ -105,7 +105,12 @@ public static class LevelBoat
         Console.WriteLine("Loaded " + SceneManager.GetActiveScene().name + " with " + PlayerPrefs.GetString("LevelSerialization").Split('#')[0]
             + ": boat at " + Format(boat.BlockMod.transform.position) + ", waypoints " + string.Join(" ", boat.WayPoints.ConvertAll(w => Format(w.position))));
         LevelWin.Retry(Ride);
-        for (int frame = 0; frame < 60 * 30 && !benched; frame++) Frame();
+        // The player keeps tapping the dropped block while no pig has sat on the bench.
+        for (int frame = 0; frame < 60 * 60 && !benched; frame++)
+        {
+            if (frame % 300 == 299) BlockRotation.Tap(dropped);
+            else Frame();
+        }
         if (!benched) Console.WriteLine("No pig sat on the bench");
     }
 
@@ -119,11 +124,11 @@ public static class LevelBoat
         Boat boat = UnityEngine.Object.FindObjectOfType<Boat>();
         LevelHud.Drag(0, new Vector3(-15f, 0f, -6f));
         GameObject[] placed = LevelHud.Drawer().PlacedObjects;
-        GameObject block = placed[placed.Length - 1];
+        dropped = placed[placed.Length - 1];
         string seated = "NONE";
         for (int frame = 0; frame < 60 * 90 && boat.PigString == seated; frame++)
         {
-            if (frame % 300 == 299) BlockRotation.Tap(block);
+            if (frame % 300 == 299) BlockRotation.Tap(dropped);
             else Frame();
             if (boat.PigString != "NONE" && seated == "NONE")
             {
@@ -155,6 +160,7 @@ public static class LevelBoat
     }
 
     private static bool benched;
+    private static GameObject dropped;
 
     // One frame (with its trigger messages), and the bench: the pig that sits on it, and where it goes from there.
     private static void Frame()
