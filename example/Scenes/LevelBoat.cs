@@ -105,13 +105,25 @@ public static class LevelBoat
         Console.WriteLine("Loaded " + SceneManager.GetActiveScene().name + " with " + PlayerPrefs.GetString("LevelSerialization").Split('#')[0]
             + ": boat at " + Format(boat.BlockMod.transform.position) + ", waypoints " + string.Join(" ", boat.WayPoints.ConvertAll(w => Format(w.position))));
         LevelWin.Retry(Ride);
-        // The player keeps tapping the dropped block while no pig has sat on the bench.
+        LevelWin.Retry(Bench);
+        if (!benched) Console.WriteLine("No pig sat on the bench");
+    }
+
+    // The player keeps tapping the dropped block (dropping it again after a reset) for up to 60 s while no pig has sat on the bench.
+    private static bool Bench()
+    {
+        if (dropped == null)
+        {
+            LevelHud.Drag(0, new Vector3(-15f, 0f, -6f));
+            GameObject[] placed = LevelHud.Drawer().PlacedObjects;
+            dropped = placed[placed.Length - 1];
+        }
         for (int frame = 0; frame < 60 * 60 && !benched; frame++)
         {
             if (frame % 300 == 299) BlockRotation.Tap(dropped);
             else Frame();
         }
-        if (!benched) Console.WriteLine("No pig sat on the bench");
+        return benched;
     }
 
     /// <summary>
