@@ -182,9 +182,4 @@ public static class LevelBlocks
         Console.WriteLine("Scenery: " + string.Join("; ", SceneryBlocks().ConvertAll(Describe)));
         Console.WriteLine("Pig points: " + string.Join("; ", Points()));
     }
-
-    private static string Format(Vector3 v)
-    {
-        return "(" + Mathf.Round(v.x * 100f) / 100f + ", " + Mathf.Round(v.y * 100f) / 100f + ", " + Mathf.Round(v.z * 100f) / 100f + ")";
-    }
 }

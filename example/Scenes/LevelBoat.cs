@@ -188,9 +188,4 @@ public static class LevelBoat
                 + ", PigSitIndex 2), sitting " + choice.PigSitting + ", next point " + Format(choice.Current_Target.transform.position) + " on " + choice.Current_Target.GetComponent<PigPoint>().ParentBlock.name);
         }
     }
-
-    private static string Format(Vector3 v)
-    {
-        return "(" + Mathf.Round(v.x * 100f) / 100f + ", " + Mathf.Round(v.y * 100f) / 100f + ", " + Mathf.Round(v.z * 100f) / 100f + ")";
-    }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using static SceneParts;
 
 /// <summary>
 /// Level 1's button (BlockModifier16) and the drawbridge it links (BlockModifier14). The button's switch
@@ -55,11 +56,6 @@ public static class LevelButton
             + ", the pig taken); " + bridge.name + " in its " + (bridge.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).IsName("Down") ? "Down" : "Up") + " state: bridge block shown "
             + bridge.Spawnblock.activeSelf + " over " + bridge.BuildBlock.name + ", its collider on " + bridge.BuildBlock.GetComponent<BoxCollider>().enabled);
         return true;
-    }
-
-    private static string Format(Vector3 v)
-    {
-        return "(" + Mathf.Round(v.x * 100f) / 100f + ", " + Mathf.Round(v.y * 100f) / 100f + ", " + Mathf.Round(v.z * 100f) / 100f + ")";
     }
 }
 

@@ -496,11 +496,6 @@ public static class LevelFlight
         Console.WriteLine("Pig " + pig.name + " comes down on " + below.collider.name + " at " + Format(pig.transform.position));
         LevelWin.Touch(pig, below.collider.gameObject, below.point);
     }
-
-    private static string Format(Vector3 v)
-    {
-        return "(" + Mathf.Round(v.x * 100f) / 100f + ", " + Mathf.Round(v.y * 100f) / 100f + ", " + Mathf.Round(v.z * 100f) / 100f + ")";
-    }
 }
 
 /// <summary>

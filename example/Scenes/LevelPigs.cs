@@ -142,11 +142,6 @@ public static class LevelPigs
                 + "; walk " + pig.GetComponent<PigAnimationRandomizer>().WalkIndex + " gives GP_03 walk speed " + Choice(pig).WalkSpeed);
         }
     }
-
-    private static string Format(Vector3 v)
-    {
-        return "(" + Mathf.Round(v.x * 100f) / 100f + ", " + Mathf.Round(v.y * 100f) / 100f + ", " + Mathf.Round(v.z * 100f) / 100f + ")";
-    }
 }
 
 /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using static SceneParts;
 
 /// <summary>
 /// The water spout (BlockModifier5, the drawer's type 5: a land block that catches a flying pig, as the
@@ -92,10 +93,5 @@ public static class LevelSpout
                 + " over " + Format(chain.GetChild(1).position) + " to " + Format(chain.GetChild(2).position) + (spoutLine ?? "; for none it got past the pig's current point"));
         Console.WriteLine(gearLine ?? "No pig met the gear's mesh");
         return caught.Count > 0;
-    }
-
-    private static string Format(Vector3 v)
-    {
-        return "(" + Mathf.Round(v.x * 100f) / 100f + ", " + Mathf.Round(v.y * 100f) / 100f + ", " + Mathf.Round(v.z * 100f) / 100f + ")";
     }
 }

@@ -4,7 +4,8 @@ using UnityEngine.UI;
 
 /// <summary>
 /// The small object builders the scene builders share (imported with `using static SceneParts;`):
-/// an inactive object, a UI object, a button, a child, the translation table and a container's children.
+/// an inactive object, a UI object, a button, a child, the translation table, a container's children and a
+/// position as the run prints it.
 /// </summary>
 public static class SceneParts
 {
@@ -64,5 +65,11 @@ public static class SceneParts
         var children = new List<Transform>();
         foreach (Transform child in GameObject.Find(name).transform) children.Add(child);
         return children;
+    }
+
+    /// <summary>A position as the run prints it, each coordinate rounded to two decimals.</summary>
+    public static string Format(Vector3 v)
+    {
+        return "(" + Mathf.Round(v.x * 100f) / 100f + ", " + Mathf.Round(v.y * 100f) / 100f + ", " + Mathf.Round(v.z * 100f) / 100f + ")";
     }
 }
