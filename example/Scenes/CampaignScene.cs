@@ -269,11 +269,7 @@ public static class CampaignScene
     public static void Play()
     {
         Console.WriteLine("== Campaign scene ==");
-        SceneManager.LoadScene(SceneName);
-        Engine.Run(120);
-        MenuScene.Click("Campaign_Button");
-        Console.WriteLine("Opened: " + Shown() + "; " + Page());
-        Console.WriteLine("Replay panel (Base): " + Replays());
+        Open();
         for (int i = 0; i < Campaigns.Length; i++)
         {
             MenuScene.Click("Campaign_Right");
@@ -293,6 +289,12 @@ public static class CampaignScene
     public static void PlayAgain()
     {
         Console.WriteLine("== Campaign scene after the level ==");
+        Open();
+    }
+
+    // The campaign screen loaded and opened on the save as it stands: the campaign shown, its level page and the replay panel.
+    private static void Open()
+    {
         SceneManager.LoadScene(SceneName);
         Engine.Run(120);
         MenuScene.Click("Campaign_Button");

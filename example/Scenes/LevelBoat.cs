@@ -112,36 +112,38 @@ public static class LevelBoat
     // The player keeps tapping the dropped block (dropping it again after a reset) for up to 60 s while no pig has sat on the bench.
     private static bool Bench()
     {
-        if (dropped == null)
-        {
-            LevelHud.Drag(0, new Vector3(-15f, 0f, -6f));
-            GameObject[] placed = LevelHud.Drawer().PlacedObjects;
-            dropped = placed[placed.Length - 1];
-        }
-        for (int frame = 0; frame < 60 * 60 && !benched; frame++)
-        {
-            if (frame % 300 == 299) BlockRotation.Tap(dropped);
-            else Frame();
-        }
+        if (dropped == null) Drop();
+        for (int frame = 0; frame < 60 * 60 && !benched; frame++) TapOrFrame(frame);
         return benched;
     }
 
+    // The player drops a block from the drawer on the build tile beside the start pad and the boat, at its near edge, which the camera sees.
+    private static void Drop()
+    {
+        LevelHud.Drag(0, new Vector3(-15f, 0f, -6f));
+        GameObject[] placed = LevelHud.Drawer().PlacedObjects;
+        dropped = placed[placed.Length - 1];
+    }
+
+    // Every 5 s the player's tap on the dropped block, else one frame.
+    private static void TapOrFrame(int frame)
+    {
+        if (frame % 300 == 299) BlockRotation.Tap(dropped);
+        else Frame();
+    }
+
     /// <summary>
-    /// The player drops a block from the drawer (on the build tile beside the start pad and the boat, at its near edge, which the camera sees) and
-    /// taps it every 5 s: the drawer's and the block menu's "CallPriority" have the pigs look for priority points.
+    /// The player drops a block from the drawer (Drop) and taps it every 5 s: the drawer's and the block menu's "CallPriority" have the pigs look for priority points.
     /// A pig that walks onto the boat rides it; false when none does in 90 s.
     /// </summary>
     private static bool Ride()
     {
         Boat boat = UnityEngine.Object.FindObjectOfType<Boat>();
-        LevelHud.Drag(0, new Vector3(-15f, 0f, -6f));
-        GameObject[] placed = LevelHud.Drawer().PlacedObjects;
-        dropped = placed[placed.Length - 1];
+        Drop();
         string seated = "NONE";
         for (int frame = 0; frame < 60 * 90 && boat.PigString == seated; frame++)
         {
-            if (frame % 300 == 299) BlockRotation.Tap(dropped);
-            else Frame();
+            TapOrFrame(frame);
             if (boat.PigString != "NONE" && seated == "NONE")
             {
                 seated = boat.PigString;
