@@ -380,16 +380,7 @@ public static class LevelFlight
         landedOn.Clear();
         insideOf.Clear();
         swing = 0f;
-        // LevelHud.Drag's press, drag and release, with this frame loop.
-        Input.SetMousePosition(new Vector3(Screen.width * 0.5f, Screen.height * 0.05f, 0f));
-        Input.SetMouseButton(0, true);
-        LevelHud.Press(LauncherEntry);
-        Step();
-        Vector3 point = GameObject.Find("Main Camera").GetComponent<Camera>().WorldToScreenPoint(at);
-        Input.SetMousePosition(new Vector3(point.x, point.y, 0f));
-        for (int i = 0; i < 5; i++) Step();
-        Input.SetMouseButton(0, false);
-        for (int i = 0; i < 60; i++) Step();
+        LevelHud.Drag(LauncherEntry, at, 60, Step);
 
         var placed = new List<GameObject>(LevelHud.Drawer().PlacedObjects);
         launcher = placed.Find(b => b != null && b.name == Launcher);

@@ -165,20 +165,22 @@ public static class LevelHud
 
     /// <summary>
     /// Drags the block of drawer entry `entry` from the drawer (bottom of the screen) to the screen
-    /// point of `target` and lets go there; then waits for the drop to play out.
+    /// point of `target` and lets go there; then waits for the drop to play out. `step` runs each frame
+    /// (Engine.Step when null).
     /// </summary>
-    public static void Drag(int entry, Vector3 target, int settle = 60)
+    public static void Drag(int entry, Vector3 target, int settle = 60, Action step = null)
     {
+        step = step ?? (() => Engine.Step());
         Input.SetMousePosition(new Vector3(Screen.width * 0.5f, Screen.height * 0.05f, 0f));
         Input.SetMouseButton(0, true);
         Press(entry);
-        Engine.Step();
+        step();
         Camera camera = GameObject.Find("Main Camera").GetComponent<Camera>();
         Vector3 point = camera.WorldToScreenPoint(target);
         Input.SetMousePosition(new Vector3(point.x, point.y, 0f));
-        Engine.Run(5);
+        for (int i = 0; i < 5; i++) step();
         Input.SetMouseButton(0, false);
-        Engine.Run(settle);
+        for (int i = 0; i < settle; i++) step();
     }
 
     /// <summary>The count text of drawer entry `entry`'s button.</summary>
