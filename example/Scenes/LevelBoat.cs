@@ -104,7 +104,7 @@ public static class LevelBoat
         Boat boat = UnityEngine.Object.FindObjectOfType<Boat>();
         Console.WriteLine("Loaded " + SceneManager.GetActiveScene().name + " with " + PlayerPrefs.GetString("LevelSerialization").Split('#')[0]
             + ": boat at " + Format(boat.BlockMod.transform.position) + ", waypoints " + string.Join(" ", boat.WayPoints.ConvertAll(w => Format(w.position))));
-        LevelWin.Retry(Ride);
+        LevelWin.Retry(Ride, RideAttempts);
         LevelWin.Retry(Bench);
         if (!benched) Console.WriteLine("No pig sat on the bench");
     }
@@ -133,17 +133,18 @@ public static class LevelBoat
     }
 
     /// <summary>
-    /// The player drops a block from the drawer (Drop) and taps it every 5 s: the drawer's and the block menu's "CallPriority" have the pigs look for priority points.
-    /// A pig that walks onto the boat rides it; false when none does in 90 s.
+    /// The player drops a block from the drawer (Drop) and taps it every 5 s until a pig is aboard: the drawer's and the block menu's "CallPriority"
+    /// have the pigs look for priority points. A pig that walks onto the boat rides it; false when none does in 45 s, or when its rider is not thrown.
     /// </summary>
     private static bool Ride()
     {
         Boat boat = UnityEngine.Object.FindObjectOfType<Boat>();
         Drop();
         string seated = "NONE";
-        for (int frame = 0; frame < 60 * 90 && boat.PigString == seated; frame++)
+        for (int frame = 0; frame < 60 * 45 && boat.PigString == seated; frame++)
         {
-            TapOrFrame(frame);
+            if (seated == "NONE") TapOrFrame(frame);
+            else Frame();
             if (boat.PigString != "NONE" && seated == "NONE")
             {
                 seated = boat.PigString;
@@ -152,7 +153,7 @@ public static class LevelBoat
         }
         if (seated == "NONE")
         {
-            Console.WriteLine("No pig reached the boat in 90 s");
+            Console.WriteLine("No pig reached the boat in 45 s");
             return false;
         }
         GameObject pig = GameObject.Find(seated);
@@ -161,7 +162,8 @@ public static class LevelBoat
         Console.WriteLine("Boat at " + Format(boat.BlockMod.transform.position) + ", finished " + boat.BoatFinished + "; "
             + (driver.PigArching ? "its pig's graph had it search: " + pig.name + " thrown along " + driver.CurrentArc.name
                 : pig.name + " not thrown (sitting " + LevelPigs.Choice(pig.transform).PigSitting + "), boat holds " + boat.PigString));
-        if (driver.PigArching)
+        bool thrown = driver.PigArching;
+        if (thrown)
         {
             Vector3 end = driver.CurrentArc.transform.GetChild(2).position;
             for (int frame = 0; frame < 60 * 10 && driver.PigArching && Vector3.Distance(pig.transform.position, end) >= 1.5f; frame++) Frame();
@@ -170,8 +172,11 @@ public static class LevelBoat
             Console.WriteLine("Pig " + pig.name + " comes down on the " + dock.name + " at " + Format(dock.transform.position) + ": at " + Format(pig.transform.position)
                 + ", hops on " + driver.CurrentArc.name + ", last blocks " + pig.GetComponent<GetPigLocation>().SecondaryBlock.name + ", " + pig.GetComponent<GetPigLocation>().LastBlock.name);
         }
-        return true;
+        return thrown;
     }
+
+    // The boat's tries are shorter and more: a try whose pigs have not reached the boat in 45 s seldom sees one get there later.
+    public const int RideAttempts = 8;
 
     private static bool benched;
     private static GameObject dropped;

@@ -25,7 +25,7 @@ public static class LevelButton
     }
 
     /// <summary>
-    /// Level 1, chosen on the campaign screen: a block from the drawer before the button, then the pigs
+    /// Level 1, chosen on the campaign screen: blocks from the drawer up to the button and beside the start pad, then the pigs
     /// walk (the host raising the trigger messages) until one presses the button; the drawbridge comes down.
     /// </summary>
     public static void Play()
@@ -40,9 +40,11 @@ public static class LevelButton
     {
         ButtonBlock button = UnityEngine.Object.FindObjectOfType<ButtonBlock>();
         DrawBridge bridge = UnityEngine.Object.FindObjectOfType<DrawBridge>();
-        // The second tile's near edge: its middle is hidden behind the scenery from this camera.
+        // The second tile's near edge: its middle is hidden behind the scenery from this camera. The third block,
+        // on the tile below the start pad, gives the pigs on the pad a second block to walk to.
         LevelHud.Drag(0, new Vector3(0f, 0f, 0f));
         LevelHud.Drag(0, new Vector3(15f, 0f, -6f));
+        LevelHud.Drag(0, new Vector3(-15f, 0f, -30f));
         List<Transform> pigs = LevelPigs.Pigs();
         for (int frame = 0; frame < 60 * 150 && !button.ButtonState; frame++) LevelBoat.Step();
         if (!button.ButtonState)

@@ -284,10 +284,10 @@ public static class LevelWin
     // How often the player builds the level again when no pig has walked to the block the try needs.
     public const int Attempts = 3;
 
-    /// <summary>Plays `attempt` until it reports success, the player resetting the level ("Yes") before each new try.</summary>
-    public static void Retry(Func<bool> attempt)
+    /// <summary>Plays `attempt` until it reports success, at most `attempts` times, the player resetting the level ("Yes") before each new try.</summary>
+    public static void Retry(Func<bool> attempt, int attempts = Attempts)
     {
-        for (int tries = 1; !attempt() && tries < Attempts; tries++)
+        for (int tries = 1; !attempt() && tries < attempts; tries++)
         {
             Console.WriteLine("The player resets the level (\"Yes\") and builds again");
             LevelUndo.Reset(true);
