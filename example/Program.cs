@@ -37,6 +37,7 @@ public static class Program
         LevelBoat.Play();
         LevelSpout.Play();
         LevelFlight.PlayFan();
+        LevelFlight.PlayCannon();
         CampaignScene.PlayAgain();
         PigPenScene.Play();
         Dlc2Scene.Play();

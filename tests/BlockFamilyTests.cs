@@ -53,7 +53,7 @@ public class BlockFamilyTests
     [Fact]
     public void CatapultThrowsFromTheCatchPointAlongItsPlacedArc()
     {
-        GameObject pig = PigOnBlock(LevelFlight.Catapult, 15f, LevelFlight.CatapultBlock);
+        GameObject pig = PigOnBlock(LevelFlight.Catapult, 15f);
         GameObject catapult = GameObject.Find(LevelFlight.Catapult);
         GameObject plain = pig.GetComponent<GetPigLocation>().LastBlock;
         ArcDriver driver = CatchOn(pig, catapult.GetComponentInChildren<Catapult>(), new Vector3(-15f, 5f, 0f), new Vector3(15f, 5f, 0f), 0.3f, new Vector3(14f, 3f, 0f));
@@ -62,8 +62,8 @@ public class BlockFamilyTests
         Vector3 origin = catapult.transform.position;
         Assert.Equal(chain.gameObject, driver.CurrentArc);
         Assert.Equal(new Vector3(14f, 3f, 0f), chain.GetChild(0).position);
-        Assert.Equal(origin + new Vector3(15f, 25f, 0f), chain.GetChild(1).position);
-        Assert.Equal(origin + new Vector3(30f, 0.5f, 0f), chain.GetChild(2).position);
+        Assert.Equal(origin + new Vector3(40f, 15f, 0f), chain.GetChild(1).position);
+        Assert.Equal(origin + new Vector3(80f, 0.5f, 0f), chain.GetChild(2).position);
         Assert.Equal(catapult, pig.GetComponent<GetPigLocation>().LastBlock);
         Assert.Equal(plain, pig.GetComponent<GetPigLocation>().SecondaryBlock);
     }

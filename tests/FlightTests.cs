@@ -116,16 +116,19 @@ public class FlightTests
         Assert.True(endPad ? GameObject.Find("PIGS") == null : LevelPigs.Pigs().Count == 0);
     }
 
-    [Fact]
-    public void TheDrawersFanRelaunchesLaunchedPigsOntoTheBalloonAndTheEndPad()
+    /// <summary>The fan relaunches the launched pigs onto the balloon; the catapult throws them on a long arc into the cannon, which fires them back.</summary>
+    [Theory]
+    [InlineData(LevelFlight.FanEntry, LevelFlight.BalloonEntry, 30f, LevelFlight.Fan)]
+    [InlineData(LevelFlight.CatapultEntry, LevelFlight.CannonEntry, 75f, LevelFlight.Cannon)]
+    public void TheDrawersRowRelaunchesLaunchedPigsOntoTheEndPad(int first, int second, float x, string relauncher)
     {
         TestScene.Level(60);
-        LevelHud.Drag(LevelFlight.FanEntry, new Vector3(15f, 0f, -15f));
-        LevelHud.Drag(LevelFlight.BalloonEntry, new Vector3(30f, 0f, -15f));
-        GameObject fan = GameObject.Find(LevelFlight.Fan);
+        LevelHud.Drag(first, new Vector3(15f, 0f, -15f));
+        LevelHud.Drag(second, new Vector3(x, 0f, -15f));
+        GameObject block = GameObject.Find(relauncher);
         Assert.True(LevelFlight.PlayLaunch(new Vector3(0f, 0f, -15f)));
 
-        Assert.True(fan.GetComponent<Animator>().GetBool("BlockAnim"));
+        Assert.True(block.GetComponent<Animator>().GetBool("BlockAnim"));
         Assert.True(GameObject.Find("WIN").GetComponent<Animator>().GetBool("Win"));
     }
 
@@ -199,8 +202,8 @@ public class FlightTests
         Enter(cannon.GetComponentInChildren<CannonChain>(), pig);
 
         Assert.Equal(cannon.Arc, driver.CurrentArc);
-        Assert.Equal(new Vector3(45f, 5f, 0f), cannon.Arc.transform.GetChild(1).position);
-        Assert.Equal(new Vector3(90f, 5f, 0f), cannon.Arc.transform.GetChild(2).position);
+        Assert.Equal(new Vector3(-15f, 1f, 0f), cannon.Arc.transform.GetChild(1).position);
+        Assert.Equal(new Vector3(-30f, 1f, 0f), cannon.Arc.transform.GetChild(2).position);
     }
 
     [Fact]

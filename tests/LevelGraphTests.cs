@@ -67,10 +67,10 @@ public class LevelGraphTests
         Load(Shipped);
 
         Transform row = GameObject.Find("DrawerButtons").transform;
-        Assert.Equal(9, row.childCount);
+        Assert.Equal(11, row.childCount);
         RectTransform first = (RectTransform)row.GetChild(0), second = (RectTransform)row.GetChild(1);
-        Assert.Equal(new[] { "Block1", "Block2", "Block9", "Block17", "Block3", "Block7", "Block4", "Block5", "Block10" }, row.Cast<Transform>().Select(b => b.GetChild(0).GetChild(0).GetComponent<Image>().sprite.name));
-        Assert.Equal(new[] { "3", "1", "1", "1", "1", "2", "1", "1", "1" }, Enumerable.Range(0, 9).Select(LevelHud.Count));
+        Assert.Equal(new[] { "Block1", "Block2", "Block9", "Block17", "Block3", "Block7", "Block4", "Block5", "Block10", "Block6", "Block11" }, row.Cast<Transform>().Select(b => b.GetChild(0).GetChild(0).GetComponent<Image>().sprite.name));
+        Assert.Equal(new[] { "3", "1", "1", "1", "1", "2", "1", "1", "1", "1", "1" }, Enumerable.Range(0, 11).Select(LevelHud.Count));
         Assert.True(first.anchorMax.x <= second.anchorMin.x && first.anchorMin.x < second.anchorMin.x);
         Assert.Equal(new Vector3(3f, 1f, 0.019f), GameObject.Find("DrawerSelectionLayer").transform.localScale);
     }

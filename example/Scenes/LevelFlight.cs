@@ -42,7 +42,6 @@ public static class LevelFlight
         landing.AddComponent<ParticleSystem>();
         landing.AddComponent<AudioSource>();
         landing.AddComponent<UpdateVolume>();
-        CannonBlock();
         GameObject.Find("DrawerSet").GetComponent<GP_23_BlockDrawerSet_Component>().ExposedVariables.BombBlock = (GameObject)Resources.Load(Bomb);
     }
 
@@ -122,7 +121,7 @@ public static class LevelFlight
         return block;
     }
 
-    // Net, catapult and bouncy block: prefabs made on demand (the shipped level's drawer offers none).
+    // Net and bouncy block: prefabs made on demand (the shipped level's drawer offers neither).
 
     /// <summary>Net: catches a pig on any arc and drops it along its chain arc, one cell along +x.</summary>
     public static GameObject NetBlock()
@@ -135,12 +134,12 @@ public static class LevelFlight
         return block;
     }
 
-    /// <summary>Catapult: throws a caught pig along its chain arc, two cells along +x.</summary>
+    /// <summary>Catapult: throws a caught pig along its chain arc, low and long (over five cells along +x).</summary>
     public static GameObject CatapultBlock()
     {
         GameObject block = Block(Catapult);
         Catapult catapult = Trigger(block).AddComponent<Catapult>();
-        catapult.ChainArc = Arc("ChainArc", block.transform, new Vector3(0f, 5f, 0f), new Vector3(15f, 25f, 0f), new Vector3(30f, 0.5f, 0f));
+        catapult.ChainArc = Arc("ChainArc", block.transform, new Vector3(0f, 5f, 0f), new Vector3(40f, 15f, 0f), new Vector3(80f, 0.5f, 0f));
         catapult.BlockMod = block;
         return block;
     }
@@ -159,18 +158,18 @@ public static class LevelFlight
         return block;
     }
 
-    /// <summary>Cannon: its arc leaves from the block; the shot ends at the reference point six cells along +x.</summary>
+    /// <summary>Cannon: its arc leaves from the block's foot (the shot keeps that height); it ends at the reference point two cells along -x.</summary>
     public static GameObject CannonBlock()
     {
         GameObject block = Block(Cannon);
         Cannon cannon = block.AddComponent<Cannon>();
         cannon.BlockMod = block;
         cannon.BlockAnimator = block.GetComponent<Animator>();
-        cannon.Arc = Arc("CannonArc", block.transform, new Vector3(0f, 5f, 0f), new Vector3(45f, 5f, 0f), new Vector3(90f, 5f, 0f));
+        cannon.Arc = Arc("CannonArc", block.transform, new Vector3(0f, 1f, 0f), new Vector3(-15f, 1f, 0f), new Vector3(-30f, 1f, 0f));
         cannon.CannonFireParticle = Child("Fire", block, Vector3.zero).AddComponent<ParticleSystem>();
         cannon.HitLayers = 1;
-        cannon.CannonMidPoint = Child("MidPoint", block, new Vector3(45f, 20f, 0f));
-        cannon.CannonRefPoint = Child("RefPoint", block, new Vector3(90f, 5f, 0f));
+        cannon.CannonMidPoint = Child("MidPoint", block, new Vector3(-15f, 20f, 0f));
+        cannon.CannonRefPoint = Child("RefPoint", block, new Vector3(-30f, 5f, 0f));
         cannon.EndPointStorage = new List<GameObject>();
         Trigger(block).AddComponent<CannonChain>().BlockMod = block;
         return block;
@@ -333,8 +332,8 @@ public static class LevelFlight
         pig.SendMessage("OnCollisionEnter", new Collision(mesh, new ContactPoint(pig.transform.position, normal)));
     }
 
-    // Drawer entries of the shipped level: 0 plain blocks, 2 the bomb, 3 the pigapult, 4 the spring, 5 the balloon, 8 the fan.
-    public const int PlainEntry = 0, BombEntry = 2, LauncherEntry = 3, SpringEntry = 4, BalloonEntry = 5, FanEntry = 8;
+    // Drawer entries of the shipped level: 0 plain blocks, 2 the bomb, 3 the pigapult, 4 the spring, 5 the balloon, 8 the fan, 9 the catapult, 10 the cannon.
+    public const int PlainEntry = 0, BombEntry = 2, LauncherEntry = 3, SpringEntry = 4, BalloonEntry = 5, FanEntry = 8, CatapultEntry = 9, CannonEntry = 10;
 
     /// <summary>
     /// Drops the spring and the balloon after it on the row z -15, the balloon's arc coming down on the end
@@ -354,12 +353,28 @@ public static class LevelFlight
     /// </summary>
     public static void PlayFan()
     {
-        Console.WriteLine("== Fan (Base_Level1) ==");
+        PlayRow("Fan", FanEntry, BalloonEntry, 30f);
+    }
+
+    /// <summary>
+    /// Level 1 again: the catapult (the drawer's type 6) after the pigapult and the cannon (type 11) at the row's far
+    /// end, then the pigapult: the catapult throws the launched pigs on a long arc, which the cannon catches and
+    /// fires back along its own onto the end pad.
+    /// </summary>
+    public static void PlayCannon()
+    {
+        PlayRow("Cannon", CatapultEntry, CannonEntry, 75f);
+    }
+
+    // Level 1, chosen on the campaign screen: the drawer's `first` after the pigapult and `second` at `x` on the row z -15, then the pigapult.
+    private static void PlayRow(string title, int first, int second, float x)
+    {
+        Console.WriteLine("== " + title + " (Base_Level1) ==");
         LevelBoat.Load("Base_Level1");
         LevelWin.Retry(() =>
         {
-            LevelHud.Drag(FanEntry, new Vector3(15f, 0f, -15f));
-            LevelHud.Drag(BalloonEntry, new Vector3(30f, 0f, -15f));
+            LevelHud.Drag(first, new Vector3(15f, 0f, -15f));
+            LevelHud.Drag(second, new Vector3(x, 0f, -15f));
             return PlayLaunch(new Vector3(0f, 0f, -15f));
         });
     }

@@ -28,7 +28,7 @@ public static class Prefabs
             LevelFlight.SpringBlock(),
             LevelFlight.BalloonBlock(),
             LevelFlight.BombBlock(),
-            LevelSpout.WaterSpoutBlock(), LevelFlight.GearBlock(), LevelFlight.FanBlock(),
+            LevelSpout.WaterSpoutBlock(), LevelFlight.GearBlock(), LevelFlight.FanBlock(), LevelFlight.CatapultBlock(), LevelFlight.CannonBlock(),
         };
     }
 
