@@ -32,8 +32,11 @@ public static class LevelButton
     {
         Console.WriteLine("== Button (Base_Level1) ==");
         LevelBoat.Load("Base_Level1");
-        LevelWin.Retry(Press);
+        LevelWin.Retry(Press, PressAttempts);
     }
+
+    // The button's tries: a try sees a pig press it about every other time.
+    public const int PressAttempts = 5;
 
     // The blocks from the drawer, then frames until a pig presses the button; false when none does in 150 s.
     private static bool Press()
