@@ -123,10 +123,8 @@ public class FlightTests
     public void TheDrawersRowRelaunchesLaunchedPigsOntoTheEndPad(int first, int second, float x, string relauncher)
     {
         TestScene.Level(60);
-        LevelHud.Drag(first, new Vector3(15f, 0f, -15f));
-        LevelHud.Drag(second, new Vector3(x, 0f, -15f));
+        Assert.True(LevelFlight.Row(first, second, x));
         GameObject block = GameObject.Find(relauncher);
-        Assert.True(LevelFlight.PlayLaunch(new Vector3(0f, 0f, -15f)));
 
         Assert.True(block.GetComponent<Animator>().GetBool("BlockAnim"));
         Assert.True(GameObject.Find("WIN").GetComponent<Animator>().GetBool("Win"));

@@ -341,8 +341,17 @@ public static class LevelFlight
     /// </summary>
     public static bool Play()
     {
-        LevelHud.Drag(SpringEntry, new Vector3(15f, 0f, -15f));
-        LevelHud.Drag(BalloonEntry, new Vector3(30f, 0f, -15f));
+        return Row(SpringEntry, BalloonEntry, 30f);
+    }
+
+    /// <summary>
+    /// Drops the drawer's `first` on the row z -15 after the pigapult's tile and `second` at `x`, then the pigapult
+    /// beside the start pad (PlayLaunch). False when no pig reached its blast point.
+    /// </summary>
+    public static bool Row(int first, int second, float x)
+    {
+        LevelHud.Drag(first, new Vector3(15f, 0f, -15f));
+        LevelHud.Drag(second, new Vector3(x, 0f, -15f));
         return PlayLaunch(new Vector3(0f, 0f, -15f));
     }
 
@@ -366,17 +375,12 @@ public static class LevelFlight
         PlayRow("Cannon", CatapultEntry, CannonEntry, 75f);
     }
 
-    // Level 1, chosen on the campaign screen: the drawer's `first` after the pigapult and `second` at `x` on the row z -15, then the pigapult.
+    // Level 1, chosen on the campaign screen, then Row's drops and launch.
     private static void PlayRow(string title, int first, int second, float x)
     {
         Console.WriteLine("== " + title + " (Base_Level1) ==");
         LevelBoat.Load("Base_Level1");
-        LevelWin.Retry(() =>
-        {
-            LevelHud.Drag(first, new Vector3(15f, 0f, -15f));
-            LevelHud.Drag(second, new Vector3(x, 0f, -15f));
-            return PlayLaunch(new Vector3(0f, 0f, -15f));
-        });
+        LevelWin.Retry(() => Row(first, second, x));
     }
 
     /// <summary>
@@ -385,9 +389,9 @@ public static class LevelFlight
     /// a placed block, or past its arc's end on what lies below it: land, water or a pad), until a pig that
     /// walked to a blast point has been launched by its graph and every pig is down; prints the launch, the
     /// arm's swing, each relaunch and where the pigs come down. False when no pig reached a blast point in
-    /// `seconds`.
+    /// 150 s.
     /// </summary>
-    public static bool PlayLaunch(Vector3 at, int seconds = 150)
+    public static bool PlayLaunch(Vector3 at)
     {
         // A block beside the start pad first, as the player builds a way off it.
         if (GameObject.Find("BUILD BLOCKS").transform.GetChild(0).GetChild(0).GetComponent<Collider>().enabled) LevelHud.Drag(PlainEntry, Vector3.zero);
@@ -401,7 +405,7 @@ public static class LevelFlight
         launcher = placed.Find(b => b != null && b.name == Launcher);
         Console.WriteLine("Dropped from the drawer: " + string.Join(", ", placed.FindAll(b => b != null).ConvertAll(b => b.name + " " + Format(b.transform.position))));
         if (launcher == null) return false;
-        for (int frame = 0; frame < 60 * seconds && arcs.Count == 0; frame++) Step();
+        for (int frame = 0; frame < 60 * 150 && arcs.Count == 0; frame++) Step();
         // The launched pigs fly on until they are down.
         for (int frame = 0; frame < 60 * 60 && flying > 0; frame++) Step();
         Console.WriteLine("Pigapult arm swung to " + Mathf.Round(swing) + " degrees"
