@@ -239,8 +239,8 @@ public class FlightTests
     /// <summary>
     /// Level 2 from the campaign screen: a pig walks from the start pad over the bench onto its boat (the host
     /// raising the trigger), which carries it to the last waypoint, where the pig's graph (the boat-seat gate)
-    /// has the boat search, and the boat throws it toward the dock. One pig: the others' point events reach
-    /// every pig and turn it from its way.
+    /// has the boat search, and the boat throws it toward the dock. One pig walks; another pig's "SetPointNormal",
+    /// which reaches every pig, leaves the rider seated, as it has no normal point to pick.
     /// </summary>
     [Fact]
     public void PigWalksOntoTheBoatAndIsThrownToTheDockAtTheLastWayPoint()
@@ -251,6 +251,9 @@ public class FlightTests
         foreach (Transform other in LevelPigs.Pigs().GetRange(1, LevelPigs.Pigs().Count - 1)) Object.Destroy(other.gameObject);
         for (int i = 0; i < 60 * 60 && boat.PigString == "NONE"; i++) LevelBoat.Step();
         GameObject pig = GameObject.Find(boat.PigString);
+        LevelBoat.Step();
+        uScriptCustomEvent.BroadcastCustomEvent("SetPointNormal", null, pig);
+        Assert.True(LevelPigs.Choice(pig.transform).PigSitting);
         for (int i = 0; i < 600 && boat.PigString != "NONE"; i++) LevelBoat.Step();
 
         Assert.True(boat.BoatFinished);

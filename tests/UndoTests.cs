@@ -35,13 +35,13 @@ public class UndoTests
         Start();
         Boat boat = LevelUndo.Boat(new Vector3(300f, 0f, 300f));
         new GameObject("Rider");
-        LevelHud.Drag(0, Tile(0).position);
+        LevelHud.Drag(0, Tile(2).position);
         GameObject[] placed = LevelHud.Drawer().PlacedObjects;
         GameObject block = placed[placed.Length - 1];
         Transform pig = GameObject.Find("PIGS").transform.GetChild(0);
         UndoPig pigUndo = GameObject.Find("Undo" + pig.name).GetComponent<UndoPig>();
 
-        LevelHud.Drag(1, Tile(2).position);
+        LevelHud.Drag(1, Tile(0).position);
         Assert.Equal(2, undo.UndoIndex);
         int count = LevelHud.Drawer().PlacedBlocks.Length;
         GameObject newest = LevelHud.Drawer().PlacedObjects[count - 1];

@@ -2,7 +2,7 @@
 
 /// <summary>
 /// Reads one element of a list: the first, the last, a random one or the one at an index.
-/// A list without that element gives the type's default value.
+/// A list without that element throws, as indexing it does: the graph's flow stops there.
 /// </summary>
 public class AccessList<T> : uScriptLogic
 {
@@ -10,27 +10,21 @@ public class AccessList<T> : uScriptLogic
 
    public void First(T[] List, int Index, out T Value)
    {
-      Value = Element(List, 0);
+      Value = List[0];
    }
 
    public void Last(T[] List, int Index, out T Value)
    {
-      Value = Element(List, List == null ? -1 : List.Length - 1);
+      Value = List[List.Length - 1];
    }
 
    public void Random(T[] List, int Index, out T Value)
    {
-      Value = Element(List, List == null ? -1 : UnityEngine.Random.Range(0, List.Length));
+      Value = List[UnityEngine.Random.Range(0, List.Length)];
    }
 
    public void AtIndex(T[] List, int Index, out T Value)
    {
-      Value = Element(List, Index);
-   }
-
-   private static T Element(T[] list, int index)
-   {
-      if (list == null || index < 0 || index >= list.Length) return default(T);
-      return list[index];
+      Value = List[Index];
    }
 }
