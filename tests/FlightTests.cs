@@ -239,8 +239,8 @@ public class FlightTests
     /// <summary>
     /// Level 2 from the campaign screen: a pig walks from the start pad over the bench onto its boat (the host
     /// raising the trigger), which carries it to the last waypoint, where the pig's graph (the boat-seat gate)
-    /// has the boat search, and the boat throws it toward the dock. One pig walks; another pig's "SetPointNormal",
-    /// which reaches every pig, leaves the rider seated, as it has no normal point to pick.
+    /// has the boat search, and the boat throws it toward the dock. One pig walks; a "SetPointNormal" such as
+    /// another pig sends reaches every pig, and leaves the rider seated, as it has no normal point to pick.
     /// </summary>
     [Fact]
     public void PigWalksOntoTheBoatAndIsThrownToTheDockAtTheLastWayPoint()
