@@ -27,6 +27,7 @@ public static class Program
         Engine.Run(120);
         Console.WriteLine(demo ? "== Start scene (demo build) ==" : "== Start scene ==");
         StartScene.Print();
+        if (demo) StartScene.PlayDemo();
         MenuScene.Play();
         CampaignScene.Play();
         LevelScene.Play();

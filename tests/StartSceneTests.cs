@@ -34,6 +34,28 @@ public class StartSceneTests
     }
 
     [Fact]
+    public void DemoButtonsWinTheDemoThenWipeTheSaveAndDrawAgain()
+    {
+        TestScene.Reset(demo: true);
+        SceneManager.LoadScene("StartScene");
+        Engine.Step();
+        PlayerPrefs.SetInt("Unlock27", 1);
+
+        MenuScene.Click("WinDemo");
+        Assert.Equal(1, PlayerPrefs.GetInt("Base_Progress"));
+        Assert.Equal(1, PlayerPrefs.GetInt("DLC1_Progress"));
+
+        // ResetDemo deletes every key (Unlock27 is never a demo draw) and loads scene 0, whose GPBDDemo draws the demo's unlocks again.
+        MenuScene.Click("ResetDemo");
+        Engine.Run(3);
+        Assert.False(PlayerPrefs.HasKey("Base_Progress"));
+        Assert.False(PlayerPrefs.HasKey("DLC1_Progress"));
+        Assert.False(PlayerPrefs.HasKey("Unlock27"));
+        Assert.Equal(1, PlayerPrefs.GetInt("Demo_Progress"));
+        Assert.NotEmpty(StartScene.UnlockKeys());
+    }
+
+    [Fact]
     public void DeviceCheckFailsAtTheMinimumsProcessorFirst()
     {
         TestScene.Reset();

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
 using static SceneParts;
 
 /// <summary>
@@ -10,6 +12,7 @@ using static SceneParts;
 /// The demo build is the same scene with GPBDDemo's Demoactive ticked.
 /// "SystemCheck" holds DeviceCheck and the Animator whose "SystemCheck" bool it sets; the start clip's
 /// event calls CheckDevice.
+/// The demo build's "DemoButtons" hold the buttons that call DemoReset.ResetDemo and WinDemo.
 /// </summary>
 public static class StartScene
 {
@@ -28,10 +31,16 @@ public static class StartScene
         settings.AddComponent<GPBDDemo>().Demoactive = demo;
         settings.AddComponent<EditorCheck>();
         settings.AddComponent<FramerateSet>();
-        settings.AddComponent<DemoReset>();
+        DemoReset reset = settings.AddComponent<DemoReset>();
         settings.AddComponent<GateIntialStateSet>();
         settings.AddComponent<ResetCampaignScreenACtivation>();
         settings.SetActive(true);
+        if (demo)
+        {
+            GameObject buttons = UI("DemoButtons", null);
+            ImageButton("ResetDemo", buttons.transform).GetComponent<Button>().onClick.AddListener(reset.ResetDemo);
+            ImageButton("WinDemo", buttons.transform).GetComponent<Button>().onClick.AddListener(reset.WinDemo);
+        }
 
         GameObject text = Inactive("Localization");
         text.AddComponent<LocalizationCharacters>();
@@ -89,5 +98,22 @@ public static class StartScene
             + " MHz, " + SystemInfo.systemMemorySize + " MB): SystemCheck " + passed);
 
         Localisation.Print();
+    }
+
+    public static string DemoKeys()
+    {
+        return "Demo_Progress=" + PlayerPrefs.GetInt("Demo_Progress") + ", Base_Progress=" + PlayerPrefs.GetInt("Base_Progress") + ", DLC1_Progress="
+            + PlayerPrefs.GetInt("DLC1_Progress") + ", unlocks " + string.Join(" ", UnlockKeys());
+    }
+
+    /// <summary>The demo build's buttons: "WinDemo", then "ResetDemo" (the save wiped, scene 0 loaded again); the keys before and after each.</summary>
+    public static void PlayDemo()
+    {
+        Console.WriteLine("Keys: " + DemoKeys());
+        MenuScene.Click("WinDemo");
+        Console.WriteLine("WinDemo clicked: " + DemoKeys());
+        MenuScene.Click("ResetDemo");
+        Engine.Run(120);
+        Console.WriteLine("ResetDemo clicked: scene " + SceneManager.GetActiveScene().name + " loaded again, " + DemoKeys());
     }
 }
