@@ -71,6 +71,23 @@ public class PigTests
         Assert.Null(pig.GetComponent<GetPigLocation>().LastBlock);
     }
 
+    // The walk clip's footprint events print while the pig walks; on an arc (DistanceFromGround 10) they print none.
+    [Fact]
+    public void AWalkingPigLeavesFootprintsAndAFlyingPigNone()
+    {
+        Load();
+        Transform pig = OnePig(new Vector3(45f, 0f, 0f));
+        Engine.Run(30);
+        Assert.True(LevelPigs.Footprints(pig) >= 4);
+
+        FlightTests.Launch(pig.gameObject, new Vector3(75f, 0f, 0f), 15f);
+        Engine.Run(10);
+        Assert.True(pig.GetComponent<ArcDriver>().PigArching);
+        int walked = LevelPigs.Footprints(pig);
+        foreach (string foot in new[] { "LeftFront", "LeftBack", "RightFront", "RightBack" }) pig.gameObject.SendMessage("Play" + foot + "FootPrint");
+        Assert.Equal(walked, LevelPigs.Footprints(pig));
+    }
+
     [Fact]
     public void StopMovementStopsAPigWhosePointsAreHidden()
     {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using static SceneParts;
 
@@ -396,6 +397,7 @@ public static class LevelFlight
         // A block beside the start pad first, as the player builds a way off it.
         if (GameObject.Find("BUILD BLOCKS").transform.GetChild(0).GetChild(0).GetComponent<Collider>().enabled) LevelHud.Drag(PlainEntry, Vector3.zero);
         arcs.Clear();
+        flightPrints.Clear();
         landedOn.Clear();
         insideOf.Clear();
         swing = 0f;
@@ -409,7 +411,7 @@ public static class LevelFlight
         // The launched pigs fly on until they are down.
         for (int frame = 0; frame < 60 * 60 && flying > 0; frame++) Step();
         Console.WriteLine("Pigapult arm swung to " + Mathf.Round(swing) + " degrees"
-            + (arcs.Count == 0 ? "; no pig reached a blast point" : ""));
+            + (arcs.Count == 0 ? "; no pig reached a blast point" : "; footprints while flying: " + string.Join(", ", flightPrints.Select(p => p.Key.name + " " + (p.Value[1] - p.Value[0])))));
         foreach (GameObject pig in arcs.Keys)
             if (pig != null) Console.WriteLine("Pig " + pig.name + " stands at " + Format(pig.transform.position) + (pig.GetComponent<ArcDriver>().PigArching ? ", still flying" : ""));
         return arcs.Count > 0;
@@ -419,6 +421,8 @@ public static class LevelFlight
     private static float swing;
     private static int flying;
     private static readonly Dictionary<GameObject, GameObject> arcs = new Dictionary<GameObject, GameObject>();
+    // Each launched pig's footprints at its launch and on its last frame in the air.
+    private static readonly Dictionary<GameObject, int[]> flightPrints = new Dictionary<GameObject, int[]>();
 
     private static Transform Arm()
     {
@@ -437,6 +441,9 @@ public static class LevelFlight
             ArcDriver driver = pig.GetComponent<ArcDriver>();
             if (!driver.PigArching) continue;
             flying++;
+            int prints = LevelPigs.Footprints(pig);
+            if (!flightPrints.ContainsKey(pig.gameObject)) flightPrints[pig.gameObject] = new[] { prints, prints };
+            flightPrints[pig.gameObject][1] = prints;
             if (!arcs.ContainsKey(pig.gameObject) || arcs[pig.gameObject] != driver.CurrentArc) Launched(pig.gameObject, driver.CurrentArc, arcs);
             Triggers(pig.gameObject);
             Landing(pig.gameObject, driver);

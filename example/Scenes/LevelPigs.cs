@@ -112,11 +112,18 @@ public static class LevelPigs
         return pig.GetChild(2).GetComponent<GP_03_PigChoice_Component>();
     }
 
+    /// <summary>The footprints the pig's four foot particles have played.</summary>
+    public static int Footprints(Transform pig)
+    {
+        PigAnimationEffects feet = pig.GetComponent<PigAnimationEffects>();
+        return feet.LeftFrontFootParticle.playCount + feet.LeftBackFootParticle.playCount + feet.RightFrontFootParticle.playCount + feet.RightBackFootParticle.playCount;
+    }
+
     /// <summary>
     /// Drops a block from the drawer onto the build tile next to the start pad, lets the spawned pigs
     /// walk for thirty seconds (idling now and then) and prints per pig the points it reached, in order,
-    /// where it stands, the block of the last pig point it recorded and the walk speed its last walk
-    /// clip's SetWalk gave the graph.
+    /// where it stands, the block of the last pig point it recorded, the walk speed its last walk
+    /// clip's SetWalk gave the graph and the footprints its walk clips played.
     /// </summary>
     public static void Play()
     {
@@ -139,7 +146,7 @@ public static class LevelPigs
             PigPoint recorded = Array.Find(UnityEngine.Object.FindObjectsOfType<PigPoint>(), p => p.InputPig == pig.gameObject);
             Console.WriteLine("Pig " + pig.name + " walked to " + (reached[pig].Count == 0 ? "no point" : string.Join(", ", reached[pig].ConvertAll(Format)))
                 + "; now at " + Format(pig.position) + (recorded == null ? "" : ", recorded the point on " + recorded.ParentBlock.name + " " + Format(recorded.ParentBlock.transform.position))
-                + "; walk " + pig.GetComponent<PigAnimationRandomizer>().WalkIndex + " gives GP_03 walk speed " + Choice(pig).WalkSpeed);
+                + "; walk " + pig.GetComponent<PigAnimationRandomizer>().WalkIndex + " gives GP_03 walk speed " + Choice(pig).WalkSpeed + ", footprints " + Footprints(pig));
         }
     }
 }
@@ -149,21 +156,37 @@ public static class LevelPigs
 /// PigAnimationRandomizer.SetIdle (it picks "IdleIndex"); "PlayRandomIdle" plays that random idle, whose
 /// clip ends with the events PigAnimationRandomizer.ResetIdle and SendEvent.Send (the graph has set its
 /// EventName, "StopMovement"); a trigger fired while an idle plays waits for the idle's end. When the
-/// graph sets "Forward" above 0 the walk clip starts, and its first event is PigAnimationRandomizer.SetWalk.
+/// graph sets "Forward" above 0 the walk clip starts, and its first event is PigAnimationRandomizer.SetWalk;
+/// each loop of the walk clip has the four footprint events of PigAnimationEffects, one per step.
 /// </summary>
 public class PigAnimation : MonoBehaviour
 {
     public float ClipLength = 2f;
+    public float WalkClipLength = 1f;
     private float clipLeft;
     private float defaultLeft;
+    private float walkLeft;
     private bool walking;
 
     void Update()
     {
         Animator animator = GetComponent<Animator>();
         bool walk = animator.GetFloat("Forward") > 0f;
-        if (walk && !walking) GetComponent<PigAnimationRandomizer>().SetWalk();
+        if (walk && !walking)
+        {
+            GetComponent<PigAnimationRandomizer>().SetWalk();
+            walkLeft = 0f;
+        }
         walking = walk;
+        if (walking && (walkLeft -= Time.deltaTime) <= 0f)
+        {
+            walkLeft = WalkClipLength;
+            PigAnimationEffects feet = GetComponent<PigAnimationEffects>();
+            feet.PlayLeftFrontFootPrint();
+            feet.PlayRightBackFootPrint();
+            feet.PlayRightFrontFootPrint();
+            feet.PlayLeftBackFootPrint();
+        }
         if (clipLeft <= 0f && animator.GetBool("PlayRandomIdle"))
         {
             clipLeft = ClipLength;
