@@ -38,6 +38,8 @@ public static class Program
         LevelSpout.Play();
         LevelFlight.PlayFan();
         LevelFlight.PlayCannon();
+        LevelFlight.PlayNet();
+        LevelFlight.PlayBouncy();
         CampaignScene.PlayAgain();
         PigPenScene.Play();
         Dlc2Scene.Play();

@@ -10,7 +10,7 @@ using Xunit;
 public class BanTests
 {
     // Loads the shipped level; with `place`, drops its two drawer blocks: BlockModifier1 on the build
-    // tile at x 0, BlockModifier2 on the one at x 30.
+    // tile at x 0, the bouncy block on the one at x 30.
     private static void Load(bool place)
     {
         TestScene.Level(60);
@@ -50,7 +50,7 @@ public class BanTests
         Assert.Equal(new[] { "0:0:3:BlockModifier1:Land_Block", "0:0:1:BlockModifier1:Land_Block" }, Storage(1).BanStrings);
 
         // An eye block ("BlockModifier8") turned to another side adds nothing.
-        GameObject eye = Placed("BlockModifier2");
+        GameObject eye = Placed(LevelFlight.Bouncy);
         eye.name = "BlockModifier8";
         eye.GetComponent<BlockRotationStorage>().SetRotationState(1);
         pig.RecordNewBan(eye);
@@ -67,7 +67,7 @@ public class BanTests
         Load(true);
         BanContainerPersonal pig = Pig();
         GameObject first = Placed("BlockModifier1");
-        GameObject second = Placed("BlockModifier2");
+        GameObject second = Placed(LevelFlight.Bouncy);
         pig.RecordNewBan(first);
         pig.RecordNewBan(second);
         GameObject point = first.GetComponentInChildren<PigPoint>().gameObject;

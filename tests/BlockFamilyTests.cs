@@ -12,11 +12,10 @@ public class BlockFamilyTests
         TestScene.Level(60);
     }
 
-    // A pig standing on a block dropped on build tile (x, 0); `prefab` makes the block's prefab first.
-    private static GameObject PigOnBlock(string block, float x, System.Func<GameObject> prefab = null)
+    // A pig standing on a block dropped on build tile (x, 0).
+    private static GameObject PigOnBlock(string block, float x)
     {
         Level();
-        prefab?.Invoke();
         GameObject placed = FlightTests.Place(block, x, 0f);
         Engine.Step();
         return FlightTests.PigOn(placed);
@@ -40,7 +39,7 @@ public class BlockFamilyTests
     [Fact]
     public void NetCatchesAPigOnAnArcTooLongForTheSpring()
     {
-        GameObject pig = PigOnBlock(LevelFlight.Net, 15f, LevelFlight.NetBlock);
+        GameObject pig = PigOnBlock(LevelFlight.Net, 15f);
         GameObject net = GameObject.Find(LevelFlight.Net);
         ArcDriver driver = CatchOn(pig, net.GetComponentInChildren<Net>(), new Vector3(-75f, 5f, 0f), new Vector3(15f, 5f, 0f), 0.3f, new Vector3(15f, 3f, 0f));
 
@@ -71,7 +70,7 @@ public class BlockFamilyTests
     [Fact]
     public void BouncyBlockSendsAPigTowardItsReferenceAsFarAsItCameAndAsSlow()
     {
-        GameObject pig = PigOnBlock(LevelFlight.Bouncy, 15f, LevelFlight.BouncyBlock);
+        GameObject pig = PigOnBlock(LevelFlight.Bouncy, 15f);
         GameObject bouncy = GameObject.Find(LevelFlight.Bouncy);
         GameObject.Find("LaunchArc").GetComponent<ArcConstructor>().ArcTime = 6f;
         ArcDriver driver = CatchOn(pig, bouncy.GetComponentInChildren<BouncyBlock>(), new Vector3(-15f, 5f, 0f), new Vector3(15f, 5f, 0f), 0.5f, new Vector3(15f, 3f, 0f));
@@ -80,8 +79,8 @@ public class BlockFamilyTests
         Vector3 end = chain.transform.GetChild(2).position;
         Vector3 mid = chain.transform.GetChild(1).position;
         Assert.Equal(chain, driver.CurrentArc);
-        Assert.Equal(new Vector2(15f, 30f), new Vector2(end.x, end.z));
-        Assert.Equal(new Vector2(15f, 15f), new Vector2(mid.x, mid.z));
+        Assert.Equal(new Vector2(45f, 0f), new Vector2(end.x, end.z));
+        Assert.Equal(new Vector2(30f, 0f), new Vector2(mid.x, mid.z));
         Assert.Equal(6f, chain.GetComponent<ArcConstructor>().ArcTime);
     }
 

@@ -10,7 +10,7 @@ public class BlockRotationTests
 {
     static GameObject block;
 
-    // The shipped level; drawer entry 0 holds BlockModifier1 (two ways), entry 1 BlockModifier2 (four ways).
+    // The shipped level; drawer entry 0 holds BlockModifier1 (two ways), entry 1 the bouncy block (four ways).
     static void Start(int entry)
     {
         TestScene.Level(90);

@@ -239,8 +239,9 @@ public class FlightTests
     /// <summary>
     /// Level 2 from the campaign screen: a pig walks from the start pad over the bench onto its boat (the host
     /// raising the trigger), which carries it to the last waypoint, where the pig's graph (the boat-seat gate)
-    /// has the boat search, and the boat throws it toward the dock. One pig walks; a "SetPointNormal" such as
-    /// another pig sends reaches every pig, and leaves the rider seated, as it has no normal point to pick.
+    /// has the boat search, and the boat throws it toward the dock, banning the boat in the pig's BanContainerPersonal.
+    /// One pig walks; a "SetPointNormal" such as another pig sends reaches every pig, and leaves the rider seated, as it
+    /// has no normal point to pick.
     /// </summary>
     [Fact]
     public void PigWalksOntoTheBoatAndIsThrownToTheDockAtTheLastWayPoint()
@@ -259,6 +260,7 @@ public class FlightTests
         Assert.True(boat.BoatFinished);
         Assert.Equal(new Vector3(-15f, 0f, 45f), boat.BlockMod.transform.position);
         Assert.Equal(boat.ChainArcs[0], pig.GetComponent<ArcDriver>().CurrentArc);
+        Assert.Equal(LevelFlight.Boat, pig.GetComponent<BanContainerPersonal>().GetLastBanName());
         Assert.False(LevelPigs.Choice(pig.transform).PigSitting);
     }
 

@@ -67,10 +67,10 @@ public class LevelGraphTests
         Load(Shipped);
 
         Transform row = GameObject.Find("DrawerButtons").transform;
-        Assert.Equal(11, row.childCount);
+        Assert.Equal(12, row.childCount);
         RectTransform first = (RectTransform)row.GetChild(0), second = (RectTransform)row.GetChild(1);
-        Assert.Equal(new[] { "Block1", "Block2", "Block9", "Block17", "Block3", "Block7", "Block4", "Block5", "Block10", "Block6", "Block11" }, row.Cast<Transform>().Select(b => b.GetChild(0).GetChild(0).GetComponent<Image>().sprite.name));
-        Assert.Equal(new[] { "3", "1", "1", "1", "1", "2", "1", "1", "1", "1", "1" }, Enumerable.Range(0, 11).Select(LevelHud.Count));
+        Assert.Equal(new[] { "Block1", "Block13", "Block9", "Block17", "Block3", "Block7", "Block4", "Block5", "Block10", "Block6", "Block11", "Block8" }, row.Cast<Transform>().Select(b => b.GetChild(0).GetChild(0).GetComponent<Image>().sprite.name));
+        Assert.Equal(new[] { "3", "1", "1", "1", "1", "2", "1", "1", "1", "1", "1", "1" }, Enumerable.Range(0, 12).Select(LevelHud.Count));
         Assert.True(first.anchorMax.x <= second.anchorMin.x && first.anchorMin.x < second.anchorMin.x);
         Assert.Equal(new Vector3(3f, 1f, 0.019f), GameObject.Find("DrawerSelectionLayer").transform.localScale);
     }
@@ -155,7 +155,7 @@ public class LevelGraphTests
         Image button = GameObject.Find("DrawerButton1").GetComponent<Image>();
         Assert.Equal("0", LevelHud.Count(1));
         Assert.False(button.raycastTarget);
-        Assert.Equal("Block2Empty", button.transform.GetChild(0).GetChild(0).GetComponent<Image>().sprite.name);
+        Assert.Equal("Block13Empty", button.transform.GetChild(0).GetChild(0).GetComponent<Image>().sprite.name);
         int placed = drawer.PlacedBlocks.Length;
 
         LevelHud.Drag(1, BuildTile(2).position);

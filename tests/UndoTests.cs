@@ -74,7 +74,7 @@ public class UndoTests
         Image button = GameObject.Find("DrawerButton1").GetComponent<Image>();
         Assert.Equal("1", LevelHud.Count(1));
         Assert.True(button.raycastTarget);
-        Assert.Equal("Block2", button.transform.GetChild(0).GetChild(0).GetComponent<Image>().sprite.name);
+        Assert.Equal("Block13", button.transform.GetChild(0).GetChild(0).GetComponent<Image>().sprite.name);
     }
 
     [Fact]

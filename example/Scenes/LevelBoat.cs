@@ -171,6 +171,7 @@ public static class LevelBoat
             LevelSeats.Hit(pig, dock, Vector3.up);
             Console.WriteLine("Pig " + pig.name + " comes down on the " + dock.name + " at " + Format(dock.transform.position) + ": at " + Format(pig.transform.position)
                 + ", hops on " + driver.CurrentArc.name + ", last blocks " + pig.GetComponent<GetPigLocation>().SecondaryBlock.name + ", " + pig.GetComponent<GetPigLocation>().LastBlock.name);
+            Console.WriteLine("Pig " + pig.name + "'s BanContainerPersonal holds its last ban on " + pig.GetComponent<BanContainerPersonal>().GetLastBanName() + " (GetLastBanName)");
         }
         return thrown;
     }

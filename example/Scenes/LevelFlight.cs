@@ -8,7 +8,8 @@ using static SceneParts;
 /// LineRenderer of 30 points it draws); ArcDriver flies a pig along it. "BounceArc" (the hop ArcDriver
 /// copies when a pig lands on a block) and "PigLanding" (its dust and sound) sit in the scene. The
 /// special blocks catch a flying pig in a trigger and relaunch it along their "ChainArc": spring
-/// (BlockModifier3), balloon (BlockModifier7), fan (BlockModifier10), cannon (BlockModifier11, fires
+/// (BlockModifier3), balloon (BlockModifier7), fan (BlockModifier10), net (BlockModifier8), bouncy block
+/// (BlockModifier13, toward its reference point), cannon (BlockModifier11, fires
 /// along its own arc toward its reference point), gear (BlockModifier4, seats a landing pig), boat
 /// (BlockModifier18, carries its pig along its waypoints) and gate (BlockModifier19, open while its
 /// "BlockAnim" is on). There is no physics step: the host raises OnTriggerEnter when the pig comes
@@ -62,14 +63,14 @@ public static class LevelFlight
     }
 
     // A block prefab: tagged "BlockMod", its Animator ("BlockAnim") and sound, "Mesh" (with BlockRotation's
-    // "BlockMesh", the collider a pig lands on), its pig points.
-    public static GameObject Block(string name)
+    // "BlockMesh", the collider a pig lands on, turning two ways or four), its pig points.
+    public static GameObject Block(string name, bool fourWay = false)
     {
         GameObject block = Prefabs.Modifier(name);
         block.AddComponent<AudioSource>();
         Child("Mesh", block, Vector3.zero);
         LevelBlocks.PigPoints(block);
-        BlockRotation.Add(block, false);
+        BlockRotation.Add(block, fourWay);
         return block;
     }
 
@@ -121,14 +122,12 @@ public static class LevelFlight
         return block;
     }
 
-    // Net and bouncy block: prefabs made on demand (the shipped level's drawer offers neither).
-
     /// <summary>Net: catches a pig on any arc and drops it along its chain arc, one cell along +x.</summary>
     public static GameObject NetBlock()
     {
         GameObject block = Block(Net);
         Net net = Trigger(block).AddComponent<Net>();
-        net.ChainArc = Arc("ChainArc", block.transform, new Vector3(0f, 5f, 0f), new Vector3(7.5f, 10f, 0f), new Vector3(15f, 0.5f, 0f));
+        net.ChainArc = Arc("ChainArc", block.transform, new Vector3(0f, 5f, 0f), new Vector3(7.5f, 12f, 0f), new Vector3(15f, 0.5f, 0f));
         net.BlockMod = block;
         net.BlockAnimator = block;
         return block;
@@ -144,15 +143,15 @@ public static class LevelFlight
         return block;
     }
 
-    /// <summary>Bouncy block: sends a pig on toward its reference point (one cell along +z) as far as it came.</summary>
+    /// <summary>Bouncy block (turns four ways): sends a pig on toward its reference point (one cell along +x) as far as it came.</summary>
     public static GameObject BouncyBlock()
     {
-        GameObject block = Block(Bouncy);
+        GameObject block = Block(Bouncy, true);
         GameObject trigger = Trigger(block);
         trigger.AddComponent<AudioSource>();
         BouncyBlock bouncy = trigger.AddComponent<BouncyBlock>();
         bouncy.ChainArc = Arc("ChainArc", block.transform, Vector3.zero, Vector3.zero, Vector3.zero);
-        bouncy.ReferencePoint = Child("ReferencePoint", block, new Vector3(0f, 0f, 15f));
+        bouncy.ReferencePoint = Child("ReferencePoint", block, new Vector3(15f, 0f, 0f));
         bouncy.ArcStartLocation = Child("ArcStartLocation", block, new Vector3(0f, 5f, 0f));
         bouncy.BlockMod = block;
         return block;
@@ -332,8 +331,9 @@ public static class LevelFlight
         pig.SendMessage("OnCollisionEnter", new Collision(mesh, new ContactPoint(pig.transform.position, normal)));
     }
 
-    // Drawer entries of the shipped level: 0 plain blocks, 2 the bomb, 3 the pigapult, 4 the spring, 5 the balloon, 8 the fan, 9 the catapult, 10 the cannon.
-    public const int PlainEntry = 0, BombEntry = 2, LauncherEntry = 3, SpringEntry = 4, BalloonEntry = 5, FanEntry = 8, CatapultEntry = 9, CannonEntry = 10;
+    // Drawer entries of the shipped level: 0 plain blocks, 1 the bouncy block, 2 the bomb, 3 the pigapult, 4 the spring, 5 the balloon, 8 the fan,
+    // 9 the catapult, 10 the cannon, 11 the net.
+    public const int PlainEntry = 0, BouncyEntry = 1, BombEntry = 2, LauncherEntry = 3, SpringEntry = 4, BalloonEntry = 5, FanEntry = 8, CatapultEntry = 9, CannonEntry = 10, NetEntry = 11;
 
     /// <summary>
     /// Drops the spring and the balloon after it on the row z -15, the balloon's arc coming down on the end
@@ -373,6 +373,25 @@ public static class LevelFlight
     public static void PlayCannon()
     {
         PlayRow("Cannon", CatapultEntry, CannonEntry, 75f);
+    }
+
+    /// <summary>
+    /// Level 1 again: the net (the drawer's type 8) after the pigapult and the balloon after it, then the pigapult: the
+    /// net catches the launched pigs and drops them along its chain arc onto the balloon, which throws them onto the end pad.
+    /// </summary>
+    public static void PlayNet()
+    {
+        PlayRow("Net", NetEntry, BalloonEntry, 30f);
+    }
+
+    /// <summary>
+    /// Level 1 again: the bouncy block (the drawer's type 13) after the pigapult and the balloon after it, then the
+    /// pigapult: the bouncy block sends the launched pigs on toward its reference point as far as they came, onto the
+    /// balloon, which throws them onto the end pad.
+    /// </summary>
+    public static void PlayBouncy()
+    {
+        PlayRow("Bouncy block", BouncyEntry, BalloonEntry, 30f);
     }
 
     // Level 1, chosen on the campaign screen, then Row's drops and launch.

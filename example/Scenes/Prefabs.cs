@@ -29,6 +29,7 @@ public static class Prefabs
             LevelFlight.BalloonBlock(),
             LevelFlight.BombBlock(),
             LevelSpout.WaterSpoutBlock(), LevelFlight.GearBlock(), LevelFlight.FanBlock(), LevelFlight.CatapultBlock(), LevelFlight.CannonBlock(),
+            LevelFlight.NetBlock(), LevelFlight.BouncyBlock(),
         };
     }
 
