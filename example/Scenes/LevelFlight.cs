@@ -9,8 +9,8 @@ using static SceneParts;
 /// copies when a pig lands on a block) and "PigLanding" (its dust and sound) sit in the scene. The
 /// special blocks catch a flying pig in a trigger and relaunch it along their "ChainArc": spring
 /// (BlockModifier3), balloon (BlockModifier7), fan (BlockModifier10), net (BlockModifier8), bouncy block
-/// (BlockModifier13, toward its reference point), cannon (BlockModifier11, fires
-/// along its own arc toward its reference point), gear (BlockModifier4, seats a landing pig), boat
+/// (BlockModifier13, toward its reference point), cannon (BlockModifier11, fires along its own arc toward
+/// its reference point), gear (BlockModifier4, seats a landing pig), boat
 /// (BlockModifier18, carries its pig along its waypoints) and gate (BlockModifier19, open while its
 /// "BlockAnim" is on). There is no physics step: the host raises OnTriggerEnter when the pig comes
 /// inside a trigger's box and OnCollisionEnter when it meets a block, as Unity would.
