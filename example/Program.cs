@@ -33,13 +33,15 @@ public static class Program
         LevelHud.PlayDrop();
         LevelUndo.Play();
         LevelWin.Play();
+        LevelWin.Continue();
         LevelButton.Play();
         LevelBoat.Play();
         LevelSpout.Play();
         LevelFlight.PlayFan();
         LevelFlight.PlayCannon();
-        CampaignScene.PlayAgain();
+        LevelWin.Continue();
         PigPenScene.Play();
+        CampaignScene.PlayAgain();
         Dlc2Scene.Play();
         EndScene.Play();
     }

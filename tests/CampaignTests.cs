@@ -90,11 +90,11 @@ public class CampaignTests
         Assert.StartsWith("Base_Level2#", PlayerPrefs.GetString("LevelSerialization"));
 
         // Outside the pig pen, LoadNextScene reloads the scene shown and leaves the level string.
-        SceneLoader loader = CampaignScene.LoadingMask();
+        SceneLoader loader = GameObject.Find("LoadingMask").GetComponent<SceneLoader>();
         loader.LoadNextScene();
         Engine.Step();
         Assert.Equal("BASE_Gameplay", SceneManager.GetActiveScene().name);
-        Assert.Null(GameObject.Find("LoadingMask"));
+        Assert.True(loader == null);
         Assert.StartsWith("Base_Level2#", PlayerPrefs.GetString("LevelSerialization"));
     }
 

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
@@ -74,6 +75,7 @@ public class WinLossHintTests
     public void FirstWinRewardsALockedUnlockAndAReplayGoesToThePigPen()
     {
         TestScene.Reset();
+        PlayerPrefs.SetString("Campaign_Selection", "Base");
         Load();
         Win(Pig(0));
         Assert.True(GameObject.Find("WIN").GetComponent<Animator>().GetBool("RewardFound"));
@@ -87,10 +89,17 @@ public class WinLossHintTests
         Assert.Equal(1, PlayerPrefs.GetInt(unlock));
         Assert.Equal(1, PlayerPrefs.GetInt("Base_Level1Complete"));
 
+        // The continue keeps the scene's "NEXT": the scene's loading mask loads the next level.
+        LevelWin.Click("ContinueButton");
+        Engine.Run(92);
+        Assert.StartsWith("Base_Level2#", PlayerPrefs.GetString("LevelSerialization"));
+
         Load();
         Win(Pig(0));
         Assert.False(GameObject.Find("WIN").GetComponent<Animator>().GetBool("RewardFound"));
-        Assert.Equal("PigPen", GameObject.Find("ContinueButton").GetComponent<LoadButtonLogic>().Level);
+        LevelWin.Click("ContinueButton");
+        Engine.Run(92);
+        Assert.Equal("PigPen", SceneManager.GetActiveScene().name);
     }
 
     [Fact]

@@ -178,7 +178,7 @@ public static class CampaignScene
         return button;
     }
 
-    private static void LoadButton(GameObject go, string level)
+    public static void LoadButton(GameObject go, string level)
     {
         LoadButtonLogic logic = go.AddComponent<LoadButtonLogic>();
         logic.Level = level;
@@ -252,6 +252,13 @@ public static class CampaignScene
         string shown = SceneManager.GetActiveScene().name;
         for (int i = 0; i < 600 && SceneManager.GetActiveScene().name == shown; i++) Engine.Step();
         return SceneManager.GetActiveScene().name != shown;
+    }
+
+    /// <summary>The scene shown and, in a gameplay scene, the level its LevelSerializer built.</summary>
+    public static string Loaded()
+    {
+        LevelSerializer level = LevelScene.Serializer();
+        return "scene " + SceneManager.GetActiveScene().name + (level != null ? " with level " + level.name : "");
     }
 
     public static string Page()

@@ -8,7 +8,8 @@ using static SceneParts;
 /// <summary>
 /// The gameplay scene of a campaign ("BASE_Gameplay", the name SceneLoader loads for a base level).
 /// The level itself is not in the scene: LevelSerializer builds it on Start from the string that
-/// SceneLoader stored in PlayerPrefs "LevelSerialization", then broadcasts "LevelStart".
+/// SceneLoader stored in PlayerPrefs "LevelSerialization", then broadcasts "LevelStart". Its "LoadingMask" is the
+/// campaign scene's (the win screen's continue loads through it).
 /// Build() makes the scene one part per method; add a part as a method and one call in Build().
 /// </summary>
 public static class LevelScene
@@ -31,6 +32,7 @@ public static class LevelScene
         LevelPigs.Build();
         LevelWin.Build();
         LevelFlight.Build();
+        CampaignScene.LoadingMask();
     }
 
     /// <summary>The shipped level string (example/Levels/NAME.txt, copied to the output).</summary>

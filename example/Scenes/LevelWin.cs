@@ -101,9 +101,10 @@ public static class LevelWin
         logic.Cardheader = header.AddComponent<TextMeshProUGUI>();
         header.AddComponent<TextManager>();
 
+        // The continue button's inspector level is "NEXT"; WinGuiLogic changes it on a replay or a first clear without a reward.
         GameObject next = UI("ContinueButton", win.transform);
-        logic.ContinueButton = next.AddComponent<LoadButtonLogic>();
-        next.AddComponent<Button>().onClick.AddListener(logic.ContinueButton.SendLoadCall);
+        CampaignScene.LoadButton(next, "NEXT");
+        logic.ContinueButton = next.GetComponent<LoadButtonLogic>();
 
         PigUnlockCheck unlocks = Child("UnlockCheck", win).AddComponent<PigUnlockCheck>();
         unlocks.UnlockCards = new Sprite[Unlocks];
@@ -279,6 +280,15 @@ public static class LevelWin
             Console.WriteLine("Reward card tapped: " + GameObject.Find("RewardCard").GetComponent<Image>().sprite.name + " unlocked");
         }
         Console.WriteLine(level + "Complete = " + PlayerPrefs.GetInt(level + "Complete", 0) + ", continue to " + GameObject.Find("ContinueButton").GetComponent<LoadButtonLogic>().Level);
+    }
+
+    /// <summary>Clicks the win screen's continue, whose LoadButtonLogic has the scene's SceneLoader load its level; prints what loaded.</summary>
+    public static void Continue()
+    {
+        string level = GameObject.Find("ContinueButton").GetComponent<LoadButtonLogic>().Level;
+        Click("ContinueButton");
+        Engine.Run(92);
+        Console.WriteLine("Continue (\"" + level + "\") clicked: SceneLoader loaded " + CampaignScene.Loaded());
     }
 
     // How often the player builds the level again when no pig has walked to the block the try needs.

@@ -8,8 +8,9 @@ using static SceneParts;
 
 /// <summary>
 /// The pig pen: three pigs to click, their name card, the costume and favourite cards, and the
-/// code sign with its code panel, the unlock chest (IAPChest, with its shine) that the camera frames from
-/// "CameraRefChest". The camera graph GP_29_PigPenCam sits on "PigPenCam".
+/// code sign with its code panel (CodeInput, its info buttons), the unlock chest (IAPChest, with its shine) that the
+/// camera frames from "CameraRefChest", and the back button with the pen's "LoadingMask" (SceneLoader.LoadNextScene).
+/// The camera graph GP_29_PigPenCam sits on "PigPenCam".
 /// </summary>
 public static class PigPenScene
 {
@@ -150,6 +151,11 @@ public static class PigPenScene
         code.Feedback = codeAnimator.GetComponent<Animator>();
         panel.SetActive(true);
         Pressable("SubmitCodeButton").onClick.AddListener(code.SubmitNewCode);
+        Pressable("CodeInfoButton").onClick.AddListener(code.InputButtonClicked);
+        Pressable("CloseInfoButton").onClick.AddListener(code.CloseInfoClicked);
+
+        // The way back: the pen's loading mask loads the campaign's gameplay scene.
+        Pressable("BackButton").onClick.AddListener(CampaignScene.LoadingMask().LoadNextScene);
     }
 
     // A pig: the mesh wearing the costume (child 0 of child 0), the collider clicks hit (layer 23)
@@ -279,13 +285,18 @@ public static class PigPenScene
     }
 
     /// <summary>
-    /// The start's walk through the pen: pick a pig, open the code sign and enter a wrong and a
-    /// right code, switch the costume and favourite, printing what shows after each step.
+    /// The start's walk through the pen (which the win screen's continue loaded): pick a pig, open the code sign,
+    /// its info and enter a wrong and a right code, switch the costume and favourite, printing what shows after
+    /// each step; then the back button, which loads the campaign's gameplay scene.
     /// </summary>
     public static void Play()
     {
         Console.WriteLine("== Pig pen scene ==");
-        SceneManager.LoadScene("PigPen");
+        if (SceneManager.GetActiveScene().name != "PigPen")
+        {
+            Console.WriteLine("Not reached (no replayed win set the continue to \"PigPen\")");
+            return;
+        }
         Engine.Run(120);
         Console.WriteLine("State " + Pen().PigPen_State_Index + ", " + PigCard());
         ClickPig(2);
@@ -293,6 +304,10 @@ public static class PigPenScene
         Console.WriteLine("  " + CostumeCard() + "; " + FavoriteCard());
         Click(ScreenPointOf(GameObject.Find("PigCodeSign")));
         Console.WriteLine("Clicked the code sign: state " + Pen().PigPen_State_Index + ", code panel open " + Bool("PigCodeAnimator", "Selected"));
+        Press("CodeInfoButton");
+        Console.WriteLine("Code info button: InfoOpen " + Bool("CodePanel", "InfoOpen"));
+        Press("CloseInfoButton");
+        Console.WriteLine("Close info button: InfoOpen " + Bool("CodePanel", "InfoOpen"));
         EnterCode("oink");
         Console.WriteLine("Code \"oink\": " + Unlocks());
         EnterCode("hatandcape");
@@ -307,6 +322,9 @@ public static class PigPenScene
         Console.WriteLine("Favourite button: " + FavoriteCard());
         Console.WriteLine("Unlock chest (store " + (GameObject.Find("UnityIAP").GetComponent<IAPDemo>().CheckForPurchase() ? "paid" : "unpaid")
             + ", DeluxeActive " + PlayerPrefs.GetInt("DeluxeActive") + "): " + Chest());
+        Press("BackButton");
+        Engine.Run(90);
+        Console.WriteLine("Back button (SceneLoader.LoadNextScene): loaded " + CampaignScene.Loaded());
     }
 
     // What shows ------------------------------------------------------------------------------

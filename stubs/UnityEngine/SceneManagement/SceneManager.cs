@@ -1,5 +1,6 @@
 // Stands in for Unity's SceneManagement.SceneManager: scenes are builders the host registers; loading
 // one unloads the objects of the scene before (not those kept by DontDestroyOnLoad) and runs its builder.
+// Scene names match without regard to case, as in Unity.
 using System;
 using System.Collections.Generic;
 
@@ -8,7 +9,7 @@ namespace UnityEngine.SceneManagement
     public static class SceneManager
     {
         private static readonly List<string> names = new List<string>();
-        private static readonly Dictionary<string, Action> builders = new Dictionary<string, Action>();
+        private static readonly Dictionary<string, Action> builders = new Dictionary<string, Action>(StringComparer.OrdinalIgnoreCase);
         private static Scene active = new Scene(null, -1);
 
         // Host setter: the build index is the order of registration (first = 0). Registering a name again replaces its builder.
@@ -44,7 +45,8 @@ namespace UnityEngine.SceneManagement
         internal static void Load(string sceneName)
         {
             Engine.UnloadScene();
-            active = new Scene(sceneName, names.IndexOf(sceneName));
+            int index = names.FindIndex(name => builders.Comparer.Equals(name, sceneName));
+            active = new Scene(names[index], index);
             builders[sceneName]();
         }
 
