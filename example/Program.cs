@@ -34,6 +34,7 @@ public static class Program
         LevelHud.PlayDrop();
         LevelUndo.Play();
         LevelWin.Play();
+        LevelWin.Continue();
         LevelButton.Play();
         LevelBoat.Play();
         LevelSpout.Play();
@@ -41,8 +42,9 @@ public static class Program
         LevelFlight.PlayCannon();
         LevelFlight.PlayNet();
         LevelFlight.PlayBouncy();
-        CampaignScene.PlayAgain();
+        LevelWin.Continue();
         PigPenScene.Play();
+        CampaignScene.PlayAgain();
         Dlc2Scene.Play();
         EndScene.Play();
     }
