@@ -824,11 +824,15 @@ public class Anim_06_Pigapult : uScriptLogic
 
 		bool logic_uScriptAct_GetGameObjectByName_uScriptAct_GetGameObjectByName_53_GameObjectFound = logic_uScriptAct_GetGameObjectByName_uScriptAct_GetGameObjectByName_53.GameObjectFound;
 		// The chain goes on only when the object is found. If it is not found, the volume and
-		// swing steps are skipped and local_6_System_Boolean stays true, so later events do not
+		// swing steps are skipped and local_6_System_Boolean is cleared, so later events can
 		// pass the gate in Relay_In_5.
 		if (logic_uScriptAct_GetGameObjectByName_uScriptAct_GetGameObjectByName_53_GameObjectFound)
 		{
 			Relay_In_44();
+		}
+		else
+		{
+			Relay_False_14();
 		}
 	}
 }
