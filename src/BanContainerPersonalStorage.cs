@@ -70,7 +70,7 @@ public class BanContainerPersonalStorage : MonoBehaviour
             if (BanList[3] == "BlockModifier1")
             {
                 string x = BanStrings[BanStrings.Count - 1];
-                BanString = BanStrings[BanStrings.Count - 1];
+                BanString = BanStrings[BanStrings.Count - 1] + "/";
                 BanStrings.Clear();
                 BanStrings.Add(x);
                 FinalPigLocation = new Vector2(1000, 1000);
@@ -94,6 +94,7 @@ public class BanContainerPersonalStorage : MonoBehaviour
     {
         // Throws when the list is empty.
         BanStrings.RemoveAt(BanStrings.Count - 1);
+        RegenerateBanString();
     }
 
     public void RegenerateBanList()
@@ -110,10 +111,6 @@ public class BanContainerPersonalStorage : MonoBehaviour
         foreach (string Ban in BanStrings)
         {
             BanString = BanString + Ban + "/";
-        }
-        if (BanString.Length > 0)
-        {
-            BanString = BanString.Substring(0, BanString.Length - 1);
         }
     }
 

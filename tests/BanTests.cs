@@ -62,6 +62,21 @@ public class BanTests
     }
 
     [Fact]
+    public void TheButtonsClearKeepsALastBlockModifier1BanApartFromTheBansAfterIt()
+    {
+        Load(true);
+        BanContainerPersonal pig = Pig();
+        GameObject first = Placed("BlockModifier1");
+        GameObject second = Placed(LevelFlight.Bouncy);
+        first.GetComponent<BlockRotationStorage>().SetRotationState(3);
+        second.GetComponent<BlockRotationStorage>().SetRotationState(1);
+        pig.RecordNewBan(first);
+        pig.ClearBansButton();
+        pig.RecordNewBan(second);
+        Assert.Equal(new[] { "0:0:3:BlockModifier1:Land_Block", "30:0:1:" + LevelFlight.Bouncy + ":Land_Block" }, Storage(1).BanStrings);
+    }
+
+    [Fact]
     public void CheckBlockRefusesABannedBlockUntilTheBlockOnABannedCellIsTurned()
     {
         Load(true);
