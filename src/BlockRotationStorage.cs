@@ -59,8 +59,8 @@ public class BlockRotationStorage : MonoBehaviour {
         {
             int OldRotation = RotationState;
             RotationState = RotationalStateStorage[RotationalStateStorage.Count - 1];
-            // The animator stack is popped only when the restored state differs. The rotation
-            // stack is popped every time.
+            // The animator trigger fires only when the restored state differs. Both stacks are
+            // popped every time.
             if (OldRotation != RotationState)
             {
                 SetRotationState(RotationState);
@@ -72,6 +72,10 @@ public class BlockRotationStorage : MonoBehaviour {
                     AnimatorStateStorage.RemoveAt(AnimatorStateStorage.Count - 1);
                     LinkedCloud.Play();
                 }
+            }
+            else if (Linked && AnimatorStateStorage.Count > 0)
+            {
+                AnimatorStateStorage.RemoveAt(AnimatorStateStorage.Count - 1);
             }
             RotationalStateStorage.RemoveAt(RotationalStateStorage.Count - 1);
         }

@@ -78,6 +78,28 @@ public class UndoTests
     }
 
     [Fact]
+    public void UndoTurnsABlockMeshBackToItsStateAtTheStepAfterAStepThatLeftItAlone()
+    {
+        Start();
+        LevelHud.Drag(0, Tile(2).position);
+        GameObject[] placed = LevelHud.Drawer().PlacedObjects;
+        BlockRotationStorage block = placed[placed.Length - 1].GetComponent<BlockRotationStorage>();
+        LevelHud.Drag(0, Tile(0).position);
+        int rotation = block.GetRotationState();
+        Assert.NotEqual(rotation, Rotate(block.gameObject));
+        LevelHud.Drag(0, Tile(3).position);
+        Assert.Equal(3, undo.UndoIndex);
+
+        // The newest step left the block as it was; the one before it takes the turn back, and the
+        // mesh to the unturned pose it had then ("Base.NoRotateFired", stored as 4).
+        LevelUndo.Undo();
+        LevelUndo.Undo();
+        Engine.Step();
+        Assert.Equal(rotation, block.GetRotationState());
+        Assert.True(block.LinkedAnimator.GetCurrentAnimatorStateInfo(0).IsName(BlockMeshAnimation.TurnState(4)));
+    }
+
+    [Fact]
     public void ResetAsksFirstNoKeepsTheLevelYesReloadsIt()
     {
         Start();
