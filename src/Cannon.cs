@@ -55,12 +55,13 @@ public class Cannon : MonoBehaviour
     public void CheckPathChange()
     {   int Iterator = 0;
         RaycastHit hit;
+        HashSet<GameObject> VisitedBlocks = new HashSet<GameObject>();
         Vector3 BounceOriginPoint = Arc.transform.GetChild(0).position;
         Vector3 BounceLine = CannonRefPoint.transform.position - Arc.transform.GetChild(0).position;
 
         while(Iterator == 0)
         {   if (Physics.Raycast(BounceOriginPoint, BounceLine, out hit, 1500, HitLayers, QueryTriggerInteraction.Collide)) 
-            {   if (hit.collider.gameObject.transform.GetComponent<BouncyBlock>() != null)
+            {   if (hit.collider.gameObject.transform.GetComponent<BouncyBlock>() != null && VisitedBlocks.Add(hit.collider.gameObject))
                 {   BounceOriginPoint = hit.collider.gameObject.transform.GetComponent<BouncyBlock>().ReferencePoint.transform.position;
                     // The next ray leaves from the block's ReferencePoint, pointing away from the
                     // block centre. The *100 only scales the direction, since the ray length stays
