@@ -455,7 +455,7 @@ public partial class GP_03_PigChoice : uScriptLogic
        {
            // GameObject.Find matches the exact name string and only returns active objects. It
            // returns null if none match, leaving every pig accessor on its default.
-           this.Parent_Pig = GameObject.Find("Piggy3 (UnityEngine.GameObject)");
+           this.Parent_Pig = GameObject.Find("Piggy3");
        }
        // This must come after the Find above so that Parent_Pig_previous records the object that
        // was just looked up, not the stale value.
