@@ -557,7 +557,7 @@ public partial class GP_03_PigChoice : uScriptLogic
    }
    
    /// <summary>
-   /// Only an angle exactly equal to Threshold_Stuck_Flip starts the slerp. Any other angle ends
+   /// Only an angle at or above Threshold_Stuck_Flip starts the slerp. Any smaller angle ends
    /// the chain here with nothing started.
    /// </summary>
    private void Relay_In_217()
@@ -565,7 +565,7 @@ public partial class GP_03_PigChoice : uScriptLogic
       logic_uScriptCon_CompareFloat_A_217 = local_219_System_Single;
       logic_uScriptCon_CompareFloat_B_217 = Threshold_Stuck_Flip;
       logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_217.In(logic_uScriptCon_CompareFloat_A_217, logic_uScriptCon_CompareFloat_B_217);
-      bool test_0 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_217.EqualTo;
+      bool test_0 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_217.GreaterThanOrEqualTo;
       // Pass Output To Connection
       if (test_0 == true)
       {
