@@ -319,14 +319,15 @@ public class GetPigLocation : MonoBehaviour {
 
 
 		List<float> Distances = new List<float>();
-		// This refers to the same list as Distances, not a copy, so removals below shrink
-		// Distances too.
-		List<float> _ = Distances;
+		// This becomes a copy of Distances once it is filled, so removals below leave
+		// Distances intact.
+		List<float> _;
 
 		foreach (GameObject i in Points){
 			Distances.Add (Mathf.Abs(Vector3.Distance(i.transform.position, this.gameObject.transform.position)));
 		}
 
+		_ = new List<float>(Distances);
 		List<GameObject> Points2 = new List<GameObject>();
 
 		// Distances.Count / 2 is integer division: with 5 points, 2 entries are removed.
