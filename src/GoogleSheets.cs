@@ -106,9 +106,9 @@ public class GoogleSheets : MonoBehaviour
 			if (PlayerPrefs.GetInt ("GetSheetsFailed", 0) == 0) {
 				//Loop through data, storing it inside our local storage container
 				while (TranslationIndex < GoogleSheetUtils.Translations.Length) {
-					// Writes into existing slots by index, so Translations must already hold at
-					// least as many entries as the sheet has rows. Existing rows keep their
-					// indices for TextManager.
+					// Writes into slots by index, growing Translations when the sheet has more
+					// rows than it holds. Existing rows keep their indices for TextManager.
+					if (TranslationIndex >= Translations.Count) Translations.Add (null);
 					Translations [TranslationIndex] = new TranslationStorage (
 						GoogleSheetUtils.Translations [TranslationIndex].English,
 						GoogleSheetUtils.Translations [TranslationIndex].Japanese,
