@@ -904,11 +904,15 @@ this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_38.In(this.logic_uScrip
          this.logic_uScriptAct_GetAllChildren_Target_39 = local_37_UnityEngine_GameObject;
 this.logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_39.In(this.logic_uScriptAct_GetAllChildren_Target_39, this.logic_uScriptAct_GetAllChildren_recursive_39, out this.logic_uScriptAct_GetAllChildren_FirstChild_39, out this.logic_uScriptAct_GetAllChildren_Children_39, out this.logic_uScriptAct_GetAllChildren_ChildrenCount_39);
 local_40_UnityEngine_GameObjectArray = this.logic_uScriptAct_GetAllChildren_Children_39;
-         // With no children under PIGS the loop never starts, and nothing past this point runs for
-         // this press.
+         // With no children under PIGS the loop never starts, and the verdict set just before is
+         // used directly, since no pig can block the block.
          if (this.logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_39.ChildrenFound == true)
          {
             Relay_In_36();
+         }
+         else
+         {
+            Relay_In_38();
          }
          //pal: local unity property hook
          if ((UnityEngine.Object)this.local_37_UnityEngine_GameObject_previous != (UnityEngine.Object)local_37_UnityEngine_GameObject || !this.m_RegisteredForEvents) {

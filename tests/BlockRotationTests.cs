@@ -52,6 +52,16 @@ public class BlockRotationTests
         Assert.Null(pig.GetComponent<GetPigLocation>().LastBlock);
     }
 
+    [Fact]
+    public void ABlockTurnsOnEveryPressWhenNoPigIsOnTheLevel()
+    {
+        Start(1);
+        foreach (Transform pig in GameObject.Find("PIGS").transform) Object.Destroy(pig.gameObject);
+        Engine.Step();
+        Assert.Equal(1, Rotate());
+        Assert.Equal(2, Rotate());
+    }
+
     [Theory]
     [InlineData(1, new[] { 1, 2, 3, 4 }, new[] { 90f, 180f, 270f, 0f })]
     [InlineData(0, new[] { 1, 2, 1, 2 }, new[] { 90f, 180f, 90f, 180f })]
