@@ -8,7 +8,7 @@ public class LanguageSwap : MonoBehaviour {
 	/// </summary>
 	public void CycleLanguageLeft()
 	{
-		if(PlayerPrefs.GetInt("CurrentLanguage",0) == 1){
+		if(PlayerPrefs.GetInt("CurrentLanguage",0) <= 1){
 			PlayerPrefs.SetInt("CurrentLanguage", 10);
 		}
 		else{
