@@ -158,7 +158,7 @@ public class PigCollision : MonoBehaviour {
         }
 
         //If the pig sees something in its way, then it stops to prevent jostling against other pigs
-        if (Physics.Raycast(this.gameObject.transform.position, Vector3.forward, out Hit, 10f, ExcludedLayers2.value))
+        if (Physics.Raycast(this.gameObject.transform.position, transform.forward, out Hit, 10f, ExcludedLayers2.value))
         {
             GameObject self = this.gameObject;
             GameObject target = transform.GetChild(2).GetComponent<GP_03_PigChoice_Component>().Current_Target;
