@@ -119,7 +119,7 @@ public class TextManager : MonoBehaviour {
 				transform.GetComponent<TextMeshProUGUI> ().text = TranslationStorageObject.transform.GetComponent<GoogleSheets> ().Translations[TranslationIndex].Portuguese.Replace("/", "\n");
 			}
 			else if (PlayerPrefs.GetInt ("CurrentLanguage", 0) == 10) {
-				transform.GetComponent<TextMeshProUGUI> ().font = CJKFont;
+				transform.GetComponent<TextMeshProUGUI> ().font = BaseFont;
 				transform.GetComponent<TextMeshProUGUI> ().text = TranslationStorageObject.transform.GetComponent<GoogleSheets> ().Translations[TranslationIndex].Polish.Replace("/", "\n");
 			}
 		}

@@ -50,5 +50,6 @@ public class LocalisationTests
         MenuScene.Click("Language_Left");
         Assert.Equal(10, PlayerPrefs.GetInt("CurrentLanguage"));
         Assert.Equal("Tekst 2", Localisation.TextOf("Sign"));
+        Assert.Equal("BaseFont", GameObject.Find("Title").GetComponent<TMPro.TMP_Text>().font.name);
     }
 }
