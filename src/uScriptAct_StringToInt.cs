@@ -21,8 +21,8 @@ public class uScriptAct_StringToInt : uScriptLogic
 	/// </param>
 	public void In([FriendlyName("Target", "Target string")] string Target, [FriendlyName("Name", "Resulting integer")] out int Result)
 	{
-		// Throws on null, on text that is not a whole number, and on values outside the Int32
+		// Yields 0 on null, on text that is not a whole number, and on values outside the Int32
 		// range.
-		Result = int.Parse(Target);
+		int.TryParse(Target, out Result);
 	}
 }
