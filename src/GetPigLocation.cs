@@ -104,10 +104,8 @@ public class GetPigLocation : MonoBehaviour {
 
 	public GameObject[] RetrievePriorityPoints(){
 		GameObject PigContainer = GameObject.Find("PIGS");
-		// Overwrites the public Points field on every call, and the local below refers to the same
-		// list.
+		// Overwrites the public Points field on every call.
 		this.Points = new List<GameObject>(GameObject.FindGameObjectsWithTag("PriorityPoints"));
-		var Points = this.Points;
 		RaycastHit HitPoint;
 		var AcceptedPoints = new List<GameObject>();
 
@@ -176,8 +174,8 @@ public class GetPigLocation : MonoBehaviour {
 			}
 		}
 
-		GameObject[] _ = AcceptedPoints.ToArray ();
-		return _;
+		GameObject[] ReturnArray = AcceptedPoints.ToArray ();
+		return ReturnArray;
 	}
 
 	/// <summary>
@@ -226,8 +224,8 @@ public class GetPigLocation : MonoBehaviour {
 			}
 		}
 
-		GameObject[] _ = AcceptedPoints.ToArray ();
-		return _;
+		GameObject[] ReturnArray = AcceptedPoints.ToArray ();
+		return ReturnArray;
 	}
 
 	/// <summary>
@@ -283,8 +281,8 @@ public class GetPigLocation : MonoBehaviour {
 			}
 		}
 
-		GameObject[] _ = AcceptedPoints.ToArray ();
-		return _;
+		GameObject[] ReturnArray = AcceptedPoints.ToArray ();
+		return ReturnArray;
 	}
 
 	/// <summary>
@@ -298,12 +296,12 @@ public class GetPigLocation : MonoBehaviour {
 
 		List<float> Distances = new List<float>();
 
-		foreach (GameObject _ in Points){
-			Distances.Add (Mathf.Abs(Vector3.Distance(_.transform.position, this.gameObject.transform.position)));
+		foreach (GameObject Point in Points){
+			Distances.Add (Mathf.Abs(Vector3.Distance(Point.transform.position, this.gameObject.transform.position)));
 		}
 
-		float[] _0 = Distances.ToArray ();
-		float DMin = _0.Min ();
+		float[] DistanceArray = Distances.ToArray ();
+		float DMin = DistanceArray.Min ();
 
 
 		return InputPoints[Distances.IndexOf (DMin)];
@@ -321,29 +319,29 @@ public class GetPigLocation : MonoBehaviour {
 		List<float> Distances = new List<float>();
 		// This becomes a copy of Distances once it is filled, so removals below leave
 		// Distances intact.
-		List<float> _;
+		List<float> RemainingDistances;
 
-		foreach (GameObject i in Points){
-			Distances.Add (Mathf.Abs(Vector3.Distance(i.transform.position, this.gameObject.transform.position)));
+		foreach (GameObject Point in Points){
+			Distances.Add (Mathf.Abs(Vector3.Distance(Point.transform.position, this.gameObject.transform.position)));
 		}
 
-		_ = new List<float>(Distances);
+		RemainingDistances = new List<float>(Distances);
 		List<GameObject> Points2 = new List<GameObject>();
 
 		// Distances.Count / 2 is integer division: with 5 points, 2 entries are removed.
 		for (int i = 0; i < Mathf.RoundToInt (Distances.Count / 2); i++){
 
-			float[] _A = _.ToArray ();
-			float DMin = _A.Min ();
-			_.RemoveAt(_.IndexOf(DMin));
+			float[] RemainingArray = RemainingDistances.ToArray ();
+			float DMin = RemainingArray.Min ();
+			RemainingDistances.RemoveAt(RemainingDistances.IndexOf(DMin));
 		}
 
-		foreach (float i in _){
-			Points2.Add (Points [Distances.IndexOf (i)]);
+		foreach (float Distance in RemainingDistances){
+			Points2.Add (Points [Distances.IndexOf (Distance)]);
 		}
 
-		GameObject[] _0 = Points2.ToArray ();
-		return _0;
+		GameObject[] ReturnArray = Points2.ToArray ();
+		return ReturnArray;
 	}
 
 	public Vector2 GetPigGridLocation(){
@@ -360,7 +358,6 @@ public class GetPigLocation : MonoBehaviour {
 		float FindPigLocationX = Mathf.Round (this.gameObject.transform.position.x / 15f) * 15;
 		float FindPigLocationZ = Mathf.Round (this.gameObject.transform.position.z / 15f) * 15;
 
-		Vector3 FoundPigLocation = new Vector3(FindPigLocationX, this.gameObject.transform.position.y, FindPigLocationZ);
 		//Creating a sphere of acceptable moveable locations
 		PigSeekLocations = new List<Vector3>();
 
@@ -382,13 +379,11 @@ public class GetPigLocation : MonoBehaviour {
 		float FindPointLocationX = Mathf.Round (Point.transform.position.x / 15f) * 15;
 		float FindPointLocationZ = Mathf.Round (Point.transform.position.z / 15f) * 15;
 
-		Vector2 FindPointLocation = new Vector2 (FindPointLocationX, FindPointLocationZ);
-
 
 		var PigXZ = new List<Vector2> ();
 
-		foreach (Vector3 _ in PigSeekLocations){
-			PigXZ.Add (new Vector2 (_.x, _.z));
+		foreach (Vector3 SeekLocation in PigSeekLocations){
+			PigXZ.Add (new Vector2 (SeekLocation.x, SeekLocation.z));
 		}
 
 		float YPointLimit = 2.5f;
