@@ -57,14 +57,14 @@ public class ArcConstructor : MonoBehaviour
         if(StartEnabled)
         {
             // Mid keeps its height above start while start drops to the ground.
-            float HeightNey = ArcMid.transform.position.y - ArcStart.transform.position.y;
+            float HeightDifference = ArcMid.transform.position.y - ArcStart.transform.position.y;
             RaycastHit RaycastContact;
             // Casts down from 100 above; with no hit, start stays put.
             if(Physics.Raycast(ArcStart.transform.position + new Vector3(0,100,0),Vector3.down, out RaycastContact, 1000, RayLayers))
             {
                 ArcStart.transform.position = RaycastContact.point;
             }
-            ArcMid.transform.position = new Vector3(ArcMid.transform.position.x, ArcStart.transform.position.y + HeightNey, ArcMid.transform.position.z);
+            ArcMid.transform.position = new Vector3(ArcMid.transform.position.x, ArcStart.transform.position.y + HeightDifference, ArcMid.transform.position.z);
         }
         if(EndEnabled)
         {
@@ -92,9 +92,9 @@ public class ArcConstructor : MonoBehaviour
         Vector3 Change = new Vector3(0,0,0);
         foreach(GameObject Pad in EndSearchList)
         {
-            Vector2 Variable1 = new Vector2 (Mathf.Round (ArcEnd.transform.position.x / 15) * 15, Mathf.Round (ArcEnd.transform.position.z / 15) * 15);
-            Vector2 Variable2 = new Vector2 (Mathf.Round (Pad.transform.position.x / 15) * 15, Mathf.Round (Pad.transform.position.z / 15) * 15);
-            if(Variable1 == Variable2)
+            Vector2 EndCell = new Vector2 (Mathf.Round (ArcEnd.transform.position.x / 15) * 15, Mathf.Round (ArcEnd.transform.position.z / 15) * 15);
+            Vector2 PadCell = new Vector2 (Mathf.Round (Pad.transform.position.x / 15) * 15, Mathf.Round (Pad.transform.position.z / 15) * 15);
+            if(EndCell == PadCell)
             {
                 Change = Pad.transform.position;
             }
@@ -124,7 +124,6 @@ public class ArcConstructor : MonoBehaviour
         float XRange = ArcEnd.transform.position.x - ArcStart.transform.position.x;
         float ZRange = ArcEnd.transform.position.z - ArcStart.transform.position.z;
         // Mid moves to the x-z midpoint of start and end, keeping its height and rotation.
-        Vector3 NewPosition = new Vector3(ArcStart.transform.position.x + XRange/2,ArcMid.transform.position.y,ArcStart.transform.position.z + ZRange/2);
         float NewXPosition = ArcStart.transform.position.x + XRange / 2;
         float NewZPosition = ArcStart.transform.position.z + ZRange / 2;
         float NewYPosition = ArcMid.transform.position.y;
@@ -143,8 +142,8 @@ public class ArcConstructor : MonoBehaviour
             float FractionMid = ((float)x)/30;
             // Control point 2·Mid − (Start+End)/2 puts the curve through Mid at t 0.5. Start and
             // end at y 0 with mid y 5 give control y 10.
-            Vector3 TakeOut = (ArcMid.transform.position - Mathf.Pow(.5f, 2) * ArcStart.transform.position - Mathf.Pow(.5f, 2) * ArcEnd.transform.position) / .5f;
-            ArrayofCoordinates[x] = Mathf.Pow(1f - FractionMid, 2) * ArcStart.transform.position + 2f * FractionMid * (1f - FractionMid) * TakeOut + Mathf.Pow(FractionMid, 2) * ArcEnd.transform.position;
+            Vector3 ControlPoint = (ArcMid.transform.position - Mathf.Pow(.5f, 2) * ArcStart.transform.position - Mathf.Pow(.5f, 2) * ArcEnd.transform.position) / .5f;
+            ArrayofCoordinates[x] = Mathf.Pow(1f - FractionMid, 2) * ArcStart.transform.position + 2f * FractionMid * (1f - FractionMid) * ControlPoint + Mathf.Pow(FractionMid, 2) * ArcEnd.transform.position;
         }
         GameObject CurveRender = ArcContainer.transform.GetChild(3).gameObject;
         LineRenderer CurveCreator = CurveRender.transform.GetComponent<LineRenderer>();
@@ -164,10 +163,9 @@ public class ArcConstructor : MonoBehaviour
 
     public Vector3 GetTrajectoryPosition(float Progress, Vector3 Start, Vector3 Mid, Vector3 End)
     {
-        float CurrentT = Progress;
-        Vector3 TakeOut = (Mid - Mathf.Pow(.5f, 2) * Start - Mathf.Pow(.5f, 2) * End) / .5f;
+        Vector3 ControlPoint = (Mid - Mathf.Pow(.5f, 2) * Start - Mathf.Pow(.5f, 2) * End) / .5f;
         // Progress 0, 0.5 and 1 give Start, Mid and End; above 1 the curve continues past End.
-        return Mathf.Pow(1f - Progress, 2) * Start + 2f * Progress * (1f - Progress) * TakeOut + Mathf.Pow(Progress, 2) * End;
+        return Mathf.Pow(1f - Progress, 2) * Start + 2f * Progress * (1f - Progress) * ControlPoint + Mathf.Pow(Progress, 2) * End;
     }
 
     public void GetTrajectoryRotation(float Progress, GameObject Pig, Vector3 StartEuler, Vector3 EndRotation)

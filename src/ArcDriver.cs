@@ -241,7 +241,6 @@ public class ArcDriver : MonoBehaviour
                 {
                     GameObject NewArc = Instantiate(GameObject.Find("BounceArc"));
                     NewArc.name = "BounceArc";
-                    Vector3 Normalized = new Vector3(-1 * CollisionData.contacts[0].normal.x, CollisionData.contacts[0].normal.y, -1 * CollisionData.contacts[0].normal.z);
                     NewArc.transform.GetChild(0).position = CollisionData.contacts[0].point;
                     NewArc.transform.GetChild(1).position = CollisionData.contacts[0].point +  Vector3.up * 5;
                     NewArc.transform.GetChild(2).position = CollisionData.contacts[0].point;
@@ -282,19 +281,8 @@ public class ArcDriver : MonoBehaviour
                     {
                         transform.GetComponent<BanContainerPersonal>().TrackPigRestart = true;
                     }
-                    Vector3 Normal = CollisionData.contacts[0].normal;
                     NewArc.transform.GetChild(0).position = CollisionData.contacts[0].point;
                     NewArc.transform.GetChild(2).position = CollisionData.contacts[0].point;
-                    Vector2 NewDirection = new Vector2 (PreviousArc.transform.GetChild(2).position.x - PreviousArc.transform.GetChild(0).position.x, PreviousArc.transform.GetChild(2).position.z - PreviousArc.transform.GetChild(0).position.z);
-                    NewDirection.Normalize();
-                    if(Mathf.Abs(NewDirection.x) != 1)
-                    {
-                        NewDirection.x = 0;
-                    }
-                    if(Mathf.Abs(NewDirection.y) != 1)
-                    {
-                        NewDirection.y = 0;
-                    }          
                     NewArc.transform.GetChild(1).position = NewArc.transform.GetChild(0).position + new Vector3 (0,5,0);
                     PigLanding = GameObject.Find("PigLanding");
                     PigLanding.transform.position = CollisionData.contacts[0].point;
