@@ -107,8 +107,6 @@ public class BanContainer : MonoBehaviour
         // Expiry is absolute: a 5-second ban at time 12 ends once CurrentGameTime passes 17.
         BannedTimes.Add(BanTime + CurrentGameTime);
         BannedRotations.Add(Block.transform.GetComponent<BlockRotationStorage>().GetRotationState());
-        List<float> OrderedTimes = BannedTimes;
-        List<GameObject> OrderedBlocks = BannedBlocks;
     }
 
     public float GetLevelTime()

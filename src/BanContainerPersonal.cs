@@ -46,8 +46,6 @@ public class BanContainerPersonal : MonoBehaviour
             ":" + BlockMod.transform.GetComponent<BlockRotationStorage>().GetRotationState().ToString() + ":" + BlockMod.name + ":" + BlockMod.transform.parent.name;
         StorageScript = GameObject.Find("PersonalBanContainer (" + gameObject.name.Substring(5) + ")");
         List<string> BanStrings = StorageScript.transform.GetComponent<BanContainerPersonalStorage>().BanStrings;
-        int Rotation = BlockMod.transform.GetComponent<BlockRotationStorage>().GetRotationState();
-        
         if (BanStrings.Contains(Ban))
         {
             
@@ -120,8 +118,8 @@ public class BanContainerPersonal : MonoBehaviour
         if (NoRotationMods.Contains(BanList[3]) || BanList[4] == "DrawBridgeSpawnBlock")
         {
             Vector2 PigLoc = gameObject.transform.GetComponent<GetPigLocation>().GetPigGridLocation();
-            Vector2 Block = new Vector2(int.Parse(BanList[0]), int.Parse(BanList[1]));
-            Vector2 Difference = Block - PigLoc;
+            Vector2 BlockLocation = new Vector2(int.Parse(BanList[0]), int.Parse(BanList[1]));
+            Vector2 Difference = BlockLocation - PigLoc;
             if (Difference == new Vector2(15, 0) || Difference == new Vector2(-15, 0))
             {
                 Rotation = 1;

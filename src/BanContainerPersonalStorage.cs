@@ -69,10 +69,10 @@ public class BanContainerPersonalStorage : MonoBehaviour
             // A last entry for BlockModifier1 survives the clear as the only entry.
             if (BanList[3] == "BlockModifier1")
             {
-                string x = BanStrings[BanStrings.Count - 1];
+                string LastBan = BanStrings[BanStrings.Count - 1];
                 BanString = BanStrings[BanStrings.Count - 1] + "/";
                 BanStrings.Clear();
-                BanStrings.Add(x);
+                BanStrings.Add(LastBan);
                 FinalPigLocation = new Vector2(1000, 1000);
             }
             else
@@ -131,9 +131,9 @@ public class BanContainerPersonalStorage : MonoBehaviour
         if(NoRotationMods.Contains(BlockMod.name))
         {
             // Snaps the point to the 15-unit grid; x 22.4 gives Round(1.49)*15 = 15.
-            float a = Mathf.Round(CheckedPoint.transform.position.x / 15) * 15;
-            float b = Mathf.Round(CheckedPoint.transform.position.z / 15) * 15;
-            Vector2 PointLocation = new Vector2(a, b);
+            float PointX = Mathf.Round(CheckedPoint.transform.position.x / 15) * 15;
+            float PointZ = Mathf.Round(CheckedPoint.transform.position.z / 15) * 15;
+            Vector2 PointLocation = new Vector2(PointX, PointZ);
             Vector2 BlockLocation = new Vector2(BlockMod.transform.position.x, BlockMod.transform.position.z);
             Vector2 Difference = BlockLocation - PointLocation;
             // Uses the same side-to-rotation rule as recording a start point (x side 1, z side 2,
@@ -166,7 +166,6 @@ public class BanContainerPersonalStorage : MonoBehaviour
             {
                 foreach (string Ban in BanStrings)
                 {
-                    int Index = BanStrings.IndexOf(Ban);
                     HUD_02_BuildDrawer_Component BuildDrawerScript = GameObject.Find("BUILDDRAWER").transform.GetComponent<HUD_02_BuildDrawer_Component>();
                     List<Vector2> PlacedGridLocations = new List<Vector2>(BuildDrawerScript.PlacedGridLocations);
                     List<GameObject> PlacedObjects = new List<GameObject>(BuildDrawerScript.PlacedObjects);
