@@ -171,26 +171,26 @@ public class Boat : MonoBehaviour {
 
                 // Each matching block overwrites both flags, so if several share the next cell,
                 // the last one in BlockList decides.
-                foreach (GameObject x in BlockList)
+                foreach (GameObject Block in BlockList)
                 {
                     //Round all other block location
-                    float Block_XLoc = Mathf.Round(x.transform.position.x / 15.0f) * 15.0f;
-                    float Block_ZLoc = Mathf.Round(x.transform.position.z / 15.0f) * 15.0f;
+                    float Block_XLoc = Mathf.Round(Block.transform.position.x / 15.0f) * 15.0f;
+                    float Block_ZLoc = Mathf.Round(Block.transform.position.z / 15.0f) * 15.0f;
 
                     Vector2 GridLoc2 = new Vector2(Block_XLoc, Block_ZLoc);
                                       
-                    if (GridLoc2 == GridLoc1 && x != BlockMod)
+                    if (GridLoc2 == GridLoc1 && Block != BlockMod)
                     //Check if matches with next block, make sure doesn't check against itself
                     {
                         // A BlockModifier19 with BlockAnim false is a closed gate: the boat holds
                         // position without finishing. With BlockAnim true it lets the boat pass.
                         // Any other block stops the boat.
-                        if (x.name == "BlockModifier19" && !x.transform.GetComponent<Animator>().GetBool("BlockAnim"))
+                        if (Block.name == "BlockModifier19" && !Block.transform.GetComponent<Animator>().GetBool("BlockAnim"))
                         {
                             AtGate = true;
                             NoBlocker = false;
                         }
-                        else if (x.name == "BlockModifier19" && x.transform.GetComponent<Animator>().GetBool("BlockAnim"))
+                        else if (Block.name == "BlockModifier19" && Block.transform.GetComponent<Animator>().GetBool("BlockAnim"))
                         {
                             AtGate = false;
                             NoBlocker = true;
@@ -357,9 +357,6 @@ public class Boat : MonoBehaviour {
                 BlockNames.Add("BlockModifier12");
                 BlockNames.Add("BlockModifier18");
                 //Get Grid Locations of the reference blocks, convert to cartesian
-                List<Vector2> ReferenceLocations = new List<Vector2>();
-                List<GameObject> ArcsToBe3 = new List<GameObject>();
-                List<GameObject> ArcsToBe4 = new List<GameObject>();
 
                 //Reference Locations
                 Vector2 ReferenceLoc1 = new Vector2(Mathf.Round(LocationReference1.transform.position.x / 15.0f) * 15.0f,
@@ -374,31 +371,31 @@ public class Boat : MonoBehaviour {
                 Debug.Log(ReferenceLoc2);
                 //Find acceptable guide blocks, create appopriate arcs for each
 
-                foreach (GameObject x in BlockList)
+                foreach (GameObject Block in BlockList)
                 {
                     // Ban key in the form "x:z:rotation:name:parent" built from raw, unrounded
                     // positions. A ban entry must equal this text exactly to match.
-                    string BlockString = x.transform.position.x.ToString() + ":" + x.transform.position.z.ToString() + ":" + x.transform.GetComponent<BlockRotationStorage>().GetRotationState() + ":" + x.name + ":" + x.transform.parent.name;
+                    string BlockString = Block.transform.position.x.ToString() + ":" + Block.transform.position.z.ToString() + ":" + Block.transform.GetComponent<BlockRotationStorage>().GetRotationState() + ":" + Block.name + ":" + Block.transform.parent.name;
                     //Round Block Locations
-                    float Block_XLoc = Mathf.Round(x.transform.position.x / 15.0f) * 15.0f;
-                    float Block_ZLoc = Mathf.Round(x.transform.position.z / 15.0f) * 15.0f;
+                    float Block_XLoc = Mathf.Round(Block.transform.position.x / 15.0f) * 15.0f;
+                    float Block_ZLoc = Mathf.Round(Block.transform.position.z / 15.0f) * 15.0f;
 
                     Vector2 BlockLocation = new Vector2(Block_XLoc, Block_ZLoc);
 
                     // A block on ReferenceLoc1 offers ChainArcs[0] and one on ReferenceLoc2 offers
                     // ChainArcs[1]. If both references fall on the same cell, only ChainArcs[0] is
                     // offered because of the else-if.
-                    if (ReferenceLoc1 == BlockLocation && BlockNames.Contains(x.name))
+                    if (ReferenceLoc1 == BlockLocation && BlockNames.Contains(Block.name))
                     //If Matches with one of the reference point, and is of the right type
                     {
                         bool valid = true;
                         //Check to see if Pigs are using it
-                        foreach (GameObject y in PigList)
+                        foreach (GameObject Pig in PigList)
                         {
                             // A block that any pig holds as LastBlock or SecondaryBlock is
                             // skipped.
-                            if (y.transform.GetComponent<GetPigLocation>().LastBlock == x ||
-                                y.transform.GetComponent<GetPigLocation>().SecondaryBlock == x)
+                            if (Pig.transform.GetComponent<GetPigLocation>().LastBlock == Block ||
+                                Pig.transform.GetComponent<GetPigLocation>().SecondaryBlock == Block)
                             {
                                 valid = false;
                             }
@@ -407,7 +404,6 @@ public class Boat : MonoBehaviour {
 
                         foreach (Transform BanList in GameObject.Find("BAN").transform)
                         {
-                            List<string> BanString = new List<string>(BlockString.Split(BanList.transform.GetComponent<BanContainerPersonalStorage>().BanStringCharacter));
                             // Every child of the object named "BAN" holds a ban list, and a match
                             // in any of them rejects the block.
                             if (BanList.transform.GetComponent<BanContainerPersonalStorage>().BanStrings.Contains(BlockString)) //If block banned
@@ -422,14 +418,14 @@ public class Boat : MonoBehaviour {
                             possibleArcs.Add(ChainArcs[0]);
                         }
                     }
-                    else if (ReferenceLoc2 == BlockLocation && BlockNames.Contains(x.name))
+                    else if (ReferenceLoc2 == BlockLocation && BlockNames.Contains(Block.name))
                     {
                         bool valid = true;
                         //Check to see if Pigs are using it
-                        foreach (GameObject y in PigList)
+                        foreach (GameObject Pig in PigList)
                         {
-                            if (y.transform.GetComponent<GetPigLocation>().LastBlock == x ||
-                                y.transform.GetComponent<GetPigLocation>().SecondaryBlock == x)
+                            if (Pig.transform.GetComponent<GetPigLocation>().LastBlock == Block ||
+                                Pig.transform.GetComponent<GetPigLocation>().SecondaryBlock == Block)
                             {
                                 valid = false;
                             }
@@ -437,7 +433,6 @@ public class Boat : MonoBehaviour {
                         //Check to see if blocks are banned
                         foreach (Transform BanList in GameObject.Find("BAN").transform)
                         {
-                            List<string> BanString = new List<string>(BlockString.Split(BanList.transform.GetComponent<BanContainerPersonalStorage>().BanStringCharacter));
                             if (BanList.transform.GetComponent<BanContainerPersonalStorage>().BanStrings.Contains(BlockString)) //If block banned
                             {
                                 valid = false;
