@@ -47,16 +47,13 @@ public class BouncyBlock : MonoBehaviour {
         if (InputPig.gameObject.name.Substring(0, 3) == "Pig")
         {
             //Stop Pig
-            GameObject C_ChainArc = InputPig.gameObject;
             GameObject EnterArc = InputPig.gameObject.transform.GetComponent<ArcDriver>().GetArc();
             List<Vector3> EnterArcCoord = InputPig.gameObject.transform.GetComponent<ArcDriver>().GetArcCoordinates();
 
             InputPig.gameObject.transform.GetComponent<ArcDriver>().StopArc(false);
 
             //Old and new block placement
-            Vector3 EnterStart = EnterArcCoord[0];
             Vector3 EnterController = EnterArcCoord[1];
-            Vector3 EnterEnd = EnterArcCoord[2];
 
             Vector3 ChainOrigin = ChainArc.transform.position;
 

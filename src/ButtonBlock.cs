@@ -36,11 +36,11 @@ public class ButtonBlock : MonoBehaviour {
             // Null entries in LinkedBlocks are skipped.
             List<GameObject> TempLinks = new List<GameObject>(this.transform.GetChild(1).GetChild(0).GetChild(0).GetChild(0).GetChild(0).GetComponent<GP_19_Switch_Component>().LinkedBlocks);
 
-            foreach (GameObject x in TempLinks)
+            foreach (GameObject Link in TempLinks)
             {
-                if (x != null)
+                if (Link != null)
                 {
-                    LinkedAnimators.Add(x.transform.GetComponent<Animator>());
+                    LinkedAnimators.Add(Link.transform.GetComponent<Animator>());
                 }
             }
         }
@@ -133,16 +133,16 @@ public class ButtonBlock : MonoBehaviour {
             // off. A single link is always set off.
             if (this.transform.GetChild(1).GetChild(0).GetChild(0).GetChild(0).GetChild(0).GetComponent<GP_19_Switch_Component>().MultipleBlocks)
             {
-                foreach (Animator x in LinkedAnimators)
+                foreach (Animator LinkedAnimator in LinkedAnimators)
                 {
-                    bool BlockAnim = x.GetBool("BlockAnim");
+                    bool BlockAnim = LinkedAnimator.GetBool("BlockAnim");
                     if (BlockAnim) //If block needs to be turned off, turn off
                     {
-                        x.SetBool("BlockAnim", false);
+                        LinkedAnimator.SetBool("BlockAnim", false);
                     }
                     else //if block needs to be turned on
                     {
-                        x.SetBool("BlockAnim", true);
+                        LinkedAnimator.SetBool("BlockAnim", true);
                     }
                 }
             }

@@ -23,18 +23,18 @@ public class Fan : MonoBehaviour
 
         if (ColliderName.Substring(0, 3) == "Pig")
         {   GameObject TriggeredPig = InputPig.gameObject;
-            Vector2 Validator = new Vector2(0,0);
+            Vector2 Direction = new Vector2(0,0);
 
             // && binds tighter than ||, so this is true for an arching pig whose arc spans under
             // 75 units, or for any pig not arching.
             if (TriggeredPig.transform.GetComponent<ArcDriver>().PigArching && Mathf.Abs(Vector3.Distance(TriggeredPig.transform.GetComponent<ArcDriver>().CurrentArc.transform.GetChild(0).position, TriggeredPig.transform.GetComponent<ArcDriver>().CurrentArc.transform.GetChild(2).position)) < 75 || !TriggeredPig.transform.GetComponent<ArcDriver>().PigArching)                
             {   if (TriggeredPig.transform.GetComponent<ArcDriver>().PigArching)
-                {   Validator = TriggeredPig.transform.GetComponent<ArcDriver>().GetArc().transform.GetComponent<ArcConstructor>().ArcOffset();
+                {   Direction = TriggeredPig.transform.GetComponent<ArcDriver>().GetArc().transform.GetComponent<ArcConstructor>().ArcOffset();
                     FallBool = false;
                 }
                 else
                 {   FallBool = true;
-                    Validator = new Vector2(TriggeredPig.transform.position.x - BlockMod.transform.position.x, 
+                    Direction = new Vector2(TriggeredPig.transform.position.x - BlockMod.transform.position.x, 
                     TriggeredPig.transform.GetChild(2).position.z - BlockMod.transform.GetChild(0).position.z);
                 }
 
@@ -43,24 +43,24 @@ public class Fan : MonoBehaviour
 
                 // Each axis becomes its sign times 15 and zero stays 0, so (-3.2, 0) becomes (-15,
                 // 0).
-                if (Validator.x < 0)
-                {   Validator.x = -15;
+                if (Direction.x < 0)
+                {   Direction.x = -15;
                 }
-                else if (Validator.x > 0)
-                {   Validator.x = 15;
+                else if (Direction.x > 0)
+                {   Direction.x = 15;
                 }
 
-                if (Validator.y < 0)
-                {   Validator.y = -15;
+                if (Direction.y < 0)
+                {   Direction.y = -15;
                 }
-                else if (Validator.y > 0)
-                {   Validator.y = 15;
+                else if (Direction.y > 0)
+                {   Direction.y = 15;
                 }
 
                // The end lands 8.5 above the block and the middle sits 30 up, both at the same x/z
                // offset.
-               ChainArc.transform.GetChild(2).position = BlockMod.transform.position + new Vector3(Validator.x, 8.5f, Validator.y);
-               ChainArc.transform.GetChild(1).position = BlockMod.transform.position + new Vector3(Validator.x, 30f, Validator.y);
+               ChainArc.transform.GetChild(2).position = BlockMod.transform.position + new Vector3(Direction.x, 8.5f, Direction.y);
+               ChainArc.transform.GetChild(1).position = BlockMod.transform.position + new Vector3(Direction.x, 30f, Direction.y);
                // Rebuilds the arc from the moved points. It must run after they are set and before
                // StartArc.
                ChainArc.transform.GetComponent<ArcConstructor>().CalculateNewArc(ChainArc, false, true);
@@ -76,8 +76,8 @@ public class Fan : MonoBehaviour
                 gameObject.transform.parent.GetComponent<AudioSource>().Play();
                 BlockAnimator.transform.GetComponent<Animator>().SetTrigger("BlockAnim");
 
-                int ExcitedProgress = UnityEngine.Random.Range(1,100);
-                if (ExcitedProgress <= 50)
+                int ExcitedRoll = UnityEngine.Random.Range(1,100);
+                if (ExcitedRoll <= 50)
                 {   uScriptCustomEvent.SendCustomEventUp("PigSound_Excited", null, TriggeredPig.transform.GetChild(0).gameObject);
                 }
             }

@@ -51,12 +51,12 @@ public class GearBlock : MonoBehaviour
         }
 
         int ShortDistanceIndex = 0;
-        float STest = DistList[0];
+        float ShortDistance = DistList[0];
 
         // On equal distances the earlier reference object wins.
         for (int i = 1; i <= DistList.Count - 1; i++)
-        {   if (DistList[i] < STest)
-            {   STest = DistList[i];
+        {   if (DistList[i] < ShortDistance)
+            {   ShortDistance = DistList[i];
                 ShortDistanceIndex = i;
             }
         }

@@ -30,8 +30,8 @@ public class Spring : MonoBehaviour
                         BlockMod.transform.GetComponent<Animator>().SetTrigger("BlockAnim");
 
                         // Values run 1 to 99, so 50 of 99 play the excited sound, about 51%.
-                        int ExcitedProgress = UnityEngine.Random.Range(1,100);
-                        if (ExcitedProgress <= 50)
+                        int ExcitedRoll = UnityEngine.Random.Range(1,100);
+                        if (ExcitedRoll <= 50)
                         {   uScriptCustomEvent.SendCustomEventUp("PigSound_Excited", null, TriggeredPig.transform.GetChild(0).gameObject);
                         }
                     }
