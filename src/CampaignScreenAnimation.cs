@@ -607,22 +607,22 @@ public class CampaignScreenAnimation : MonoBehaviour
         string lvlSelection = PlayerPrefs.GetString("Campaign_Selection");
         // Maps the selection back to a list index. This assumes the list order Base, DLC1, DLC2,
         // DLC3, with the demo last. Base and any unmatched identifier fall to 0.
-        int temppy = 0;
+        int CampaignNumber = 0;
         if(lvlSelection == "DLC1")
         {
-            temppy = 1;
+            CampaignNumber = 1;
         }
         else if (lvlSelection == "DLC2")
         {
-            temppy = 2;
+            CampaignNumber = 2;
         }
         else if (lvlSelection == "DLC3")
         {
-            temppy = 3;
+            CampaignNumber = 3;
         }
         else if (lvlSelection == "DEMO")
         {
-            temppy = Icons.Count - 1;
+            CampaignNumber = Icons.Count - 1;
         }
 
         if(LevelIndex <= 0)
@@ -635,7 +635,7 @@ public class CampaignScreenAnimation : MonoBehaviour
         }
         // Hides the right arrow once the page after this one is the last. With 10 levels, page 0
         // gives 8 < 10 and the arrow shows; page 1 gives 12 ≥ 10 and it hides.
-        if((LevelIndex + 2) * 4 >= CampaignLengths[temppy])
+        if((LevelIndex + 2) * 4 >= CampaignLengths[CampaignNumber])
         {
             LevelSelectRight.SetActive(false);
         }

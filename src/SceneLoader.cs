@@ -57,7 +57,6 @@ public class SceneLoader : MonoBehaviour
     /// </summary>
     public string GetNextScene()
     {
-        Scene ActiveScene = SceneManager.GetActiveScene();
         string Campaign = PlayerPrefs.GetString("Campaign_Selection");
         List<string> LevelArray = new List<string>();
         
@@ -87,7 +86,7 @@ public class SceneLoader : MonoBehaviour
             LevelArray = DemoLevels;
         }
 
-        bool StopLoop = true;
+        bool StillSearching = true;
 
         string LevelChoice = "PigPen";
 
@@ -95,10 +94,10 @@ public class SceneLoader : MonoBehaviour
         for (int LevelCheck = 0; LevelCheck < LevelArray.Count; LevelCheck++)
         {
 
-            // StopLoop keeps the first match, so later incomplete levels never override it.
-            if (StopLoop && PlayerPrefs.GetInt(LevelArray[LevelCheck] + "Complete") == 0)
+            // StillSearching keeps the first match, so later incomplete levels never override it.
+            if (StillSearching && PlayerPrefs.GetInt(LevelArray[LevelCheck] + "Complete") == 0)
             {
-                StopLoop = false;
+                StillSearching = false;
                 LevelChoice = LevelArray[LevelCheck];
                 Debug.Log("Next Incomplete Level Found: " + LevelArray[LevelCheck]);
             }

@@ -17,8 +17,8 @@ public class SetFavorite : MonoBehaviour {
     public void SetIndex(string PigKey)
     {
 		Key = "Piggy"+PigKey+"_Favorite";
-        int index = PlayerPrefs.GetInt(Key,0);
-        if(index ==1)
+        int Favorite = PlayerPrefs.GetInt(Key,0);
+        if(Favorite ==1)
         {
             // Translation 26 always pairs with IconOn and 25 with IconOff; both methods keep this
             // pairing.
@@ -37,8 +37,8 @@ public class SetFavorite : MonoBehaviour {
     public void SwitchFavorite()
     {
         // Any stored value other than 0 counts as a favourite and flips back to 0.
-        int index = PlayerPrefs.GetInt(Key,0);
-		if(index ==0)
+        int Favorite = PlayerPrefs.GetInt(Key,0);
+		if(Favorite ==0)
 		{
 			PlayerPrefs.SetInt(Key,1);
 			Title.transform.GetComponent<TextManager>().TranslationIndex = 26;

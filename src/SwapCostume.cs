@@ -39,11 +39,11 @@ public class SwapCostume : MonoBehaviour
         // UpdateVolume. Otherwise SwitchParticle stays null and StartDelay throws.
         Transform Container = gameObject.transform.parent.parent;
 
-        foreach (Transform Tile in Container)
+        foreach (Transform Child in Container)
         {
-            if (Tile.name == "SpawnCloud")
+            if (Child.name == "SpawnCloud")
             {
-                SwitchParticle = Tile.GetComponent<ParticleSystem>();
+                SwitchParticle = Child.GetComponent<ParticleSystem>();
             }
         }
 

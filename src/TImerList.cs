@@ -23,16 +23,16 @@ public class TImerList : MonoBehaviour {
 	/// </summary>
 	string ConvertFloatTime(float InputTime)
 	{
-		string Mintues = Mathf.RoundToInt (Mathf.Floor (InputTime / 60)).ToString();
+		string Minutes = Mathf.RoundToInt (Mathf.Floor (InputTime / 60)).ToString();
 		string Seconds = Mathf.RoundToInt (InputTime - Mathf.Floor(InputTime / 60) * 60).ToString();
 		// Pads to two digits only. Three-digit minutes are kept as they are.
-		if (Mintues.Length < 2) {
-			Mintues= "0" + Mintues;
+		if (Minutes.Length < 2) {
+			Minutes= "0" + Minutes;
 		}
 		if (Seconds.Length < 2) {
 			Seconds= "0" + Seconds;
 		}
-		string OutputText = Mintues + ":" + Seconds;
+		string OutputText = Minutes + ":" + Seconds;
 		return OutputText;
 	}
 

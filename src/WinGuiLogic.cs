@@ -50,20 +50,18 @@ public class WinGuiLogic : MonoBehaviour{
         PassedHMS.Add(minute);
         PassedHMS.Add(seconds);
         
-        List<string> TransferHMS = new List<string>();
-
         string HMSWrap = string.Empty;
         // Index 2 is seconds, the only field written without a trailing colon.
         int TimeIndex = 0;
-        foreach (float v in PassedHMS) {
-            if (v > 0 && v < 10) {
-                HMSWrap = HMSWrap + "0" + v.ToString();
+        foreach (float TimeValue in PassedHMS) {
+            if (TimeValue > 0 && TimeValue < 10) {
+                HMSWrap = HMSWrap + "0" + TimeValue.ToString();
                 if (TimeIndex != 2) {
                     HMSWrap += ":";
                     }
                 }
-            else if (v > 0 && v >= 10) {
-                HMSWrap += v.ToString();
+            else if (TimeValue > 0 && TimeValue >= 10) {
+                HMSWrap += TimeValue.ToString();
                 if (TimeIndex != 2) {
                     HMSWrap += ":";
                     }
@@ -83,9 +81,9 @@ public class WinGuiLogic : MonoBehaviour{
     /// of LevelValues plus "Complete".
     /// </summary>
     void SetNewUnlock() {
-        string LevelValues = GameObject.Find("LevelValues").transform.parent.name;
+        string LevelName = GameObject.Find("LevelValues").transform.parent.name;
 
-        int Completion = PlayerPrefs.GetInt(LevelValues + "Complete", 0);
+        int Completion = PlayerPrefs.GetInt(LevelName + "Complete", 0);
         if (Completion == 0){
             UnlockString = UnlockScript.GetNewUnlock();
 
@@ -117,14 +115,14 @@ public class WinGuiLogic : MonoBehaviour{
     /// </summary>
     void ActivateUnlock() {
         PlayerPrefs.SetInt(UnlockString, 1);
-        string LevelValues = GameObject.Find("LevelValues").transform.parent.name;
-        string TestLevel = LevelValues.Substring(0, 4);
-        PlayerPrefs.SetInt(LevelValues + "Complete", 1);
+        string LevelName = GameObject.Find("LevelValues").transform.parent.name;
+        string TestLevel = LevelName.Substring(0, 4);
+        PlayerPrefs.SetInt(LevelName + "Complete", 1);
         }
 
     void FlagLevelComplete() {
-        string LevelValues = GameObject.Find("LevelValues").transform.parent.name;
-        string TestLevel = LevelValues.Substring(0, 4);
-        PlayerPrefs.SetInt(LevelValues + "Complete", 1);
+        string LevelName = GameObject.Find("LevelValues").transform.parent.name;
+        string TestLevel = LevelName.Substring(0, 4);
+        PlayerPrefs.SetInt(LevelName + "Complete", 1);
         }
 }
