@@ -15,10 +15,10 @@ public class DLC2_SandSpawn : MonoBehaviour
     /// </summary>
     IEnumerator SpawnDelay()
     {   yield return new WaitForSeconds(0.1f);
-        GameObject BlockPrefab = Instantiate(SandPrefab, new Vector3(gameObject.transform.position.x, 0, gameObject.transform.position.z),
+        GameObject SandBlock = Instantiate(SandPrefab, new Vector3(gameObject.transform.position.x, 0, gameObject.transform.position.z),
                                                 Quaternion.Euler(new Vector3(0, 0, 0)), GameObject.Find("SAND").transform);
         // Renaming drops the "(Clone)" suffix that Instantiate adds.
-        BlockPrefab.name = SandPrefab.name;
+        SandBlock.name = SandPrefab.name;
         if (gameObject.transform.position.y == 0)
         {   gameObject.transform.GetComponent<MeshRenderer>().enabled = false;
             Walls.SetActive(false);

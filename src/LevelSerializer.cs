@@ -75,18 +75,11 @@ public class LevelSerializer : MonoBehaviour
 
 		SerializedLevelString = string.Empty;
 
-		List<GameObject> WaterBlocks = new List<GameObject>();
-		List<GameObject> BuildBlocks = new List<GameObject>();
-		List<GameObject> NoBuildBlocks = new List<GameObject>();
 		// The section order written here must match the indices split in DeSerializeLevel.
 		SerializedLevelString += SerializeInfo() + "/";
 
 		if (WaterContainer.transform.childCount != 0)
 		{
-			foreach (Transform Block in WaterContainer.transform)
-			{
-				WaterBlocks.Add(Block.gameObject);
-			}
 			SerializedLevelString += SerializeWater() + "/";
 		}
 		else
@@ -97,10 +90,6 @@ public class LevelSerializer : MonoBehaviour
 
 		if (BuildContainer.transform.childCount != 0)
 		{
-			foreach (Transform Block in BuildContainer.transform)
-			{
-				BuildBlocks.Add(Block.gameObject);
-			}
 			SerializedLevelString += SerializeBuild() + "/";
 		}
 		else
@@ -111,12 +100,6 @@ public class LevelSerializer : MonoBehaviour
 
 		if (NoBuildContainer.transform.childCount != 0)
 		{
-
-			foreach (Transform Block in NoBuildContainer.transform)
-			{
-				NoBuildBlocks.Add(Block.gameObject);
-
-			}
 			SerializedLevelString += SerializeNoBuild() + "/";
 		}
 
@@ -254,9 +237,9 @@ public class LevelSerializer : MonoBehaviour
 			{
 				WaterList.Add("NONE");
 			}
-			foreach (string Block in WaterList)
+			foreach (string Value in WaterList)
 			{
-				WaterToReturn += Block + ":";
+				WaterToReturn += Value + ":";
 			}
 
 			WaterToReturn = WaterToReturn.Substring(0, WaterToReturn.Length - 1);
@@ -510,9 +493,9 @@ public class LevelSerializer : MonoBehaviour
 		// later in WaitForSand.
 		if (DLC2)
 		{
-			List<GameObject> FallingBlocks = new List<GameObject>(GameObject.FindGameObjectsWithTag("Floating"));
+			List<GameObject> FloatingBlocks = new List<GameObject>(GameObject.FindGameObjectsWithTag("Floating"));
 			GameObject WaterRenderer = GameObject.Find("WaterRender");
-			foreach (GameObject Block in FallingBlocks)
+			foreach (GameObject Block in FloatingBlocks)
 			{
 				Block.transform.parent = WaterRenderer.transform;
 			}
@@ -590,9 +573,9 @@ public class LevelSerializer : MonoBehaviour
 		// Each entry must parse as an int, so an empty entry throws.
 		List<string> SplitedString = new List<string>(DeSerializationString.Split(SplitCharacters[1]));
 
-		foreach (string Block in SplitedString)
+		foreach (string HintCode in SplitedString)
 		{
-			Hints.transform.GetComponent<HintStorage>().HintCheckCodes.Add(int.Parse(Block));
+			Hints.transform.GetComponent<HintStorage>().HintCheckCodes.Add(int.Parse(HintCode));
 		}
 
 	}
