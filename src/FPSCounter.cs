@@ -20,7 +20,6 @@ public class FPSCounter : MonoBehaviour {
 	// This is a moving average: each frame moves 10% toward the latest frame time. For example, a
 	// steady 0.0167 s frame time settles near 60 fps.
 	deltaTime += (Time.deltaTime - deltaTime) * 0.1f;
-     float msec = deltaTime * 1000.0f;
      float fps = 1.0f / deltaTime;
      m_TextComponent.text = "FPS:"+ (int)fps + "";
      // The count is zero-padded to three digits, so 7 shows as FPS:007 and 45 as FPS:045.

@@ -69,8 +69,8 @@ public class PigCollision : MonoBehaviour {
         {
             // An immortal pig is restored by its matching Undo object instead of being removed,
             // and no loss is triggered.
-            GameObject Immortaldeath = GameObject.Find("Undo" + this.gameObject.name);
-            Immortaldeath.transform.GetComponent<UndoPig>().RestoreIntialData();
+            GameObject PigUndo = GameObject.Find("Undo" + this.gameObject.name);
+            PigUndo.transform.GetComponent<UndoPig>().RestoreIntialData();
 
 
         }
@@ -160,10 +160,9 @@ public class PigCollision : MonoBehaviour {
         //If the pig sees something in its way, then it stops to prevent jostling against other pigs
         if (Physics.Raycast(this.gameObject.transform.position, transform.forward, out Hit, 10f, ExcludedLayers2.value))
         {
-            GameObject self = this.gameObject;
             GameObject target = transform.GetChild(2).GetComponent<GP_03_PigChoice_Component>().Current_Target;
             //If the Pig has a target, then it sends a custom event to itself
-            if (null != self && null != target)
+            if (null != this.gameObject && null != target)
             {
                 // No event is sent while the pig has no target.
                 uScriptCustomEvent.SendCustomEventDown("StopMovement", null, this.gameObject);

@@ -99,8 +99,8 @@ public class PigSpawnManager : MonoBehaviour
 
                 AvailableFavoritePigs.RemoveAt(PigIndex);
 
-                GameObject SpawnedPig = Instantiate(PigPrefab) as GameObject;
-                GameObject SpawnedPigUndo = Instantiate(PigUndoPrefab) as GameObject;
+                GameObject SpawnedPig = Instantiate(PigPrefab);
+                GameObject SpawnedPigUndo = Instantiate(PigUndoPrefab);
 
                 SpawnedPig.SetActive(true);
                 SpawnedPig.name = PigPick;
@@ -138,8 +138,8 @@ public class PigSpawnManager : MonoBehaviour
 
                 AvailableRegularPigs.RemoveAt(PigIndex);
 
-                GameObject SpawnedPig = Instantiate(PigPrefab) as GameObject;
-                GameObject SpawnedPigUndo = Instantiate(PigUndoPrefab) as GameObject;
+                GameObject SpawnedPig = Instantiate(PigPrefab);
+                GameObject SpawnedPigUndo = Instantiate(PigUndoPrefab);
 
                 SpawnedPig.SetActive(true);
                 SpawnedPig.name = PigPick;

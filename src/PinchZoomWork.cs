@@ -180,9 +180,9 @@ public class PinchZoomWork : MonoBehaviour
 
                 // A positive value means the fingers moved closer. Zero also falls to the else
                 // branch, so the camera moves even when the spread is unchanged.
-                float AlphaMag = PrevMagnitude - Magnitude;
+                float MagnitudeDelta = PrevMagnitude - Magnitude;
 
-                if (AlphaMag > 0)
+                if (MagnitudeDelta > 0)
                 {
                     CameraObject.transform.position = CameraObject.transform.position + (ZoomCenter - CameraObject.transform.position) * ZoomScaling;
                 }

@@ -21,7 +21,6 @@ public class SEcondaryPigPoint : MonoBehaviour
     public Vector2[] RetrieveLocationRef(GameObject PigScript)
     {
         List<Vector2> LocationReference = new List<Vector2>();
-        List<Vector2> ReturnCheckReference = new List<Vector2>();
 
         float PointPosX = ((Mathf.Round(transform.position.x / 15)) * 15);
         float PointPosZ = ((Mathf.Round(transform.position.z / 15)) * 15);

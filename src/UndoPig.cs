@@ -260,99 +260,99 @@ public class UndoPig : MonoBehaviour{
         StorageScript = GameObject.Find("PersonalBanContainer (" + gameObject.name.Substring(4).Substring(5) + ")");
 
         if (UndoStates.Count > 0) {
-            UndoData temp = UndoStates[UndoStates.Count - 1];
+            UndoData LastState = UndoStates[UndoStates.Count - 1];
             UndoStates.RemoveAt(UndoStates.Count - 1);
 
             // A blank snapshot skips the rebuild, so the pig destroyed above stays gone.
-            if (temp.PigInGame) {
+            if (LastState.PigInGame) {
                 //Pig was in game: rebuild it from the stored state
-                GameObject StoredPigPos = Instantiate(PigPrefab);
-                StoredPigPos.SetActive(true);
+                GameObject RestoredPig = Instantiate(PigPrefab);
+                RestoredPig.SetActive(true);
                 // The name must match so later Find calls built from this object's name reach the
                 // new pig.
-                StoredPigPos.name = gameObject.name.Substring(4);
+                RestoredPig.name = gameObject.name.Substring(4);
                 GameObject PigsContainer = GameObject.Find("PIGS");
                 // An active object named PIGS must exist to parent the pig under.
-                StoredPigPos.transform.SetParent(PigsContainer.transform);
-                GameObject Visual = StoredPigPos.transform.GetChild(2).gameObject;
+                RestoredPig.transform.SetParent(PigsContainer.transform);
+                GameObject Visual = RestoredPig.transform.GetChild(2).gameObject;
 
                 //Set Transform and Velocities
-                StoredPigPos.transform.position = temp.PigLocation;
-                StoredPigPos.transform.rotation = temp.PigRotation;
-                StoredPigPos.transform.GetComponent<Rigidbody>().angularVelocity = temp.PigAngularVelocity;
-                StoredPigPos.transform.GetComponent<Rigidbody>().velocity = temp.PigVelocity;
+                RestoredPig.transform.position = LastState.PigLocation;
+                RestoredPig.transform.rotation = LastState.PigRotation;
+                RestoredPig.transform.GetComponent<Rigidbody>().angularVelocity = LastState.PigAngularVelocity;
+                RestoredPig.transform.GetComponent<Rigidbody>().velocity = LastState.PigVelocity;
 
                 //Setbacks to ban
-                StorageScript.transform.GetComponent<BanContainerPersonalStorage>().BanString = temp.BanString;
-                StorageScript.transform.GetComponent<BanContainerPersonalStorage>().FinalPigLocation = temp.FinalPigLocation;
+                StorageScript.transform.GetComponent<BanContainerPersonalStorage>().BanString = LastState.BanString;
+                StorageScript.transform.GetComponent<BanContainerPersonalStorage>().FinalPigLocation = LastState.FinalPigLocation;
                 // Called after both fields are written so the list is rebuilt from the restored
                 // values.
                 StorageScript.transform.GetComponent<BanContainerPersonalStorage>().RegenerateBanList();
 
                 //Pig information and choices
-                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Block_Mod = temp.BlockMod;
-                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Current_Forward_Vector = temp.CurrentForwardVector;
-                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Current_Target = temp.CurrentTarget;
-                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Distance_from_Target = temp.DistanceFromTarget;
-                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Pig_Action = temp.PigAction;
-                Visual.transform.GetComponent<GP_03_PigChoice_Component>().PigSitIndex = temp.PigSitIndex;
-                Visual.transform.GetComponent<GP_03_PigChoice_Component>().PigSitting = temp.PigSitting;
-                Visual.transform.GetComponent<GP_03_PigChoice_Component>().PigStartPoint = temp.PigStartPoint;
-                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Previous_Target = temp.PreviousTarget;
-                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Priority = temp.Priority;
-                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Random_Animation_Playing = temp.RandomAnimationPlaying;
-                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Target_Child = temp.TargetChild;
+                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Block_Mod = LastState.BlockMod;
+                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Current_Forward_Vector = LastState.CurrentForwardVector;
+                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Current_Target = LastState.CurrentTarget;
+                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Distance_from_Target = LastState.DistanceFromTarget;
+                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Pig_Action = LastState.PigAction;
+                Visual.transform.GetComponent<GP_03_PigChoice_Component>().PigSitIndex = LastState.PigSitIndex;
+                Visual.transform.GetComponent<GP_03_PigChoice_Component>().PigSitting = LastState.PigSitting;
+                Visual.transform.GetComponent<GP_03_PigChoice_Component>().PigStartPoint = LastState.PigStartPoint;
+                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Previous_Target = LastState.PreviousTarget;
+                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Priority = LastState.Priority;
+                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Random_Animation_Playing = LastState.RandomAnimationPlaying;
+                Visual.transform.GetComponent<GP_03_PigChoice_Component>().Target_Child = LastState.TargetChild;
 
                 //Locations
-                StoredPigPos.transform.GetComponent<GetPigLocation>().LastBlock = temp.LastBlock;
-                StoredPigPos.transform.GetComponent<GetPigLocation>().SecondaryBlock = temp.SecondaryBlock;
-                StoredPigPos.transform.GetComponent<GetPigLocation>().CurrentPoint = temp.CurrentPoint;
+                RestoredPig.transform.GetComponent<GetPigLocation>().LastBlock = LastState.LastBlock;
+                RestoredPig.transform.GetComponent<GetPigLocation>().SecondaryBlock = LastState.SecondaryBlock;
+                RestoredPig.transform.GetComponent<GetPigLocation>().CurrentPoint = LastState.CurrentPoint;
 
-                StoredPigPos.transform.GetComponent<GetPigLocation>().PigBounce = temp.PigBounce;
-                StoredPigPos.transform.GetComponent<ArcDriver>().PigArching = temp.PigArching;
-                StoredPigPos.transform.GetComponent<ArcDriver>().SpinCorrection = temp.SpinCorrection;
-                StoredPigPos.transform.GetComponent<ArcDriver>().ArcProgress = temp.ArcProgress;
+                RestoredPig.transform.GetComponent<GetPigLocation>().PigBounce = LastState.PigBounce;
+                RestoredPig.transform.GetComponent<ArcDriver>().PigArching = LastState.PigArching;
+                RestoredPig.transform.GetComponent<ArcDriver>().SpinCorrection = LastState.SpinCorrection;
+                RestoredPig.transform.GetComponent<ArcDriver>().ArcProgress = LastState.ArcProgress;
 
                 // Arc endpoints and the arc itself are reapplied only for a pig that was mid-arc;
                 // otherwise the prefab's values stay.
-                if (StoredPigPos.transform.GetComponent<ArcDriver>().PigArching) {
-                    StoredPigPos.transform.GetComponent<ArcDriver>().Start = temp.Start;
-                    StoredPigPos.transform.GetComponent<ArcDriver>().Middle = temp.Middle;
-                    StoredPigPos.transform.GetComponent<ArcDriver>().End = temp.End;
-                    StoredPigPos.transform.GetComponent<ArcDriver>().RestoreArc(temp.CurrentArc);
+                if (RestoredPig.transform.GetComponent<ArcDriver>().PigArching) {
+                    RestoredPig.transform.GetComponent<ArcDriver>().Start = LastState.Start;
+                    RestoredPig.transform.GetComponent<ArcDriver>().Middle = LastState.Middle;
+                    RestoredPig.transform.GetComponent<ArcDriver>().End = LastState.End;
+                    RestoredPig.transform.GetComponent<ArcDriver>().RestoreArc(LastState.CurrentArc);
                 }
 
                 //Immortality Info
-                StoredPigPos.transform.GetComponent<PigCollision>().PigImmortal = temp.PigImmortal;  
-                StoredPigPos.transform.GetComponent<PigCollision>().GroundDistance = temp.GroundDistance;
+                RestoredPig.transform.GetComponent<PigCollision>().PigImmortal = LastState.PigImmortal;  
+                RestoredPig.transform.GetComponent<PigCollision>().GroundDistance = LastState.GroundDistance;
 
                 //RotateTarget and PigTurnCheck
-                if (temp.RotateTarget != null) {
-                    StoredPigPos.transform.GetComponent<RotateTowards>().target = temp.RotateTarget.transform;
+                if (LastState.RotateTarget != null) {
+                    RestoredPig.transform.GetComponent<RotateTowards>().target = LastState.RotateTarget.transform;
                 }
                 else {
-                    StoredPigPos.transform.GetComponent<RotateTowards>().target = StoredPigPos.transform;
+                    RestoredPig.transform.GetComponent<RotateTowards>().target = RestoredPig.transform;
                 }
-                StoredPigPos.transform.GetComponent<RotateTowards>().PigTurnCheck = temp.PigTurnCheck;
+                RestoredPig.transform.GetComponent<RotateTowards>().PigTurnCheck = LastState.PigTurnCheck;
 
                 //Tracker
-                StoredPigPos.transform.GetComponent<BanContainerPersonal>().TrackPigRestart = temp.TrackPigRestart;
+                RestoredPig.transform.GetComponent<BanContainerPersonal>().TrackPigRestart = LastState.TrackPigRestart;
             }
         }
         else if (UndoStates.Count == 0){
             //Seek sequence
-            GameObject StoredPigPos = Instantiate(PigPrefab);
-            StoredPigPos.SetActive(true);
-            StoredPigPos.name = gameObject.name.Substring(4);
+            GameObject RestoredPig = Instantiate(PigPrefab);
+            RestoredPig.SetActive(true);
+            RestoredPig.name = gameObject.name.Substring(4);
             GameObject PigsContainer = GameObject.Find("PIGS");
-            StoredPigPos.transform.SetParent(PigsContainer.transform);
-            GameObject Visual = StoredPigPos.transform.GetChild(2).gameObject;
+            RestoredPig.transform.SetParent(PigsContainer.transform);
+            GameObject Visual = RestoredPig.transform.GetChild(2).gameObject;
             
             //Set Transform and Velocities
-            StoredPigPos.transform.position = IntialData.PigLocation;
-            StoredPigPos.transform.rotation = IntialData.PigRotation;
-            StoredPigPos.transform.GetComponent<Rigidbody>().angularVelocity = IntialData.PigAngularVelocity;
-            StoredPigPos.transform.GetComponent<Rigidbody>().velocity = IntialData.PigVelocity;
+            RestoredPig.transform.position = IntialData.PigLocation;
+            RestoredPig.transform.rotation = IntialData.PigRotation;
+            RestoredPig.transform.GetComponent<Rigidbody>().angularVelocity = IntialData.PigAngularVelocity;
+            RestoredPig.transform.GetComponent<Rigidbody>().velocity = IntialData.PigVelocity;
 
             //Setbacks to ban
             StorageScript.transform.GetComponent<BanContainerPersonalStorage>().BanString = IntialData.BanString;
@@ -374,25 +374,25 @@ public class UndoPig : MonoBehaviour{
             Visual.transform.GetComponent<GP_03_PigChoice_Component>().Target_Child = IntialData.TargetChild;
 
             //Locations
-            StoredPigPos.transform.GetComponent<GetPigLocation>().LastBlock = IntialData.LastBlock; 
-            StoredPigPos.transform.GetComponent<GetPigLocation>().SecondaryBlock = IntialData.SecondaryBlock; 
-            StoredPigPos.transform.GetComponent<GetPigLocation>().CurrentPoint = IntialData.CurrentPoint; 
+            RestoredPig.transform.GetComponent<GetPigLocation>().LastBlock = IntialData.LastBlock; 
+            RestoredPig.transform.GetComponent<GetPigLocation>().SecondaryBlock = IntialData.SecondaryBlock; 
+            RestoredPig.transform.GetComponent<GetPigLocation>().CurrentPoint = IntialData.CurrentPoint; 
 
-            StoredPigPos.transform.GetComponent<GetPigLocation>().PigBounce = IntialData.PigBounce; 
-            StoredPigPos.transform.GetComponent<ArcDriver>().PigArching = IntialData.PigArching; 
-            StoredPigPos.transform.GetComponent<ArcDriver>().SpinCorrection = IntialData.SpinCorrection; 
-            StoredPigPos.transform.GetComponent<ArcDriver>().ArcProgress = IntialData.ArcProgress; 
+            RestoredPig.transform.GetComponent<GetPigLocation>().PigBounce = IntialData.PigBounce; 
+            RestoredPig.transform.GetComponent<ArcDriver>().PigArching = IntialData.PigArching; 
+            RestoredPig.transform.GetComponent<ArcDriver>().SpinCorrection = IntialData.SpinCorrection; 
+            RestoredPig.transform.GetComponent<ArcDriver>().ArcProgress = IntialData.ArcProgress; 
 
             //Immortality and Seek stuff
-            StoredPigPos.transform.GetComponent<PigCollision>().PigImmortal = IntialData.PigImmortal;
-            StoredPigPos.transform.GetComponent<PigCollision>().GroundDistance = IntialData.GroundDistance;
+            RestoredPig.transform.GetComponent<PigCollision>().PigImmortal = IntialData.PigImmortal;
+            RestoredPig.transform.GetComponent<PigCollision>().GroundDistance = IntialData.GroundDistance;
 
-            StoredPigPos.transform.GetComponent<RotateTowards>().target = StoredPigPos.transform;
-            StoredPigPos.transform.GetComponent<RotateTowards>().PigTurnCheck = IntialData.PigTurnCheck;
-            StoredPigPos.transform.GetComponent<BanContainerPersonal>().TrackPigRestart = IntialData.TrackPigRestart;
+            RestoredPig.transform.GetComponent<RotateTowards>().target = RestoredPig.transform;
+            RestoredPig.transform.GetComponent<RotateTowards>().PigTurnCheck = IntialData.PigTurnCheck;
+            RestoredPig.transform.GetComponent<BanContainerPersonal>().TrackPigRestart = IntialData.TrackPigRestart;
             // Only this empty-stack path sends SeekPoints down the new pig's hierarchy;
             // RestoreIntialData does not.
-            uScriptCustomEvent.SendCustomEventDown("SeekPoints", null, StoredPigPos);
+            uScriptCustomEvent.SendCustomEventDown("SeekPoints", null, RestoredPig);
         }
     }
 
@@ -407,19 +407,19 @@ public class UndoPig : MonoBehaviour{
 
             //Pig called by probe and Restart
             Destroy(GameObject.Find(gameObject.name.Substring(4)));
-            GameObject StoredPigPos = Instantiate(PigPrefab);
-            StoredPigPos.SetActive(true);
-            StoredPigPos.name = gameObject.name.Substring(4);
+            GameObject RestoredPig = Instantiate(PigPrefab);
+            RestoredPig.SetActive(true);
+            RestoredPig.name = gameObject.name.Substring(4);
             GameObject PigsContainer = GameObject.Find("PIGS");
-            StoredPigPos.transform.SetParent(PigsContainer.transform);
+            RestoredPig.transform.SetParent(PigsContainer.transform);
             StorageScript = GameObject.Find("PersonalBanContainer (" + gameObject.name.Substring(4).Substring(5) + ")");
-            GameObject Visual = StoredPigPos.transform.GetChild(2).gameObject;
+            GameObject Visual = RestoredPig.transform.GetChild(2).gameObject;
 
             //Set Transform and Velocities
-            StoredPigPos.transform.position = IntialData.PigLocation;
-            StoredPigPos.transform.rotation = IntialData.PigRotation;
-            StoredPigPos.transform.GetComponent<Rigidbody>().angularVelocity = IntialData.PigAngularVelocity;
-            StoredPigPos.transform.GetComponent<Rigidbody>().velocity = IntialData.PigVelocity;
+            RestoredPig.transform.position = IntialData.PigLocation;
+            RestoredPig.transform.rotation = IntialData.PigRotation;
+            RestoredPig.transform.GetComponent<Rigidbody>().angularVelocity = IntialData.PigAngularVelocity;
+            RestoredPig.transform.GetComponent<Rigidbody>().velocity = IntialData.PigVelocity;
 
             //Setbacks to ban
             StorageScript.transform.GetComponent<BanContainerPersonalStorage>().BanString = IntialData.BanString;
@@ -441,24 +441,24 @@ public class UndoPig : MonoBehaviour{
             Visual.transform.GetComponent<GP_03_PigChoice_Component>().Target_Child = IntialData.TargetChild;
 
             //Locations
-            StoredPigPos.transform.GetComponent<GetPigLocation>().LastBlock = IntialData.LastBlock;
-            StoredPigPos.transform.GetComponent<GetPigLocation>().SecondaryBlock = IntialData.SecondaryBlock;
-            StoredPigPos.transform.GetComponent<GetPigLocation>().CurrentPoint = IntialData.CurrentPoint;
+            RestoredPig.transform.GetComponent<GetPigLocation>().LastBlock = IntialData.LastBlock;
+            RestoredPig.transform.GetComponent<GetPigLocation>().SecondaryBlock = IntialData.SecondaryBlock;
+            RestoredPig.transform.GetComponent<GetPigLocation>().CurrentPoint = IntialData.CurrentPoint;
 
-            StoredPigPos.transform.GetComponent<GetPigLocation>().PigBounce = IntialData.PigBounce;
-            StoredPigPos.transform.GetComponent<ArcDriver>().PigArching = IntialData.PigArching;
-            StoredPigPos.transform.GetComponent<ArcDriver>().SpinCorrection = IntialData.SpinCorrection;
-            StoredPigPos.transform.GetComponent<ArcDriver>().ArcProgress = IntialData.ArcProgress;
+            RestoredPig.transform.GetComponent<GetPigLocation>().PigBounce = IntialData.PigBounce;
+            RestoredPig.transform.GetComponent<ArcDriver>().PigArching = IntialData.PigArching;
+            RestoredPig.transform.GetComponent<ArcDriver>().SpinCorrection = IntialData.SpinCorrection;
+            RestoredPig.transform.GetComponent<ArcDriver>().ArcProgress = IntialData.ArcProgress;
 
             //Immortality Info
-            StoredPigPos.transform.GetComponent<PigCollision>().PigImmortal = IntialData.PigImmortal;
-            StoredPigPos.transform.GetComponent<PigCollision>().GroundDistance = IntialData.GroundDistance;
+            RestoredPig.transform.GetComponent<PigCollision>().PigImmortal = IntialData.PigImmortal;
+            RestoredPig.transform.GetComponent<PigCollision>().GroundDistance = IntialData.GroundDistance;
 
             //RotateTarget and PigTurnCheck
-            StoredPigPos.transform.GetComponent<RotateTowards>().target = StoredPigPos.transform;
-            StoredPigPos.transform.GetComponent<RotateTowards>().PigTurnCheck = IntialData.PigTurnCheck;
+            RestoredPig.transform.GetComponent<RotateTowards>().target = RestoredPig.transform;
+            RestoredPig.transform.GetComponent<RotateTowards>().PigTurnCheck = IntialData.PigTurnCheck;
             //Tracker
-            StoredPigPos.transform.GetComponent<BanContainerPersonal>().TrackPigRestart = IntialData.TrackPigRestart;
+            RestoredPig.transform.GetComponent<BanContainerPersonal>().TrackPigRestart = IntialData.TrackPigRestart;
 
             // The flag is cleared only by this coroutine, which Unity stops if this object is
             // deactivated.
