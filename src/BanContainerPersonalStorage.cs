@@ -70,9 +70,9 @@ public class BanContainerPersonalStorage : MonoBehaviour
             if (BanList[3] == "BlockModifier1")
             {
                 string LastBan = BanStrings[BanStrings.Count - 1];
-                BanString = BanStrings[BanStrings.Count - 1] + "/";
                 BanStrings.Clear();
                 BanStrings.Add(LastBan);
+                RegenerateBanString();
                 FinalPigLocation = new Vector2(1000, 1000);
             }
             else
