@@ -144,8 +144,9 @@ public class Boat : MonoBehaviour {
             // The rider is found by name every frame, not cached.
             GameObject RidingPig = GameObject.Find(PigString); //Get pig object reference by name
             // Progress runs 0 to 1 per segment in the straight branch and 0 to 0.5 in the curved
-            // branch. At BoatSpeed 2 a straight segment takes half a second.
-            CurrentProgress += Time.deltaTime * BoatSpeed; //Increment progress towards next waypoint
+            // branch. At BoatSpeed 2 a straight segment takes half a second. It holds while the
+            // last frame found a closed gate ahead, so the boat goes on from where it waited.
+            if (!AtGate) CurrentProgress += Time.deltaTime * BoatSpeed; //Increment progress towards next waypoint
 
             //Keep pig on boat throughout boat movement
             RidingPig.transform.position = SitPoint.transform.position;

@@ -225,7 +225,7 @@ public class FlightTests
     {
         GameObject pig = PigOnBlock("BlockModifier1", 0f);
         Boat boat = LevelFlight.BoatBlock(new Vector3(0f, 0f, -15f), new Vector3(15f, 0f, -15f), new Vector3(30f, 0f, -15f));
-        LevelFlight.GateBlock(new Vector3(15f, 0f, -15f), false);
+        GameObject gate = LevelFlight.GateBlock(new Vector3(15f, 0f, -15f), false);
         Engine.Step();
         boat.gameObject.SendMessage("OnTriggerEnter", LevelFlight.Body(pig));
         Engine.Run(120);
@@ -234,6 +234,12 @@ public class FlightTests
         Assert.True(boat.AtGate);
         Assert.False(boat.BoatFinished);
         Assert.Equal(new Vector3(0f, 0f, -15f), boat.transform.position);
+
+        // Once the gate opens, the boat sets off from where it waited.
+        gate.GetComponent<Animator>().SetBool("BlockAnim", true);
+        Engine.Run(2);
+        Assert.Equal(0, boat.CurrentWayPointIndex);
+        Assert.InRange(boat.transform.position.x, 0f, 5f);
     }
 
     /// <summary>
