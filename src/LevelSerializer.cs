@@ -456,16 +456,16 @@ public class LevelSerializer : MonoBehaviour
 		//Special parenting for drawbridge prefabs..
 		foreach (Transform Block in NoBuildContainer.transform)
 		{
+			// Movable pieces are moved out to the container's parent before
+			// StaticBatchingUtility.Combine runs below, because statically batched meshes can no
+			// longer move. They are put back under their tile afterwards. This expects the spawned
+			// modifier at child index 1, after the tile's own first child; a tile without it is
+			// logged and left where it is.
 			if (Block.childCount < 2)
 			{
 				Debug.Log("NoBuild Serialization Error at:" + Block.transform.position);
 			}
-
-			// Movable pieces are moved out to the container's parent before
-			// StaticBatchingUtility.Combine runs below, because statically batched meshes can no
-			// longer move. They are put back under their tile afterwards. This expects the spawned
-			// modifier at child index 1, after the tile's own first child.
-			if (Block.GetChild(1).gameObject.name == "BlockModifier16" || Block.GetChild(1).gameObject.name == "BlockModifier15"
+			else if (Block.GetChild(1).gameObject.name == "BlockModifier16" || Block.GetChild(1).gameObject.name == "BlockModifier15"
 			|| Block.GetChild(1).gameObject.name == "BlockModifier12" || Block.GetChild(1).gameObject.name == "BlockModifier14")
 			{
 				ChildList.Add(Block.GetChild(1));

@@ -65,6 +65,16 @@ public class LevelSerializerTests
     }
 
     [Fact]
+    public void ANoBuildTileWithoutItsModifierIsLeftAndTheLevelStillStarts()
+    {
+        // A drawbridge tile that no switch links is spawned with no modifier under it.
+        string level = LevelScene.Serialization("Base_Level1").Replace("#60:0:0:BlockModifier14:60:0:0:0:1:1:1",
+            "#60:0:0:BlockModifier14:60:0:0:0:1:1:1#90:0:0:BlockModifier14:90:0:0:0:1:1:1");
+        Assert.Single(Load(level), "LevelStart");
+        Assert.Equal(1, Tile("NO BUILD BLOCKS", 3).transform.childCount);
+    }
+
+    [Fact]
     public void ADlc2LevelLoadsTheDlc2SceneWhoseSpawnerPutsSandUnderSand()
     {
         TestScene.Reset();
