@@ -45,12 +45,12 @@ public class TImerList : MonoBehaviour {
 		//loop through number of times, instantiate entry in container
 		foreach (float Time in Times) {
 			//create bool that is true when the number of current children is lower than the time index plus one
-			if ((EntryContainer.childCount -1) <= Times.IndexOf(Time)) {
+			if ((EntryContainer.childCount -1) < Times.IndexOf(Time)) {
 				//instaniate the entry prefab, transform the offset based on the time index
 				GameObject NewEntry = Instantiate (Entry, EntryContainer);
-				// An entry at index 2 gets a bottom offset of 90 and a top offset of -90, which
-				// shifts it 90 down from the top.
-				NewEntry.transform.GetComponent<RectTransform> ().offsetMin = new Vector2 (0,Times.IndexOf (Time) * 45);
+				// An entry at index 2 gets bottom and top offsets of -90, which shift it 90 down
+				// from the top.
+				NewEntry.transform.GetComponent<RectTransform> ().offsetMin = new Vector2 (0,Times.IndexOf (Time) * -45);
 				NewEntry.transform.GetComponent<RectTransform> ().offsetMax = new Vector2 (0,Times.IndexOf (Time) * -45);
 				// Forces unit scale whatever the prefab's own scale is.
 				NewEntry.transform.localScale = new Vector3 (1, 1, 1);

@@ -69,6 +69,10 @@ public class WinLossHintTests
 
         GameObject.Find("TimesList").GetComponent<TImerList>().RecordNewTime(125.6f);
         Assert.Equal(new List<string> { "62:05", "02:06" }, LevelWin.Times());
+        // The second entry is the first one's height shifted 45 down.
+        RectTransform second = GameObject.Find("TimesList").transform.GetChild(0).GetChild(1).GetComponent<RectTransform>();
+        Assert.Equal(new Vector2(0f, -45f), second.offsetMin);
+        Assert.Equal(new Vector2(0f, -45f), second.offsetMax);
     }
 
     [Fact]

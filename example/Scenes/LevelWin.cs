@@ -124,12 +124,11 @@ public static class LevelWin
         win.SetActive(true);
     }
 
-    /// <summary>"TimesList": the scroll content, its header row, then one entry (child 0: the time) per time.</summary>
+    /// <summary>"TimesList": the scroll content, one entry (child 0: the time) per time.</summary>
     private static TImerList TimesList(GameObject win)
     {
         GameObject list = UI("TimesList", win.transform);
         GameObject content = UI("Content", list.transform);
-        UI("Header", content.transform).AddComponent<TextMeshProUGUI>().text = "TIMES";
         GameObject entry = Engine.CreatePrefab("TimeEntry");
         entry.AddComponent<RectTransform>();
         UI("Time", entry.transform).AddComponent<TextMeshProUGUI>();
@@ -327,7 +326,7 @@ public static class LevelWin
     {
         var times = new List<string>();
         Transform content = GameObject.Find("TimesList").transform.GetChild(0);
-        for (int i = 1; i < content.childCount; i++) times.Add(content.GetChild(i).GetChild(0).GetComponent<TextMeshProUGUI>().text);
+        for (int i = 0; i < content.childCount; i++) times.Add(content.GetChild(i).GetChild(0).GetComponent<TextMeshProUGUI>().text);
         return times;
     }
 }
