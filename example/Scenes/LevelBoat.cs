@@ -193,7 +193,14 @@ public static class LevelBoat
             benched = true;
             Transform bench = GameObject.Find(LevelSeats.Bench).transform;
             Console.WriteLine("Pig " + walker.name + " sat on the " + bench.name + " at " + Format(bench.position) + " (seat " + bench.GetChild(1).GetChild(0).GetChild(0).name
-                + ", PigSitIndex 2), sitting " + choice.PigSitting + ", next point " + Format(choice.Current_Target.transform.position) + " on " + choice.Current_Target.GetComponent<PigPoint>().ParentBlock.name);
+                + ", PigSitIndex 2), sitting " + choice.PigSitting + ", next point " + Format(choice.Current_Target.transform.position) + " on " + Block(choice.Current_Target));
         }
+    }
+
+    // The block a pig point belongs to: its PigPoint's ParentBlock, or for a start pad's point (no PigPoint), the block two levels up.
+    private static string Block(GameObject point)
+    {
+        PigPoint pigPoint = point.GetComponent<PigPoint>();
+        return pigPoint != null ? pigPoint.ParentBlock.name : point.transform.parent.parent.name;
     }
 }
